@@ -1,0 +1,60 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Common;
+using MdlReaseguros.Movimientos;
+
+namespace MdlReaseguros
+{
+    // Ventana principal (MDI) del módulo: su menú abre cada formulario con lo que su constructor pide.
+    public class FrmPrincipal : Form
+    {
+        private readonly ConnectionInformation _cn;
+        private readonly MenuStrip _menu = new MenuStrip();
+
+        public FrmPrincipal(ConnectionInformation cn)
+        {
+            _cn = cn;
+            var acceso = cn.SeguroAcceso.Acceso;
+            Text = ":. Reaseguros .: " + acceso.Empresa + " - " + acceso.Nombresuc + " - " + acceso.Usuario;
+            IsMdiContainer = true;
+            ClientSize = new Size(1200, 760);
+            MainMenuStrip = _menu;
+            Controls.Add(_menu);
+
+            Ventana("Movimientos", "Ajuste de reaseguro", () => new FrmAjusteReaseguro());
+            Dialogo("Movimientos", "Vigencia de contrato", () => new DlgVencimiento());
+            _menu.Items.Add(new ToolStripMenuItem("Ventanas") { Name = "Ventanas" });
+            _menu.MdiWindowListItem = (ToolStripMenuItem)_menu.Items["Ventanas"];
+        }
+
+        private ToolStripMenuItem Grupo(string grupo)
+        {
+            if (_menu.Items[grupo] is ToolStripMenuItem item) return item;
+            item = new ToolStripMenuItem(grupo) { Name = grupo };
+            _menu.Items.Add(item);
+            return item;
+        }
+
+        // Formulario hijo de la ventana principal.
+        private void Ventana(string grupo, string titulo, Func<Form> crear)
+        {
+            Grupo(grupo).DropDownItems.Add(titulo, null, (s, e) =>
+            {
+                var forma = crear();
+                forma.MdiParent = this;
+                forma.Show();
+            });
+        }
+
+        // Cuadro de diálogo modal.
+        private void Dialogo(string grupo, string titulo, Func<Form> crear)
+        {
+            Grupo(grupo).DropDownItems.Add(titulo, null, (s, e) =>
+            {
+                using (var forma = crear()) forma.ShowDialog(this);
+            });
+        }
+    }
+}
