@@ -31,12 +31,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new void Add(EditorButton b) { base.Add(b); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class EditorButtonEventArgs : EventArgs
-    {
-        public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
-        public EditorButton Button { get; }
-        public object Context { get; }
-    }
+    public class EditorButtonEventArgs : EventArgs { public EditorButtonEventArgs(EditorButton button) { Button = button; } public EditorButton Button { get; } }
     public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
 
     // Common part of the editors: hosts the Windows Forms control that shows and edits the value.
@@ -88,7 +83,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             var b = list[list.Count - 1];
             var btn = new Button { Text = "...", Dock = side, Width = 22, TabStop = false };
-            btn.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, null));
+            btn.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b));
             Controls.Add(btn);
             btn.SendToBack();
         }
@@ -127,7 +122,7 @@ namespace Infragistics.Win.UltraWinEditors
                     default: return System.Convert.ToInt32(v is string t ? decimal.Parse(t, CultureInfo.CurrentCulture) : v, CultureInfo.CurrentCulture);
                 }
             }
-            catch (FormatException) { return _value; }
+            catch (Exception e) when (e is FormatException || e is OverflowException) { return _value; }
         }
         void SetValue(object v, bool show)
         {
@@ -224,8 +219,20 @@ namespace Infragistics.Win.UltraWinEditors
         public int ItemSpacingHorizontal { get; set; }
         public int ItemSpacingVertical { get; set; }
         public event EventHandler ValueChanged;
-        public int CheckedIndex { get { return _checked; } set { SetChecked(value < Items.Count ? value : -1, value); } }
-        public ValueListItem CheckedItem { get { return _checked >= 0 && _checked < Items.Count ? Items[_checked] : null; } set { CheckedIndex = Items.IndexOf(value); } }
+        public int CheckedIndex
+        {
+            get { return _checked < Items.Count ? _checked : -1; }
+            set
+            {
+                if (value == _checked) return;
+                _checked = value;
+                _building = true;
+                for (int i = 0; i < _panel.Controls.Count; i++) ((RadioButton)_panel.Controls[i]).Checked = i == value;
+                _building = false;
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        public ValueListItem CheckedItem { get { return CheckedIndex < 0 ? null : Items[_checked]; } set { CheckedIndex = Items.IndexOf(value); } }
         public object Value
         {
             get { return CheckedItem?.DataValue; }
@@ -236,31 +243,19 @@ namespace Infragistics.Win.UltraWinEditors
             get { return CheckedItem?.DisplayText ?? ""; }
             set { int i = Items.FindIndex(x => x.DisplayText == value); if (i >= 0) CheckedIndex = i; }
         }
-        int _pending = -1;
-        void SetChecked(int index, int requested)
-        {
-            _pending = index < 0 ? requested : -1;
-            if (index == _checked) return;
-            _checked = index;
-            _building = true;
-            for (int i = 0; i < _panel.Controls.Count; i++) ((RadioButton)_panel.Controls[i]).Checked = i == index;
-            _building = false;
-            ValueChanged?.Invoke(this, EventArgs.Empty);
-        }
         void Build()
         {
+            if (Items.Count == 0) CheckedIndex = -1;
             _building = true;
             _panel.Controls.Clear();
             for (int i = 0; i < Items.Count; i++)
             {
                 int n = i;
                 var rb = new RadioButton { Text = Items[i].DisplayText, AutoSize = true, Checked = i == _checked };
-                rb.CheckedChanged += (s, e) => { if (!_building && rb.Checked) SetChecked(n, n); };
+                rb.CheckedChanged += (s, e) => { if (!_building && rb.Checked) CheckedIndex = n; };
                 _panel.Controls.Add(rb);
             }
             _building = false;
-            if (_checked >= Items.Count) SetChecked(-1, -1);
-            else if (_pending >= 0 && _pending < Items.Count) SetChecked(_pending, _pending);
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -271,6 +266,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         readonly ComboBox _combo;
         object _dataSource;
+        IBindingList _notifying;
         string _displayMember, _valueMember;
         object _last;
         bool _filling;
@@ -324,6 +320,12 @@ namespace Infragistics.Win.UltraWinEditors
             if (_dataSource == null) { Items.Clear(); return; }
             var list = ListBindingHelper.GetList(_dataSource) as IList;
             if (list == null) return;
+            if (_notifying != list)
+            {
+                if (_notifying != null) _notifying.ListChanged -= Rebind;
+                _notifying = list as IBindingList;
+                if (_notifying != null) _notifying.ListChanged += Rebind;
+            }
             var props = ListBindingHelper.GetListItemProperties(list);
             var dp = string.IsNullOrEmpty(_displayMember) ? null : props.Find(_displayMember, true);
             var vp = string.IsNullOrEmpty(_valueMember) ? null : props.Find(_valueMember, true);
@@ -332,6 +334,7 @@ namespace Infragistics.Win.UltraWinEditors
                 ((List<ValueListItem>)Items).Add(new ValueListItem(vp != null ? vp.GetValue(o) : o, Convert.ToString(dp != null ? dp.GetValue(o) : vp != null ? vp.GetValue(o) : o)));
             Fill();
         }
+        void Rebind(object sender, ListChangedEventArgs e) { if (e.ListChangedType != ListChangedType.ItemChanged) Bind(); }
         void Fill()
         {
             var v = Value;
@@ -403,21 +406,13 @@ namespace Infragistics.Win.UltraWinTabControl
     {
         readonly UltraTabControl _owner;
         internal UltraTabsCollection(UltraTabControl owner) { _owner = owner; }
-        public UltraTab this[string key] { get { return this.FirstOrDefault(t => string.Equals(t.Key ?? t.Text, key, StringComparison.OrdinalIgnoreCase)); } }
+        public UltraTab this[string key] { get { return this.FirstOrDefault(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)); } }
         public void AddRange(UltraTab[] tabs) { foreach (var t in tabs) { t.Owner = _owner; base.Add(t); } _owner.TabsChanged(); }
     }
 
-    public class SelectedTabChangingEventArgs : CancelEventArgs
-    {
-        public SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; }
-        public UltraTab Tab { get; }
-    }
+    public class SelectedTabChangingEventArgs : CancelEventArgs { public SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; } public UltraTab Tab { get; } }
     public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
-    public class SelectedTabChangedEventArgs : EventArgs
-    {
-        public SelectedTabChangedEventArgs(UltraTab tab) { Tab = tab; }
-        public UltraTab Tab { get; }
-    }
+    public class SelectedTabChangedEventArgs : EventArgs { public SelectedTabChangedEventArgs(UltraTab tab) { Tab = tab; } public UltraTab Tab { get; } }
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
 
     // A strip of tab headers (a TabControl with empty pages) over the page of the selected tab.
@@ -489,7 +484,7 @@ namespace Infragistics.Win.UltraWinTabControl
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int top = _strip.Visible ? _strip.Height : 0;
+            int top = _style == UltraTabControlStyle.Wizard ? 0 : _strip.Height;
             foreach (var t in Tabs) if (t.TabPage != null) t.TabPage.Bounds = new Rectangle(0, top, ClientSize.Width, Math.Max(0, ClientSize.Height - top));
         }
         public void BeginInit() { }
@@ -499,23 +494,14 @@ namespace Infragistics.Win.UltraWinTabControl
 
 namespace Infragistics.Win.UltraWinDataSource
 {
-    public class UltraDataColumn
-    {
-        public UltraDataColumn(string key) { Key = key; }
-        internal string Key;
-        public Type DataType { get; set; } = typeof(string);
-    }
+    public class UltraDataColumn { public UltraDataColumn(string key) { Key = key; } internal string Key; public Type DataType { get; set; } = typeof(string); }
 
     public class UltraDataColumnsCollection : List<UltraDataColumn>
     {
         public void AddRange(object[] columns) { foreach (UltraDataColumn c in columns) Add(c); }
     }
 
-    public class UltraDataBand
-    {
-        public string Key { get; set; } = "Band 0";
-        public UltraDataColumnsCollection Columns { get; } = new UltraDataColumnsCollection();
-    }
+    public class UltraDataBand { public string Key { get; set; } = "Band 0"; public UltraDataColumnsCollection Columns { get; } = new UltraDataColumnsCollection(); }
 
     // Usable as a grid DataSource: an (initially empty) table with the declared columns.
     public class UltraDataSource : Component, IListSource, ISupportInitialize

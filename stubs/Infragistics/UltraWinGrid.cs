@@ -33,12 +33,12 @@ namespace Infragistics.Win.UltraWinGrid
     public enum UltraComboStyle { DropDown, DropDownList }
     public enum ViewStyleBand { OutlookGroupBy }
     public enum UltraGridAction { CommitRow }
-    public enum FilterUIType { FilterRow }
+    public enum FilterUIType { Default, FilterRow }
     public enum FilterOperandStyle { UseColumnEditor }
     public enum FilterOperatorLocation { WithOperand }
     public enum SpecialRowSeparator { FilterRow }
 
-    // ---- layout -------------------------------------------------------------------------------------------------
+    // layout
     public class GroupByBox
     {
         public Appearance Appearance { get; set; } = new Appearance();
@@ -50,7 +50,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridOverride
     {
         internal UltraGridLayout Layout;
-        AllowAddNew _add; DefaultableBoolean _delete, _update; CellClickAction _click;
+        AllowAddNew _add; DefaultableBoolean _delete, _update; CellClickAction _click; FilterUIType _filter;
         void Changed() { Layout?.Grid?.ApplyLayout(); }
         public AllowAddNew AllowAddNew { get { return _add; } set { _add = value; Changed(); } }
         public DefaultableBoolean AllowDelete { get { return _delete; } set { _delete = value; Changed(); } }
@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean RowSelectors { get; set; }
         public int RowSelectorWidth { get; set; }
         public int RowSpacingBefore { get; set; }
-        public FilterUIType FilterUIType { get; set; }
+        public FilterUIType FilterUIType { get { return _filter; } set { _filter = value; Changed(); } }
         public FilterOperandStyle FilterOperandStyle { get; set; }
         public FilterOperatorLocation FilterOperatorLocation { get; set; }
         public SpecialRowSeparator SpecialRowSeparator { get; set; }
@@ -161,7 +161,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridBand
     {
         public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); Summaries = new SummarySettingsCollection(this); }
-        public string Key { get; }
+        internal readonly string Key;
         UltraGridLayout _layout;
         public UltraGridLayout Layout { get { return _layout; } internal set { _layout = value; Override.Layout = value; } }
         public ColumnsCollection Columns { get; }
@@ -206,7 +206,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Unbound;
         internal void Changed() { Band?.Layout?.Grid?.ApplyLayout(); }
         public string Key { get; }
-        public UltraGridBand Band { get; internal set; }
+        internal UltraGridBand Band;
         public HeaderBase Header { get; } = new HeaderBase();
         internal Type DataType => Property?.PropertyType ?? typeof(object);
         internal bool IsBound => Property != null;
@@ -229,15 +229,14 @@ namespace Infragistics.Win.UltraWinGrid
         public CharacterCasing CharacterCasing { get; set; }
     }
 
-    // ---- summaries ----------------------------------------------------------------------------------------------
+    // summaries
     public class SummarySettings
     {
         public SummarySettings(string key, SummaryType summaryType, object customSummaryCalculator, string sourceColumnKey, int sourceColumnIndex, bool sourceColumnIsInBand, string bandKey, int bandIndex, SummaryPosition summaryPosition, string summaryPositionColumnKey, int summaryPositionColumnIndex, bool summaryPositionColumnIsInBand)
         { Key = key; SummaryType = summaryType; SourceColumnKey = sourceColumnKey; }
         internal SummarySettings(string key, SummaryType type, UltraGridColumn column) { Key = key; SummaryType = type; SourceColumnKey = column?.Key; }
-        internal string SourceColumnKey;
-        public string Key { get; set; }
-        public SummaryType SummaryType { get; set; }
+        internal string SourceColumnKey, Key;
+        internal SummaryType SummaryType;
         public string DisplayFormat { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
@@ -253,7 +252,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal SummarySettingsCollection(UltraGridBand band) { Band = band; }
         public UltraGridBand Band { get; }
         public int Count => _list.Count;
-        public SummarySettings this[int index] => _list[index];
+        internal SummarySettings this[int index] => _list[index];
         public SummarySettings this[string key] => _list.FirstOrDefault(s => string.Equals(s.Key, key, StringComparison.OrdinalIgnoreCase));
         public SummarySettings Add(string key, SummaryType type, UltraGridColumn sourceColumn) { var s = new SummarySettings(key, type, sourceColumn); _list.Add(s); return s; }
         public void AddRange(SummarySettings[] settings) { _list.AddRange(settings); }
@@ -274,7 +273,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SummaryValue this[int index] => new SummaryValue(_rows.Band.Summaries[index], _rows);
     }
 
-    // ---- rows and cells -----------------------------------------------------------------------------------------
+    // rows and cells
     public class RowsCollection : IEnumerable<UltraGridRow>
     {
         internal readonly List<UltraGridRow> List = new List<UltraGridRow>();
@@ -296,7 +295,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly UltraGridBase Grid;
         internal readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         internal bool Dirty;
-        bool _selected, _hidden; Activation _activation;
+        bool _selected; Activation _activation;
+        internal bool HiddenFlag;
         internal UltraGridRow(UltraGridBase grid, object listObject) { Grid = grid; ListObject = listObject; Cells = new CellsCollection(this); }
         public object ListObject { get; }
         public CellsCollection Cells { get; }
@@ -304,7 +304,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index => Grid.Rows.List.IndexOf(this);
         public bool IsTemplateAddRow { get; internal set; }
         public bool IsAddRow { get; internal set; }
-        public bool Hidden { get { return _hidden; } set { _hidden = value; Grid.ApplyLayout(); } }
+        public bool Hidden { get { return HiddenFlag; } set { HiddenFlag = value; Grid.ApplyLayout(); } }
         public Activation Activation { get { return _activation; } set { _activation = value; Grid.ApplyLayout(); } }
         public bool Selected
         {
@@ -314,7 +314,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal void SelectedFlag(bool value) { _selected = value; }
         public bool Activate() { Grid.ActiveRow = this; return Grid.ActiveRow == this; }
         public bool Update() { return Grid.CommitRow(this); }
-        public bool Delete() { return Grid.DeleteRows(new[] { this }, true); }
 
         internal object GetValue(string key)
         {
@@ -339,13 +338,13 @@ namespace Infragistics.Win.UltraWinGrid
     public class CellsCollection
     {
         readonly UltraGridRow _row;
-        readonly Dictionary<UltraGridColumn, UltraGridCell> _cells = new Dictionary<UltraGridColumn, UltraGridCell>();
+        internal readonly Dictionary<UltraGridColumn, UltraGridCell> Made = new Dictionary<UltraGridColumn, UltraGridCell>();
         internal CellsCollection(UltraGridRow row) { _row = row; }
         public UltraGridCell this[string key] => this[_row.Band.Columns[key]];
         public UltraGridCell this[int index] => this[_row.Band.Columns[index]];
         internal UltraGridCell this[UltraGridColumn column]
         {
-            get { if (!_cells.TryGetValue(column, out var c)) _cells[column] = c = new UltraGridCell(_row, column); return c; }
+            get { if (!Made.TryGetValue(column, out var c)) Made[column] = c = new UltraGridCell(_row, column); return c; }
         }
     }
 
@@ -354,7 +353,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
-        public Activation Activation { get; set; }
+        Activation _activation;
+        public Activation Activation { get { return _activation; } set { _activation = value; Row.Grid.ApplyLayout(); } }
         public bool Selected { get; set; }
         public object Value { get { return Row.GetValue(Column.Key); } set { Row.SetValue(Column, value); } }
     }
@@ -374,30 +374,14 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
     }
 
-    // ---- events ---------------------------------------------------------------------------------------------------
-    public class InitializeLayoutEventArgs : EventArgs
-    {
-        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
-        public UltraGridLayout Layout { get; }
-    }
+    // events
+    public class InitializeLayoutEventArgs : EventArgs { public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; } public UltraGridLayout Layout { get; } }
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
-    public class InitializeRowEventArgs : EventArgs
-    {
-        public InitializeRowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
+    public class InitializeRowEventArgs : EventArgs { public InitializeRowEventArgs(UltraGridRow row) { Row = row; } public UltraGridRow Row { get; } }
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
-    public class RowEventArgs : EventArgs
-    {
-        public RowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
+    public class RowEventArgs : EventArgs { public RowEventArgs(UltraGridRow row) { Row = row; } public UltraGridRow Row { get; } }
     public delegate void RowEventHandler(object sender, RowEventArgs e);
-    public class CancelableRowEventArgs : CancelEventArgs
-    {
-        public CancelableRowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
+    public class CancelableRowEventArgs : CancelEventArgs { public CancelableRowEventArgs(UltraGridRow row) { Row = row; } public UltraGridRow Row { get; } }
     public delegate void CancelableRowEventHandler(object sender, CancelableRowEventArgs e);
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
@@ -406,35 +390,15 @@ namespace Infragistics.Win.UltraWinGrid
         public bool DisplayPromptMsg { get; set; }
     }
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
-    public class CellEventArgs : EventArgs
-    {
-        public CellEventArgs(UltraGridCell cell) { Cell = cell; }
-        public UltraGridCell Cell { get; }
-    }
+    public class CellEventArgs : EventArgs { public CellEventArgs(UltraGridCell cell) { Cell = cell; } public UltraGridCell Cell { get; } }
     public delegate void CellEventHandler(object sender, CellEventArgs e);
-    public class DoubleClickRowEventArgs : EventArgs
-    {
-        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
+    public class DoubleClickRowEventArgs : EventArgs { public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; } public UltraGridRow Row { get; } }
     public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
-    public class DoubleClickCellEventArgs : EventArgs
-    {
-        public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
-        public UltraGridCell Cell { get; }
-    }
+    public class DoubleClickCellEventArgs : EventArgs { public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; } public UltraGridCell Cell { get; } }
     public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
-    public class InitializeTemplateAddRowEventArgs : EventArgs
-    {
-        public InitializeTemplateAddRowEventArgs(UltraGridRow row) { TemplateAddRow = row; }
-        public UltraGridRow TemplateAddRow { get; }
-    }
+    public class InitializeTemplateAddRowEventArgs : EventArgs { public InitializeTemplateAddRowEventArgs(UltraGridRow row) { TemplateAddRow = row; } public UltraGridRow TemplateAddRow { get; } }
     public delegate void InitializeTemplateAddRowEventHandler(object sender, InitializeTemplateAddRowEventArgs e);
-    public class ErrorEventArgs : CancelEventArgs
-    {
-        public ErrorEventArgs(string errorText) { ErrorText = errorText; }
-        public string ErrorText { get; set; }
-    }
+    public class ErrorEventArgs : CancelEventArgs { public ErrorEventArgs(string errorText) { ErrorText = errorText; } public string ErrorText { get; set; } }
     public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
     public class FilterCell
     {
@@ -444,20 +408,12 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Cancelled;
         public void CancelUpdate() { Cancelled = true; }
     }
-    public class FilterCellValueChangedEventArgs : EventArgs
-    {
-        public FilterCellValueChangedEventArgs(FilterCell cell) { FilterCell = cell; }
-        public FilterCell FilterCell { get; }
-    }
+    public class FilterCellValueChangedEventArgs : EventArgs { public FilterCellValueChangedEventArgs(FilterCell cell) { FilterCell = cell; } public FilterCell FilterCell { get; } }
     public delegate void FilterCellValueChangedEventHandler(object sender, FilterCellValueChangedEventArgs e);
-    public class RowSelectedEventArgs : EventArgs
-    {
-        public RowSelectedEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
+    public class RowSelectedEventArgs : EventArgs { public RowSelectedEventArgs(UltraGridRow row) { Row = row; } public UltraGridRow Row { get; } }
     public delegate void RowSelectedEventHandler(object sender, RowSelectedEventArgs e);
 
-    // ---- the grids ------------------------------------------------------------------------------------------------
+    // the grids
     // The data part shared by UltraGrid and UltraCombo: binding, band 0's columns, rows, commit, add and delete.
     public abstract class UltraGridBase : Control, ISupportInitialize
     {
@@ -654,13 +610,25 @@ namespace Infragistics.Win.UltraWinGrid
         };
         // The template add-row: the DataGridView's own new-row line is not reliable under Mono, so a button adds the row.
         readonly Button _addRow = new Button { Text = "Agregar fila", Dock = DockStyle.Bottom, Height = 22, Visible = false };
+        // The filter row: a box per visible column; a row shows when each filtered cell starts with its box's text.
+        readonly FlowLayoutPanel _filterRow = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 24, Visible = false, WrapContents = false, Padding = new Padding(24, 0, 0, 0) };
+        readonly Dictionary<UltraGridColumn, string> _filters = new Dictionary<UltraGridColumn, string>();
         RowsView _rows;
         bool _showing, _fromView;
         public UltraGrid()
         {
+            _filters.Clear();
+            _filterRow.Controls.Clear();
+            foreach (var c in DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden))
+            {
+                var box = new TextBox { Width = Math.Max(c.Width, 5), Margin = Padding.Empty };
+                box.TextChanged += (s, e) => Filter(c, box.Text);
+                _filterRow.Controls.Add(box);
+            }
             _rows = new RowsView(this);
             Controls.Add(_view);
             Controls.Add(_addRow);
+            Controls.Add(_filterRow);
             _addRow.Click += (s, e) => DisplayLayout.Bands[0].AddNew();
             _view.AllowUserToAddRows = false;
             _view.KeyDown += (s, e) => OnKeyDown(e);
@@ -758,10 +726,28 @@ namespace Infragistics.Win.UltraWinGrid
                 vc.Tag = c;
                 _view.Columns.Add(vc);
             }
+            _filters.Clear();
+            _filterRow.Controls.Clear();
+            foreach (var c in DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden))
+            {
+                var box = new TextBox { Width = Math.Max(c.Width, 5), Margin = Padding.Empty };
+                box.TextChanged += (s, e) => Filter(c, box.Text);
+                _filterRow.Controls.Add(box);
+            }
             _rows = new RowsView(this);
             _rows.Fill();
             if (List != null) _view.DataSource = _rows;
             _showing = false;
+            ApplyLayout();
+        }
+
+        void Filter(UltraGridColumn column, string text)
+        {
+            var a = new FilterCellValueChangedEventArgs(new FilterCell(column, text));
+            FilterCellValueChanged?.Invoke(this, a);
+            if (a.FilterCell.Cancelled) return;
+            _filters[column] = text;
+            foreach (var r in Rows) r.HiddenFlag = _filters.Any(f => f.Value != "" && !Convert.ToString(r.GetValue(f.Key.Key)).StartsWith(f.Value, StringComparison.CurrentCultureIgnoreCase));
             ApplyLayout();
         }
 
@@ -777,6 +763,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 _addRow.Visible = add != AllowAddNew.No && add != AllowAddNew.Default && List != null && (!(List is IBindingList bl) || bl.AllowNew);
                 _view.AllowUserToDeleteRows = band.Allow(o => o.AllowDelete) != DefaultableBoolean.False;
+                _filterRow.Visible = (band.Override.FilterUIType != FilterUIType.Default ? band.Override.FilterUIType : DisplayLayout.Override.FilterUIType) == FilterUIType.FilterRow;
                 var click = band.Override.CellClickAction != CellClickAction.Default ? band.Override.CellClickAction : DisplayLayout.Override.CellClickAction;
                 _view.SelectionMode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
                 foreach (DataGridViewColumn vc in _view.Columns)
@@ -793,6 +780,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var r = ViewRow(vr.Index);
                     if (r == null) continue;
                     vr.ReadOnly = r.Activation != Activation.AllowEdit;
+                    foreach (var cell in r.Cells.Made.Values) if (cell.Activation != Activation.AllowEdit && _view.Columns.Contains(cell.Column.Key)) vr.Cells[cell.Column.Key].ReadOnly = true;
                     if (vr.Visible == r.Hidden && _view.CurrentRow != vr) vr.Visible = !r.Hidden;
                 }
             }

@@ -42,11 +42,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public ButtonTool(string key) : base(key) { }
     }
 
-    public class ToolClickEventArgs : EventArgs
-    {
-        public ToolClickEventArgs(ToolBase tool) { Tool = tool; }
-        public ToolBase Tool { get; }
-    }
+    public class ToolClickEventArgs : EventArgs { public ToolClickEventArgs(ToolBase tool) { Tool = tool; } public ToolBase Tool { get; } }
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
 
     public class RootToolsCollection : List<ToolBase>

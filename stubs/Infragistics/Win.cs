@@ -92,6 +92,7 @@ namespace Infragistics.Win.Misc
         public Appearance Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public Color BackColorInternal { get; set; }
+        protected override void OnPaintBackground(PaintEventArgs e) { if (Appearance.BackColor.A == 255) e.Graphics.Clear(Appearance.BackColor); else base.OnPaintBackground(e); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -135,6 +136,7 @@ namespace Infragistics.Win.Misc
                 if (!ExpandedSize.IsEmpty) Height = value ? ExpandedSize.Height : 20;
             }
         }
+        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); if (e.Y < 20) Expanded = !Expanded; }
     }
 }
 
