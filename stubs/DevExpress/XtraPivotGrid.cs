@@ -129,8 +129,8 @@ namespace DevExpress.XtraPivotGrid
     {
         readonly PivotGridControl pivot;
         internal PivotGridCells(PivotGridControl p) { pivot = p; }
-        public int RowCount => pivot.Result.Rows.Count;
-        public int ColumnCount => pivot.Result.Columns.Count - pivot.RowFieldCount;
+        public int RowCount { get { pivot.EnsureFresh(); return pivot.Result.Rows.Count; } }
+        public int ColumnCount { get { pivot.EnsureFresh(); return pivot.Result.Columns.Count - pivot.RowFieldCount; } }
     }
 
     public class PivotGridControl : Control, ISupportInitialize
@@ -162,15 +162,15 @@ namespace DevExpress.XtraPivotGrid
 
         IList Rows() => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList ?? (ListBindingHelper.GetList(dataSource) as IEnumerable)?.Cast<object>().ToList();
 
-        public void RetrieveFields() => RetrieveFields(PivotArea.FilterArea, true);
-        public void RetrieveFields(PivotArea area, bool visible)
+        // Every column of the data as a field in the filter area.
+        public void RetrieveFields()
         {
             var l = Rows();
             if (l == null) return;
             foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(l))
             {
                 if (Fields.Cast<PivotGridField>().Any(f => f.FieldName == p.Name)) continue;
-                Fields.Add(new PivotGridField(p.Name, area) { Name = "field" + new string(p.Name.Where(char.IsLetterOrDigit).ToArray()), Caption = p.DisplayName, Visible = visible });
+                Fields.Add(new PivotGridField(p.Name, PivotArea.FilterArea) { Name = "field" + new string(p.Name.Where(char.IsLetterOrDigit).ToArray()), Caption = p.DisplayName });
             }
             RefreshData();
         }
@@ -188,6 +188,7 @@ namespace DevExpress.XtraPivotGrid
                 case PivotSummaryType.Max: return v.Count == 0 ? null : v.Max();
             }
             if (v.Count == 0) return null;
+            if (v.Any(x => x is string || x is DateTime || x is bool || !(x is IConvertible))) return v.Count; // not numbers: counted
             var d = v.Select(x => Convert.ToDecimal(x)).ToList();
             return t == PivotSummaryType.Average ? d.Average() : d.Sum();
         }
@@ -197,6 +198,7 @@ namespace DevExpress.XtraPivotGrid
         public void RefreshData()
         {
             if (init > 0) return;
+            key = Key();
             var src = Rows();
             var fs = Fields.Cast<PivotGridField>().ToList();
             var rowF = In(fs, PivotArea.RowArea).ToList();
@@ -243,6 +245,15 @@ namespace DevExpress.XtraPivotGrid
             Result = t;
             grid.DataSource = t;
         }
+        // The pivot follows changes of its fields and options: it is computed again when they differ from the last time.
+        string key;
+        string Key() => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(dataSource ?? "") + dataMember + (Rows()?.Count ?? -1) + OptionsView.ShowRowGrandTotals + OptionsView.ShowColumnGrandTotals
+            + string.Concat(Fields.Cast<PivotGridField>().Select(f => f.FieldName + f.Area + f.AreaIndex + f.Visible + f.SummaryType + f.Caption + f.ValueFormat.FormatString + f.CellFormat.FormatString + "|"));
+        internal void EnsureFresh() { if (init == 0 && Key() != key) RefreshData(); }
+        void Idle(object s, EventArgs e) => EnsureFresh();
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Application.Idle += Idle; }
+        protected override void OnHandleDestroyed(EventArgs e) { Application.Idle -= Idle; base.OnHandleDestroyed(e); }
+
         static string Unique(DataTable t, string n) { var s = n; for (int i = 2; t.Columns.Contains(s); i++) s = n + " (" + i + ")"; return s; }
 
         class KeyComparer : IComparer<object>
@@ -264,6 +275,7 @@ namespace DevExpress.XtraPivotGrid
         // The summary of a data cell: columnIndex counts the data columns (after the row-field columns), rowIndex the pivot rows.
         public object GetCellValue(int columnIndex, int rowIndex)
         {
+            EnsureFresh();
             var perRow = Result.Columns.Count - RowFieldCount;
             if (perRow <= 0 || rowIndex < 0 || rowIndex >= Result.Rows.Count || columnIndex < 0 || columnIndex >= perRow) return null;
             return cells[rowIndex * perRow + columnIndex];
@@ -321,6 +333,7 @@ namespace DevExpress.XtraPivotGrid
 
         public void ExportToXlsx(string path, DevExpress.XtraPrinting.XlsxExportOptions options)
         {
+            EnsureFresh();
             var perRow = Result.Columns.Count - RowFieldCount;
             DevExpress.XtraPrinting.XlsxWriter.Write(path, options?.SheetName, Result.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList(),
                 Result.Rows.Cast<DataRow>().Select((r, ri) => Enumerable.Range(0, Result.Columns.Count).Select(c => c < RowFieldCount ? r[c] : GetCellValue(c - RowFieldCount, ri)).ToArray()));

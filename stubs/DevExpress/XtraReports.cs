@@ -435,7 +435,8 @@ namespace DevExpress.XtraPrinting.Preview
             t.Columns.Add("Banda");
             for (int c = 0; c < n; c++) t.Columns.Add("C" + (c + 1));
             foreach (var l in report.Lines) t.Rows.Add(new object[] { l.Band }.Concat(l.Texts).ToArray());
-            var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, DataSource = t, BindingContext = new BindingContext(), AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells };
+            var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, DataSource = t, BindingContext = new BindingContext() };
+            Shown += (s, e) => grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             var bar = new ToolStrip();
             bar.Items.Add("Exportar a Excel...", null, (s, e) =>
             {
