@@ -59,6 +59,25 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton Button { get; }
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class CheckedListBoxItem
+    {
+        CheckState state;
+        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get => state; set { if (state == value) return; state = value; Collection?.Owner?.ItemsChanged(); } }
+        internal CheckedListBoxItemCollection Collection;
+        public override string ToString() => Description;
+    }
+
+    public class CheckedListBoxItemCollection : CollectionBase
+    {
+        internal RepositoryItemCheckedComboBoxEdit Owner;
+        public CheckedListBoxItem this[int i] => (CheckedListBoxItem)List[i];
+        public int Add(CheckedListBoxItem it) { it.Collection = this; return List.Add(it); }
+        public List<object> GetCheckedValues() => List.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -259,25 +278,6 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
         }
         protected override string DisplayText => EditValue is DateTime d ? d.ToShortDateString() : base.DisplayText;
-    }
-
-    public class CheckedListBoxItem
-    {
-        CheckState state;
-        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public CheckState CheckState { get => state; set { if (state == value) return; state = value; Collection?.Owner?.ItemsChanged(); } }
-        internal CheckedListBoxItemCollection Collection;
-        public override string ToString() => Description;
-    }
-
-    public class CheckedListBoxItemCollection : CollectionBase
-    {
-        internal RepositoryItemCheckedComboBoxEdit Owner;
-        public CheckedListBoxItem this[int i] => (CheckedListBoxItem)List[i];
-        public int Add(CheckedListBoxItem it) { it.Collection = this; return List.Add(it); }
-        public List<object> GetCheckedValues() => List.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
     }
 
     // A combo whose drop-down is a checked list; EditValue is the checked values joined by ", ".

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
+using DevExpress.XtraPivotGrid.Customization;
 
 namespace DevExpress.Data.PivotGrid
 {
@@ -23,6 +24,28 @@ namespace DevExpress.XtraPivotGrid.Customization
 {
     public enum CustomizationFormLayout { StackedDefault, StackedSideBySide, TopPanelOnly, BottomPanelOnly2by2, BottomPanelOnly1by4 }
     public enum CustomizationFormStyle { Simple, Excel2007 }
+
+    // The field list: a grid of the fields with their area, order and visibility, applied to the pivot as they change.
+    public class CustomizationForm : Form
+    {
+        public CustomizationForm(PivotGridControl pivot)
+        {
+            Text = "PivotGrid Field List";
+            Size = new Size(360, 400);
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            var t = new DataTable();
+            t.Columns.Add("Campo"); t.Columns.Add("Area", typeof(PivotArea)); t.Columns.Add("Orden", typeof(int)); t.Columns.Add("Visible", typeof(bool));
+            foreach (PivotGridField f in pivot.Fields) t.Rows.Add(f.GetCaption(), f.Area, f.AreaIndex, f.Visible);
+            var g = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = t, BindingContext = new BindingContext() };
+            t.ColumnChanged += (s, e) =>
+            {
+                var f = pivot.Fields[t.Rows.IndexOf(e.Row)];
+                f.Area = (PivotArea)e.Row["Area"]; f.AreaIndex = (int)e.Row["Orden"]; f.Visible = (bool)e.Row["Visible"];
+                pivot.RefreshData();
+            };
+            Controls.Add(g);
+        }
+    }
 }
 
 
@@ -92,28 +115,6 @@ namespace DevExpress.XtraPivotGrid
         public AppearanceObject ColumnHeaderArea { get; } = new AppearanceObject();
         public AppearanceObject FieldValue { get; } = new AppearanceObject();
         public AppearanceObject GrandTotalCell { get; } = new AppearanceObject();
-    }
-
-    // The field list: a grid of the fields with their area, order and visibility, applied to the pivot as they change.
-    public class CustomizationForm : Form
-    {
-        public CustomizationForm(PivotGridControl pivot)
-        {
-            Text = "PivotGrid Field List";
-            Size = new Size(360, 400);
-            FormBorderStyle = FormBorderStyle.SizableToolWindow;
-            var t = new DataTable();
-            t.Columns.Add("Campo"); t.Columns.Add("Area", typeof(PivotArea)); t.Columns.Add("Orden", typeof(int)); t.Columns.Add("Visible", typeof(bool));
-            foreach (PivotGridField f in pivot.Fields) t.Rows.Add(f.GetCaption(), f.Area, f.AreaIndex, f.Visible);
-            var g = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = t, BindingContext = new BindingContext() };
-            t.ColumnChanged += (s, e) =>
-            {
-                var f = pivot.Fields[t.Rows.IndexOf(e.Row)];
-                f.Area = (PivotArea)e.Row["Area"]; f.AreaIndex = (int)e.Row["Orden"]; f.Visible = (bool)e.Row["Visible"];
-                pivot.RefreshData();
-            };
-            Controls.Add(g);
-        }
     }
 
     public class CustomizationFormShowingEventArgs : EventArgs

@@ -99,8 +99,7 @@ namespace DevExpress.XtraReports.UI
     public class XRTableRow : XRControl { public XRControlCollection Cells => Controls; }
     public class XRTable : XRControl { public XRControlCollection Rows => Controls; }
     public class XRPictureBox : XRControl { public Image Image { get; set; } }
-    public class XRPageInfo : XRControl { public PageInfo PageInfo { get; set; } }
-    public enum PageInfo { None, Number, NumberOfTotal, RomNumber, DateTime, UserName }
+    public class XRPageInfo : XRControl { public DevExpress.XtraPrinting.PageInfo PageInfo { get; set; } }
     public class XRSubreport : XRControl { public XtraReport ReportSource { get; set; } }
 
     public class Band : XRControl { }
@@ -283,7 +282,7 @@ namespace DevExpress.XtraReports.UI
             var db = c.DataBindings["Text"];
             if (eb != null) v = new Expr(eb.Expression, ctx.Row, ctx.Scope, root).Eval();
             else if (db != null) v = db.DataSource != null && db.DataSource != DataSource && db.DataSource != root.DataSource ? Field(Rows(db.DataSource, db.DataMember, null).FirstOrDefault(), db.DataMember) : Field(ctx.Row, db.DataMember);
-            else if (c is XRPageInfo pi) v = pi.PageInfo == PageInfo.DateTime ? (object)DateTime.Now : pi.PageInfo == PageInfo.UserName ? Environment.UserName : "1";
+            else if (c is XRPageInfo pi) v = pi.PageInfo == DevExpress.XtraPrinting.PageInfo.DateTime ? (object)DateTime.Now : pi.PageInfo == DevExpress.XtraPrinting.PageInfo.UserName ? Environment.UserName : "1";
             else v = c.Text;
             var text = Format(v, db?.FormatString ?? c.TextFormatString);
             if (eb != null || db != null) c.Text = text;
@@ -416,6 +415,11 @@ namespace DevExpress.XtraReports.UI
         public DialogResult ShowPreviewDialog() => PreviewForm.ShowDialog();
         public void Dispose() => form?.Dispose();
     }
+}
+
+namespace DevExpress.XtraPrinting
+{
+    public enum PageInfo { None, Number, NumberOfTotal, RomNumber, DateTime, UserName }
 }
 
 namespace DevExpress.XtraPrinting.Preview
