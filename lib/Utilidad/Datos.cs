@@ -33,7 +33,7 @@ namespace Utilidad
         {
             var band = grilla.DisplayLayout.Bands[banda];
             band.Override.AllowUpdate = bloquear ? DefaultableBoolean.False : DefaultableBoolean.True;
-            band.Override.AllowAddNew = bloquear ? AllowAddNew.No : AllowAddNew.TemplateOnBottom;
+            band.Override.AllowAddNew = bloquear ? AllowAddNew.No : AllowAddNew.Yes;
             band.Override.AllowDelete = bloquear ? DefaultableBoolean.False : DefaultableBoolean.True;
         }
     }

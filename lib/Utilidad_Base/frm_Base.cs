@@ -89,7 +89,7 @@ namespace Utilidad_Base
         private void Accion(AccionEnum accion)
         {
             AccionVar = accion;
-            AccionesBloqueo((Form.ControlCollection)Controls, accion);
+            AccionesBloqueo(Controls, accion);
         }
 
         #region Métodos que sobreescriben los formularios

@@ -130,7 +130,7 @@ namespace Infragistics.Win.UltraWinToolbars
                         EventHandler show = (s, e) => { b.Text = t.SharedProps.Caption ?? t.Key; b.Visible = t.SharedProps.Visible; b.Enabled = t.SharedProps.Enabled; b.Image = t.SharedProps.AppearancesSmall.Appearance.Image as Image; };
                         show(null, null);
                         t.SharedProps.Changed += show;
-                        b.Click += (s, e) => ToolClick?.Invoke(this, new ToolClickEventArgs(t));
+                        b.Click += (s, e) => { if (b.Enabled) ToolClick?.Invoke(this, new ToolClickEventArgs(t)); };
                     }
                     strip.Items.Add(t.Button);
                 }
@@ -152,6 +152,13 @@ namespace Infragistics.Win.UltraWinToolbars
             set { _manager = value; if (value != null && !value.DockAreas.Contains(this)) { value.DockAreas.Add(this); value.Build(); } }
         }
         public DockedPosition DockedPosition { get { return _position; } set { _position = value; _manager?.Build(); } }
+        // The area sizes itself to the toolbars it holds, whatever size the Designer gives it.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            var tiras = Controls.OfType<ToolStrip>().Where(t => t.Visible).ToList();
+            if (tiras.Count > 0) height = tiras.Sum(t => t.Height);
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
     }
 }
 
