@@ -39,6 +39,7 @@ namespace MdlReaseguros.Tests
 
             Assert.ThrowsAny<Exception>(() => _datos.Transaction(ds));
             Assert.Equal(0L, _datos.EjecutaString("select count(*) from sol_seguro_entidad where codigo = 9001").Tables[0].Rows[0][0]);
+            _datos.EjecutaString("drop function prueba_entidad_a");
         }
 
         [Fact]
