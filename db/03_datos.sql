@@ -108,14 +108,15 @@ from sol_seguro_polizas_cobertura c join sol_seguro_polizas p using (ciaid, sucu
 where not c.esbasica
 order by r.id_reasegurador;
 
--- Contabilidad: cuentas, plantillas de asiento (10 reaseguradores, 40 coaseguro, 41 facultativo) y los asientos cedidos.
+-- Contabilidad: cuentas, plantillas de asiento (Utilidad.Enumeradores.Plantilla: 6 reaseguradores, 7 coaseguro,
+-- 8 facultativo) y los asientos cedidos.
 insert into sol_con_cxa values
     ('5101', 'PRIMAS CEDIDAS EN REASEGURO'), ('2301', 'REASEGURADORES CUENTA CORRIENTE'),
     ('4301', 'COMISIONES RECIBIDAS DE REASEGURO'), ('2105', 'IMPUESTOS POR PAGAR'), ('5102', 'PRIMAS CEDIDAS EN COASEGURO');
 insert into sol_seguro_plantilla_asiento_detalle values
-    (10, 1, '5101'), (10, 2, '2301'), (10, 3, '4301'),
-    (40, 1, '5102'), (40, 2, '2301'),
-    (41, 1, '5101'), (41, 2, '2301'), (41, 3, '4301');
+    (6, 1, '5101'), (6, 2, '2301'), (6, 3, '4301'),
+    (7, 1, '5102'), (7, 2, '2301'),
+    (8, 1, '5101'), (8, 2, '2301'), (8, 3, '4301');
 
 insert into sol_con_mov (mov_asi, mov_sec, mov_cta, mov_debito, mov_credito, mov_des)
 select 'REA-2024-' || poliza, 1, '5101', sum(valor_prima_neta), 0, 'PRIMA CEDIDA ' || codigopoliza

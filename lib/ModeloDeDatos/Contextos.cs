@@ -202,9 +202,3 @@ namespace ModeloDeDatos
         }
     }
 }
-
-namespace ModeloDeDatos.Reaseguros
-{
-    // Plantillas de asiento de reaseguro (codigoP de SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE).
-    public enum Plantilla { Reaseguradores = 10, Coaseguro = 40, Facultativo = 41 }
-}
