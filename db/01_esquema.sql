@@ -59,6 +59,7 @@ create table sol_seguro_polizas (
     iva float8 not null default 0, tasa_iva float8 not null default 0, tasa_sib float8 not null default 0,
     tasa_ssc float8 not null default 0, prorrateo boolean not null default false,
     reaseguro_codigo int, reaseguro_ejercicio text, tipocontrato text,
+    status text not null default 'V', tipo_seguro int,
     primary key (ciaid, sucursal, ramo, poliza, anexo)
 );
 

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Common;
 using MdlReaseguros.Movimientos;
@@ -23,8 +22,20 @@ namespace MdlReaseguros
             MainMenuStrip = _menu;
             Controls.Add(_menu);
 
+            // Movimientos: contratos
+
+            // Movimientos: reaseguro manual
+
+            // Movimientos: otros
             Ventana("Movimientos", "Ajuste de reaseguro", () => new FrmAjusteReaseguro());
             Dialogo("Movimientos", "Vigencia de contrato", () => new DlgVencimiento());
+
+            // Parámetros
+
+            // Reportes
+
+            // Reportes 2
+
             _menu.Items.Add(new ToolStripMenuItem("Ventanas") { Name = "Ventanas" });
             _menu.MdiWindowListItem = (ToolStripMenuItem)_menu.Items["Ventanas"];
         }

@@ -30,8 +30,12 @@ namespace MdlReaseguros
                 Nombresuc = ajustes["NombreSucursal"],
                 Usuario = ajustes["Usuario"]
             };
+            var cadena = ConfigurationManager.ConnectionStrings["Reaseguros"].ConnectionString;
+            VariablesGlobales.BaseEntities = cadena;
+            VariablesGlobales.BaseArchivoDigital = cadena;
+            VariablesGlobales.ModoConexion = "";
             Variables.vsNomUsuario = acceso.Usuario;
-            return new ConnectionInformation { SeguroAcceso = new SeguroAcceso { Acceso = acceso } };
+            return new AccesoDatos(cadena).Informacion(acceso);
         }
     }
 }
