@@ -15,6 +15,12 @@ namespace Utilidad
 
         #region Parámetros
 
+        // Países (null = todos).
+        public DataTable ConsultarPaises(int? id)
+        {
+            return _traerFiltrado("SOL_SEGURO_PAISES_C", id).Tables[0];
+        }
+
         #endregion
 
         #region Contratos

@@ -51,7 +51,8 @@ namespace Utilidad_Base
             Controls.AddRange(new Control[] { frm_Base_Fill_Panel, progressBar, _frm_Base_Toolbars_Dock_Area_Left,
                 _frm_Base_Toolbars_Dock_Area_Right, _frm_Base_Toolbars_Dock_Area_Bottom, stb_mensages, _frm_Base_Toolbars_Dock_Area_Top });
 
-            var barra = new UltraToolbar("Principal");
+            // La barra va abajo, sobre la de mensajes: los diseñadores de los formularios dejan 27 px al área inferior y 0 a la superior.
+            var barra = new UltraToolbar("Principal") { DockedPosition = DockedPosition.Bottom };
             utbm_menu.Toolbars.Add(barra);
             foreach (var clave in new[] { "Nuevo", "Guardar", "Modificar", "Eliminar", "Buscar", "Imprimir", "Exportar", "Limpiar", "Indice", "Ayuda", "Salir" })
             {
@@ -124,9 +125,17 @@ namespace Utilidad_Base
                 case AccionEnum.Desbloquear:
                 case AccionEnum.Desbloqueo:
                 case AccionEnum.Habilitar:
-                case AccionEnum.Rehabilitar:
                 case AccionEnum.ConsultarModificar:
                     Editables(controles, c => c.Enabled = true);
+                    break;
+                // Vuelve a dejar usable lo bloqueado: contenedores, editores y combos de solo lectura.
+                case AccionEnum.Rehabilitar:
+                    foreach (Control c in controles)
+                    {
+                        c.Enabled = true;
+                        if (c is UltraComboEditor combo) combo.ReadOnly = false;
+                        AccionesBloqueo(c.Controls, accion);
+                    }
                     break;
             }
         }

@@ -31,6 +31,8 @@ namespace MdlReaseguros
             Dialogo("Movimientos", "Vigencia de contrato", () => new DlgVencimiento());
 
             // Parámetros
+            Ventana("Parámetros", "Reaseguradoras", () => new Parametros.frmMantenimientoReaseguradora(_cn.TraerFiltrado, _cn.Transaction));
+            Ventana("Parámetros", "Tipos de límite", () => new Parametros.frmTipoLimite(acceso, _cn.TraerFiltrado, _cn.Transaction));
 
             // Reportes
 

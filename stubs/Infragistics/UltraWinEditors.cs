@@ -294,7 +294,12 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueListItem SelectedItem { get { return _combo.SelectedItem as ValueListItem; } set { _combo.SelectedItem = value; } }
         public object Value
         {
-            get { return SelectedItem != null ? SelectedItem.DataValue : _combo.Text == "" ? null : _combo.Text; }
+            get
+            {
+                // text typed (or left by the list) that names an item stands for that item, as in the real editor
+                var item = SelectedItem ?? Items.FirstOrDefault(x => string.Equals(x.DisplayText, _combo.Text, StringComparison.CurrentCultureIgnoreCase));
+                return item != null ? item.DataValue : _combo.Text == "" ? null : _combo.Text;
+            }
             set
             {
                 int i = value == null || value is DBNull ? -1 : Items.FindIndex(x => Equals(x.DataValue, value) || Convert.ToString(x.DataValue) == Convert.ToString(value));

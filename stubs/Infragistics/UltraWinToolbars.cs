@@ -76,6 +76,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbar(string key) { Key = key; Tools.Toolbar = this; }
         public string Key { get; }
         public ToolsCollection Tools { get; } = new ToolsCollection();
+        DockedPosition _position = DockedPosition.Top;
+        public DockedPosition DockedPosition { get { return _position; } set { _position = value; Manager?.Build(); } }
     }
 
     public class UltraToolbarsCollection : List<UltraToolbar>
@@ -111,11 +113,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void Build()
         {
-            var top = DockAreas.FirstOrDefault(a => a.DockedPosition == DockedPosition.Top);
-            Control host = top != null ? top : DockAreas.Count == 0 ? _container : null;
-            if (host == null) return;
             foreach (var toolbar in Toolbars)
             {
+                Control host = DockAreas.FirstOrDefault(a => a.DockedPosition == toolbar.DockedPosition) ?? (DockAreas.Count == 0 ? _container : null);
+                if (host == null) continue;
                 if (toolbar.Strip == null) toolbar.Strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Text = toolbar.Key, Visible = _visible };
                 var strip = toolbar.Strip;
                 if (strip.Parent != host) host.Controls.Add(strip);
@@ -135,7 +136,8 @@ namespace Infragistics.Win.UltraWinToolbars
                     strip.Items.Add(t.Button);
                 }
             }
-            if (top != null && Toolbars.Count > 0) top.Height = Toolbars.Sum(t => t.Strip.Height);
+            foreach (var area in DockAreas.Where(a => a.DockedPosition == DockedPosition.Top || a.DockedPosition == DockedPosition.Bottom))
+                area.Height = area.Controls.OfType<ToolStrip>().Sum(t => t.Height);
         }
         public void BeginInit() { }
         public void EndInit() { }

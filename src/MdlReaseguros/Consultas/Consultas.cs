@@ -20,6 +20,12 @@ namespace MdlReaseguros.Consultas
 
         #region Parámetros
 
+        // Reaseguradoras activas con sus datos (0 = todas).
+        public DataTable ConsultarReaseguradoraCompleta(int codigo)
+        {
+            return Tabla("SOL_SEGURO_REASEGURADORA_COMPLETA_C", codigo);
+        }
+
         #endregion
 
         #region Contratos
