@@ -4,12 +4,21 @@ namespace Utilidad
     // (51 cuota parte / contrato, 54 capacidad especial, 55 coaseguro cedido, 56 facultativo).
     public static class Enumeradores
     {
+        // Acciones que el formulario de reaseguro manual y sus controles se avisan por Reaseguro.Notify. Los nombres con que
+        // uno avisa y el otro atiende son el mismo valor: 1 carga la póliza en los controles, 2 los hace mostrar de nuevo sus
+        // participantes (después de agregar o recalcular), 3 y 4 piden al formulario agregar un participante al riesgo o a la
+        // cobertura, 5 y 6 le avisan que cambió uno, 7 que recalcule la distribución.
         public enum Acciones
         {
-            Ninguno, NADA, Iniciar, Estructura, Leer, Consultar, CONSULTAR, Nuevo, Adicionar, AdicionarCobertura,
-            AgregarReaseguro, Editar, EditarCarga, Modificar, Actualizar, ActualizarCobertura, Aceptar, Eliminar,
-            Detach, Grabar, Guardar, GuardarReaseguro, ReaseguroObligatorioLis, RecalcularPrima, ValidarReaseguro,
-            COASEGURO, APLICAR_FACULTATIVO, CALCULAR_MOVIMIENTO
+            Ninguno = 0, NADA = 0,
+            Nuevo = 1, Iniciar = 1, Estructura = 1,
+            Eliminar = 2, Grabar = 2, RecalcularPrima = 2, ValidarReaseguro = 2, CALCULAR_MOVIMIENTO = 2, APLICAR_FACULTATIVO = 2,
+            Adicionar = 3,
+            AdicionarCobertura = 4, ReaseguroObligatorioLis = 4,
+            Actualizar = 5, EditarCarga = 5,
+            ActualizarCobertura = 6, Modificar = 6, Consultar = 6,
+            Aceptar = 7, Guardar = 7, CONSULTAR = 7,
+            Detach, Editar, Leer, AgregarReaseguro, GuardarReaseguro, COASEGURO
         }
 
         public enum AccionFormulario
@@ -18,27 +27,37 @@ namespace Utilidad
             Consultar, CONSULTAR, Edicion, LEYENDO, Ver
         }
 
+        // Tipos de contrato por su código (el de id_facultativo de un movimiento y el de tipoContrato de la participación):
+        // 51 cuota parte (contrato con la retención), 52 excedente, 53 no proporcional, 54 capacidad especial, 55 coaseguro
+        // cedido, 56 facultativo. Cada forma del código nombra el tipo a su manera (rótulos de la distribución, de los asientos,
+        // de los combos): esos nombres son alias del mismo código, así lo que una parte escribe la otra lo lee.
         public enum TipoProporcional
         {
-            Reaseguro = 0, Ninguno, SIN_TIPO, ExcesoPerdidas, EXCESO_PERDIDA, Excedente, ProporcionalExcedente,
-            EXCEDENTEPRIMA, ExcedenteMontoMaximoRetencionXEvento, ExcedenteValorContrato, CASOSESPECIALES, CPExced,
-            PropPorce, CPEscalonado, COASEGURO_ACEPTADO, Coaseguros, AsientoReaseguro, AsientoCoaseguro,
-            AsientoFacultativo, PRO_CUOTAPARTE, PRO_EXCEDENTE, PRO_WATSTLOSS, FAC_CUOTAPARTE, FAC_EXCEDENTE,
-            CXP, ARP, PXP, CXLP1, QS, PE, ER, ADICIONAL, Facultativo_Propio,
-            CuotaParte = 51, CUOTAPARTE = 51, CUOTA_PARTE = 51, CUO = 51, Facultativos = 51, CuotaParteProporcional = 51,
-            NoProporcional = 53,
-            CapacidadEspecial = 54, CAPACIDAD = 54, FDE = 54, Facultativos_Excedente_Suma_Asegurada = 54,
-            Coaseguro = 55, COASEGURO = 55, COA = 55, FCP = 55, AltasExcepciones = 55,
-            Facultativo = 56, FACULTATIVO = 56, Facultatitvo = 56, FA = 56, FCC = 56, Cuota_Parte = 56
+            Reaseguro = 0,
+            CuotaParte = 51, CUOTAPARTE = 51, CUOTA_PARTE = 51, Cuota_Parte = 51, CUO = 51, QS = 51, CXP = 51, Facultativos = 51,
+            CuotaParteProporcional = 51, CASOSESPECIALES = 51, ExcesoPerdidas = 51, Ninguno = 51, PRO_CUOTAPARTE = 51, AsientoReaseguro = 51,
+            Excedente = 52, PRO_EXCEDENTE = 52, ExcedenteMontoMaximoRetencionXEvento = 52, CPExced = 52,
+            NoProporcional = 53, EXCESO_PERDIDA = 53, PRO_WATSTLOSS = 53, CXLP1 = 53, ADICIONAL = 53, ExcedenteValorContrato = 53, PropPorce = 53,
+            CapacidadEspecial = 54, CAPACIDAD = 54, FDE = 54, ARP = 54, ER = 54, Facultativos_Excedente_Suma_Asegurada = 54, EXCEDENTEPRIMA = 54,
+            FAC_EXCEDENTE = 54, CPEscalonado = 54,
+            Coaseguro = 55, COASEGURO = 55, COA = 55, FCP = 55, PE = 55, Coaseguros = 55, AltasExcepciones = 55, COASEGURO_ACEPTADO = 55,
+            SIN_TIPO = 55, Facultativo_Propio = 55, AsientoCoaseguro = 55,
+            Facultativo = 56, FACULTATIVO = 56, Facultatitvo = 56, FA = 56, FCC = 56, PXP = 56, FAC_CUOTAPARTE = 56,
+            ProporcionalExcedente = 56, AsientoFacultativo = 56
         }
 
         public enum TipoDocumento { Poliza = 1, Endoso = 2, Renovacion = 3, Cotizacion = 4, EXTRATERRITORIAL = 11 }
 
         public enum TipoMovimiento { EMISION, ANULACION, AJUSTE }
 
-        public enum TipoContrato { MAq = 1 }
+        // Ramos de reaseguro de un movimiento (ramo_reaseguro): el del contrato cuota parte y los de facultativo.
+        public enum RamosReaseguro { CUOTAPARTE = 51, RENTA_WS = 51, AUTOS = 56, DM = 56, RT = 56, INC = 56, RCF = 56, PSEP = 56 }
 
-        public enum PlantillaAsientos { SeguroDano = 6, Coaseguro = 7, RRC = 10, AsientoReservaRC = 10, AsientoLibReaseguro = 41 }
+        // Tipo de contrato de un movimiento (tipoContrato): coaseguro cedido.
+        public enum TipoContrato { MAq = 55 }
+
+        // Plantillas de asiento y tipos de los asientos de la póliza: 10 reserva de riesgos en curso (RRC), 41 su liberación.
+        public enum PlantillaAsientos { RRC = 10, SeguroDano = 10, AsientoReservaRC = 10, AsientoLibReaseguro = 41, Coaseguro = 41 }
 
         public enum Plantilla { Reaseguradores = 6, Coaseguro = 7, Facultativo = 8 }
     }

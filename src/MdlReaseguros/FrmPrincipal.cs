@@ -25,6 +25,7 @@ namespace MdlReaseguros
             // Movimientos: contratos
 
             // Movimientos: reaseguro manual
+            Ventana("Movimientos", "Reaseguro manual", () => new FrmReaseguroManual(_cn));
 
             // Movimientos: otros
             Ventana("Movimientos", "Ajuste de reaseguro", () => new FrmAjusteReaseguro());

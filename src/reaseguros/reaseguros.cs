@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using ModeloDeDatos;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using ReconoceComponentes = Utilidad.ReconoceComponentes;
 
 namespace MdlReaseguros.UC
 {
@@ -126,7 +125,7 @@ namespace MdlReaseguros.UC
                         return;
                     }
 
-                    _reaseguro.Accion = Enumeradores.Acciones.Nuevo;
+                    _reaseguro.Accion = Enumeradores.Acciones.Adicionar;
                     _reaseguro.IdReasegurador = idReasegurador;
                     _reaseguro.TipoContrato = (Enumeradores.TipoProporcional) _tipoContrato;
                     _reaseguro.Secuencia = _secuencia;

@@ -45,6 +45,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance BandLabelAppearance { get; set; } = new Appearance();
         public Appearance PromptAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
+        public bool Hidden { get; set; }
     }
 
     public class UltraGridOverride
@@ -57,6 +58,7 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean AllowUpdate { get { return _update; } set { _update = value; Changed(); } }
         public CellClickAction CellClickAction { get { return _click; } set { _click = value; Changed(); } }
         public DefaultableBoolean AllowRowFiltering { get; set; }
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
         public HeaderStyle HeaderStyle { get; set; }
         public Appearance ActiveCellAppearance { get; set; } = new Appearance();

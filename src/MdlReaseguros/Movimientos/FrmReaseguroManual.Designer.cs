@@ -12,12 +12,11 @@ using Utilidad.PatronObserver;
 using Utilidad_Base;
 using Utilidad_Vo;
 using ModeloDeDatos;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPivotGrid.Data;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using Utilidad_Base.Login;
 using Color = System.Drawing.Color;
 using UC = MdlReaseguros.UC;
 using Microsoft.Win32;
@@ -26,27 +25,6 @@ namespace MdlReaseguros.Movimientos
 {
     public partial class FrmReaseguroManual : frm_Base, IObserver
     {
-        private Reaseguro _reaseguro;
-
-        private readonly Acceso _acceso;
-
-        private scEntities _context;
-        private int _incidencia;
-        private Boolean _primaAnticipada;
-
-        private UltraNumericEditor txtPrimaNeta;
-        private UltraNumericEditor txtCoberturas;
-        private UltraNumericEditor txtMonto;
-        private UltraGrid gvDistribucion;
-
-        private UserControls.ucArchivosDigitales ucArchivos;
-        private UC.reaseguros ucRiesgos;
-        private UC.coberturas ucCoberturas;
-
-        private DataTable _dtDistribucion;
-        private DataSet _dsDiferencia;
-        private DataTable _dtDiferencia;
-        private DataTable _dtDiferenciaDetalle;
 
         private DataTable TablaParticipacion()
         {

@@ -7,10 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Infragistics.Win.UltraWinGrid;
 using ModeloDeDatos;
-using MdlBrokers;
-using MdlPolizasProcesos;
-using MdlSiniestro;
-using MdlPolizasProcesos.Interfaz;
 using MdlReaseguros.UC;
 using Utilidad;
 using Utilidad_Base;
@@ -279,7 +275,7 @@ namespace MdlReaseguros.Movimientos
                     };
 
                     _reaseguro.Reaseguros.Add(reaseguro);
-                    _reaseguro.Accion = Enumeradores.Acciones.Adicionar;
+                    _reaseguro.Accion = Enumeradores.Acciones.RecalcularPrima;
                     _reaseguro.Observers = new List<Utilidad.PatronObserver.IObserver>() { ucRiesgos, ucCoberturas };
                     _reaseguro.Notify();
 
@@ -333,7 +329,7 @@ namespace MdlReaseguros.Movimientos
                     };
 
                     _reaseguro.Coberturas.Add(reaseguroCoberturas);
-                    _reaseguro.Accion = Enumeradores.Acciones.AdicionarCobertura;
+                    _reaseguro.Accion = Enumeradores.Acciones.RecalcularPrima;
                     _reaseguro.Observers = new List<Utilidad.PatronObserver.IObserver>() { ucRiesgos, ucCoberturas };
                     _reaseguro.Notify();
                     break;

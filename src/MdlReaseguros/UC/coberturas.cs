@@ -1,7 +1,5 @@
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
-using MdlReaseguros.REP;
-using MdlReaseguros.Vo;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System;
@@ -14,7 +12,6 @@ using Utilidad.PatronObserver;
 using ModeloDeDatos;
 using System.Data.SqlClient;
 using Utilidad_Base;
-using MdlBrokers.REP;
 
 namespace MdlReaseguros.UC
 {

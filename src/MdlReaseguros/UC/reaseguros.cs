@@ -153,7 +153,6 @@ namespace MdlReaseguros.UC
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         public UltraNumericEditor txtCtrPorPrima;
 
-        private System.ComponentModel.IContainer components = null;
 
 
         public reaseguros()
@@ -189,7 +188,6 @@ namespace MdlReaseguros.UC
                     txtPrimaAFavor.BackColor = Color.White;
                     break;
                 case Acciones.Eliminar:
-                    _reaseguro.Reaseguros = _reaseguro.Reaseguros.Where(c => c.incidencia == Incidencia).ToList();
 
                     List<SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO> regs;
                     switch (_tipoContrato)

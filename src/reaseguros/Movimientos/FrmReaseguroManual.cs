@@ -14,7 +14,6 @@ using DevExpress.XtraGrid;
 using Utilidad;
 using Utilidad.PatronObserver;
 using Utilidad_Base;
-using MdlReaseguros.Propuestas;
 
 namespace MdlReaseguros.Movimientos
 {
@@ -68,7 +67,7 @@ namespace MdlReaseguros.Movimientos
 
             if (facPart > 0 || montoBasicoFac > 0 || primaAdicionalFac > 0 || primaNetaFac > 0)
             {
-                AgregaParticipacion((double)monto, primaNeta, primaBasica, facPart + montoBasicoFac, primaNetaFac, primaAdicionalFac, Enumeradores.TipoProporcional.FACULTATIVO, ref dt);
+                AgregaParticipacion((double)monto, primaNeta, primaBasica, facPart + montoBasicoFac, primaNetaFac, primaAdicionalFac, Enumeradores.TipoProporcional.CUOTA_PARTE, ref dt);
 
 
                 montoRetenido = montoRetenido - (facPart + montoBasicoFac);
@@ -85,7 +84,7 @@ namespace MdlReaseguros.Movimientos
             }
             if (cuotaPart > 0 || montoBasicoCuoP > 0 || primaAdicionalCuoP > 0 || primaNetaCuoP > 0)
             {
-                AgregaParticipacion((double)monto, primaNeta, primaBasica, cuotaPart + montoBasicoCuoP, primaNetaCuoP, primaAdicionalCuoP, Enumeradores.TipoProporcional.CUOTA_PARTE, ref dt);
+                AgregaParticipacion((double)monto, primaNeta, primaBasica, cuotaPart + montoBasicoCuoP, primaNetaCuoP, primaAdicionalCuoP, Enumeradores.TipoProporcional.FACULTATIVO, ref dt);
 
 
                 montoRetenido = montoRetenido - (cuotaPart + montoBasicoCuoP);

@@ -3,17 +3,10 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Common;
-using ADO.ReaseguroFacultativoADO;
 using ModeloDeDatos;
 using Infragistics.Win.UltraWinGrid;
-using Utilidad.Extension;
 using System.Data;
-using MdlSiniestro.UC;
-using Clases;
-using ADO;
 using Utilidad;
-using MdlReaseguros.ADO;
-using ADO.PolizaADO;
 using Utilidad.PatronObserver;
 
 namespace MdlReaseguros.UC
@@ -31,18 +24,18 @@ namespace MdlReaseguros.UC
                 return;
             SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO itemFound;
             if ((this._tipoContrato == 51))
-                itemFound = _reaseguro.Reaseguros.First(c => ((c.id_reasegurador == row.id_reasegurador) && (c.id_reaseguro_cedido == _reaseguro.Poliza.reaseguro_codigo)));
+                itemFound = _reaseguro.Reaseguros.First(c => ((c.id_reasegurador == row.id_reasegurador) && (c.id_reaseguro_cedido == _reaseguro.Poliza.reaseguro_codigo) && c.secuencia == _secuencia && c.incidencia == Incidencia));
             else
-                itemFound = _reaseguro.Reaseguros.First(c => ((c.id_reasegurador == row.id_reasegurador) && (c.id_facultativo == _tipoContrato)));
+                itemFound = _reaseguro.Reaseguros.First(c => ((c.id_reasegurador == row.id_reasegurador) && (c.id_facultativo == _tipoContrato) && c.secuencia == _secuencia && c.incidencia == Incidencia));
             _reaseguro.Reaseguros.Remove(itemFound);
             List<SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO> data;
             switch (_tipoContrato)
             {
                 case 51:
-                    data = _reaseguro.Reaseguros.Where(r => ((r.id_facultativo == 0) || (r.id_facultativo == null))).ToList();
+                    data = _reaseguro.Reaseguros.Where(r => ((r.id_facultativo == 0) || (r.id_facultativo == null)) && r.secuencia == _secuencia && r.incidencia == Incidencia).ToList();
                     break;
                 default:
-                    data = _reaseguro.Reaseguros.Where(r => (r.id_facultativo == _tipoContrato)).ToList();
+                    data = _reaseguro.Reaseguros.Where(r => (r.id_facultativo == _tipoContrato) && r.secuencia == _secuencia && r.incidencia == Incidencia).ToList();
                     break;
             }
             gcParticipantes.DataSource = data;

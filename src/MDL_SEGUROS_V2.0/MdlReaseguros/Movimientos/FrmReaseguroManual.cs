@@ -1,24 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Entity;
-using System.Data.Entity.Migrations;
+using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using MdlSiniestro.Procesos;
 using Utilidad;
-using Utilidad.Negocio;
-using Utilidad.Negocio.catalogos;
 using Utilidad.PatronObserver;
 using Utilidad_Vo;
-using Utilidad.Negocio.Funcionalidad_Web;
 using ModeloDeDatos;
-using MdlBrokers.Comision;
-using Utilidad.Negocio.Totalizacion;
-using Utilidad_Vo.Reporteador;
 
 namespace MdlReaseguros.Movimientos
 {

@@ -8,9 +8,8 @@ using Common;
 using MdlReaseguros.Movimientos;
 using ModeloDeDatos;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad.PatronObserver;
-using Utilidad.Seguridad;
 
 namespace MdlReaseguros.UC
 {

@@ -2,22 +2,16 @@ using ModeloDeDatos;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using AplicacionBase.Utilidades;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Utilidad;
-using Utilidad.Enumeradores;
-using Utilidad.Helpers;
+using static Utilidad.Enumeradores;
 using Utilidad.PatronObserver;
-using Utilidad.Polizas.Emision;
-using Utilidad.Polizas.GenerarPolizas;
 using Utilidad_Base;
-using Utilidad_Vo.AccesControllerBradalin;
 
 namespace MdlReaseguros.Movimientos
 {

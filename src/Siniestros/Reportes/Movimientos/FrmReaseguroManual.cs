@@ -2,7 +2,6 @@ using System;
 using Dt = System.Data.DataTable;
 using System.ComponentModel;
 using System.Data;
-using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
@@ -20,10 +19,7 @@ using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraEditors.ConditionalFormattingItems;
 using CrystalDecisions.Shared;
 using DevExpress.XtraEditors.Filtering;
-using ModeloDeDatos.Reaseguros;
-using Coaseguro = ModeloDeDatos.Reaseguros.Coaseguro;
-using Utilidad.Validacion;
-using Common_UI.Helpers;
+using static Utilidad.Enumeradores;
 
 namespace MdlReaseguros.Movimientos
 {
@@ -124,15 +120,5 @@ namespace MdlReaseguros.Movimientos
         }
         #endregion
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private IContainer components = null;
     }
 }

@@ -5,12 +5,10 @@ namespace MdlReaseguros.Movimientos
     using System.Linq;
     using System.Windows.Forms;
     using Common;
-    using Common.Extensions;
     using DevExpress.XtraEditors;
     using ModeloDeDatos;
     using MdlReaseguros.UC;
     using Utilidad.PatronObserver;
-    using Utilidad.Properties;
     using Utilidad;
     using Utilidad_Base;
 

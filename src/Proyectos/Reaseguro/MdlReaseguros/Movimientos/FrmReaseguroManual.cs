@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Utilidad;
 using ModeloDeDatos;
-using MdlSistemas;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -13,18 +12,11 @@ using System.Data.SqlClient;
 using System.Windows.Forms.VisualStyles;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinTabControl;
-using System.Data.Entity.Core.Objects;
-using Utilidad.Eventos;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using System.Linq.Expressions;
 using static Utilidad_Base.frm_Base;
 using Utilidad.PatronObserver;
 using System.Xml.Serialization;
-using Utilidad.ClasesConstantes;
-using ModeloDeDatos.Constantes;
-using Utilidad.Reportes;
-using System.Data.Entity;
-using System.Data.Entity.Migrations;
 
 namespace MdlReaseguros.Movimientos
 {
@@ -81,7 +73,7 @@ namespace MdlReaseguros.Movimientos
                 {
                     int cantidad = dtCober.Count(c => c.id_movimiento == cob.id_movimiento);
                     if (cantidad == 0)
-                        _context.Entry(cob).State = System.Data.Entity.EntityState.Deleted;
+                        _context.Entry(cob).State = Microsoft.EntityFrameworkCore.EntityState.Deleted;
                 }
                 foreach (SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_COBERTURAS dr in dtCober)
                 {

@@ -8,13 +8,8 @@ using Utilidad_Base;
 using Utilidad_Vo;
 using Utilidad.PatronObserver;
 using Utilidad;
-using Utilidad.PatronBuilder;
 using Common;
-using System.Data.Entity;
-using Utilidad.Mensajes;
 using Infragistics.Win.UltraWinGrid;
-using MdlBrokers.UC;
-using MdlBrokers.SQL;
 
 namespace MdlReaseguros.Movimientos
 {
