@@ -30,19 +30,20 @@ namespace Utilidad
         // Tipos de contrato por su código (el de id_facultativo de un movimiento y el de tipoContrato de la participación):
         // 51 cuota parte (contrato con la retención), 52 excedente, 53 no proporcional, 54 capacidad especial, 55 coaseguro
         // cedido, 56 facultativo. Cada forma del código nombra el tipo a su manera (rótulos de la distribución, de los asientos,
-        // de los combos): esos nombres son alias del mismo código, así lo que una parte escribe la otra lo lee.
+        // de los combos): esos nombres son alias del mismo código, así lo que una parte escribe la otra lo lee (el que se
+        // muestra, el nombre que el runtime da al código, es CuotaParte, Excedente ..., Facultativo).
         public enum TipoProporcional
         {
             Reaseguro = 0,
-            CuotaParte = 51, CUOTAPARTE = 51, CUOTA_PARTE = 51, Cuota_Parte = 51, CUO = 51, QS = 51, CXP = 51, Facultativos = 51,
-            CuotaParteProporcional = 51, CASOSESPECIALES = 51, ExcesoPerdidas = 51, Ninguno = 51, PRO_CUOTAPARTE = 51, AsientoReaseguro = 51,
-            Excedente = 52, PRO_EXCEDENTE = 52, ExcedenteMontoMaximoRetencionXEvento = 52, CPExced = 52,
-            NoProporcional = 53, EXCESO_PERDIDA = 53, PRO_WATSTLOSS = 53, CXLP1 = 53, ADICIONAL = 53, ExcedenteValorContrato = 53, PropPorce = 53,
-            CapacidadEspecial = 54, CAPACIDAD = 54, FDE = 54, ARP = 54, ER = 54, Facultativos_Excedente_Suma_Asegurada = 54, EXCEDENTEPRIMA = 54,
+            CUOTAPARTE = 51, CUOTA_PARTE = 51, Cuota_Parte = 51, CUO = 51, QS = 51, CXP = 51, Facultativos = 51, CuotaParteProporcional = 51,
+            CASOSESPECIALES = 51, ExcesoPerdidas = 51, Ninguno = 51, PRO_CUOTAPARTE = 51, CuotaParte = 51, AsientoReaseguro = 51,
+            PRO_EXCEDENTE = 52, Excedente = 52, ExcedenteMontoMaximoRetencionXEvento = 52, CPExced = 52,
+            EXCESO_PERDIDA = 53, NoProporcional = 53, PRO_WATSTLOSS = 53, CXLP1 = 53, ADICIONAL = 53, ExcedenteValorContrato = 53, PropPorce = 53,
+            CAPACIDAD = 54, CapacidadEspecial = 54, FDE = 54, ARP = 54, ER = 54, Facultativos_Excedente_Suma_Asegurada = 54, EXCEDENTEPRIMA = 54,
             FAC_EXCEDENTE = 54, CPEscalonado = 54,
-            Coaseguro = 55, COASEGURO = 55, COA = 55, FCP = 55, PE = 55, Coaseguros = 55, AltasExcepciones = 55, COASEGURO_ACEPTADO = 55,
+            COASEGURO = 55, COA = 55, FCP = 55, PE = 55, Coaseguros = 55, AltasExcepciones = 55, Coaseguro = 55, COASEGURO_ACEPTADO = 55,
             SIN_TIPO = 55, Facultativo_Propio = 55, AsientoCoaseguro = 55,
-            Facultativo = 56, FACULTATIVO = 56, Facultatitvo = 56, FA = 56, FCC = 56, PXP = 56, FAC_CUOTAPARTE = 56,
+            FACULTATIVO = 56, Facultatitvo = 56, Facultativo = 56, FA = 56, FCC = 56, PXP = 56, FAC_CUOTAPARTE = 56,
             ProporcionalExcedente = 56, AsientoFacultativo = 56
         }
 

@@ -405,10 +405,22 @@ namespace DevExpress.XtraTab
             if (want.SequenceEqual(base.TabPages.Cast<TabPage>())) return;
             base.TabPages.Clear();
             foreach (var p in want) base.TabPages.Add(p);
+            Park();
             if (pending != null && want.Contains(pending)) { sel = pending; pending = null; }
             if (sel != null && want.Contains(sel)) base.SelectedTab = sel;
             Changed();
         }
+        // Hidden pages wait in a hidden TabControl beside this one: they stay inside the form, as DevExpress keeps them.
+        TabControl parking;
+        void Park()
+        {
+            var hidden = TabPages.All.Where(p => !p.PageVisible).ToList();
+            if (hidden.Count == 0 || Parent == null) return;
+            if (parking == null) parking = new TabControl { Visible = false };
+            if (parking.Parent != Parent) Parent.Controls.Add(parking);
+            foreach (var p in hidden) if (p.Parent != parking) parking.TabPages.Add(p);
+        }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); Park(); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -416,8 +428,10 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraLayout
 {
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public bool TextVisible { get; set; } = true;
         public Point Location { get; set; }
@@ -440,11 +454,7 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
     }
-    public class LayoutControlGroup : LayoutGroup, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
+    public class LayoutControlGroup : LayoutGroup { }
 
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
 

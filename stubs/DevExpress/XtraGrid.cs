@@ -134,7 +134,7 @@ namespace DevExpress.XtraGrid
         internal void Refresh(ColumnView v)
         {
             if (v != mainView || init > 0) return;
-            if (Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount) Render(v);
+            if (v.List == null || Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount) Render(v);
             else { (Grid.BindingContext[v.List] as CurrencyManager)?.Refresh(); Grid.Invalidate(); RenderFooter(v); }
         }
 

@@ -126,6 +126,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void Add(UltraGridBand band)
         {
             _layout.Bands.Designed.Add(band);
+            band.DesignedColumns = band.Columns.List.ToList();
             if (_layout.Bands.Designed.Count == 1) { _layout.Bands.Replace(band); if (_layout.Grid.DataSource != null) _layout.Grid.DataBind(); }
         }
     }
@@ -164,6 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraGridBand(string key, int parentIndex) { Key = key; Columns = new ColumnsCollection(this); Summaries = new SummarySettingsCollection(this); }
         internal readonly string Key;
+        internal List<UltraGridColumn> DesignedColumns = new List<UltraGridColumn>();
         UltraGridLayout _layout;
         public UltraGridLayout Layout { get { return _layout; } internal set { _layout = value; Override.Layout = value; } }
         public ColumnsCollection Columns { get; }
@@ -473,7 +475,8 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(List))
                 {
                     if (p.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) continue;
-                    var c = old.FirstOrDefault(x => string.Equals(x.Key, p.Name, StringComparison.OrdinalIgnoreCase));
+                    // a column of the Designer's band keeps its settings even if an earlier source lacked it
+                    var c = old.Concat(band.DesignedColumns).FirstOrDefault(x => string.Equals(x.Key, p.Name, StringComparison.OrdinalIgnoreCase));
                     if (c == null || c.Key != p.Name) c = new UltraGridColumn(p.Name);
                     c.Property = p; c.Unbound = false;
                     band.Columns.Insert(c);

@@ -217,6 +217,8 @@ namespace MdlReaseguros.UC
 
                 gcParticipantes.DataSource = participantes;
                 gcParticipantes.RefreshDataSource();
+                _reaseguro.Accion = Utilidad.Enumeradores.Acciones.ActualizarCobertura;
+                _reaseguro.Notify();
             }
 
         }
@@ -271,7 +273,7 @@ namespace MdlReaseguros.UC
                 return;
 
             double participacionContrato = montoContrato / montoCoberura * 100.0;
-            txtPart.Value = participacionContrato / 100;
+            txtPart.Value = participacionContrato;
         }
 
         private void txtPrimaCoberturaContrato_ValueChanged(object sender, EventArgs e)
@@ -287,7 +289,7 @@ namespace MdlReaseguros.UC
 
             double participacionContrato = primaContrato / primaCobertura * 100.0;
             txtPart.ValueChanged -= new EventHandler(txtPart_ValueChanged);
-            txtPart.Value = participacionContrato / 100;
+            txtPart.Value = participacionContrato;
             txtPart.ValueChanged += new EventHandler(txtPart_ValueChanged);
 
 

@@ -40,6 +40,8 @@ namespace MdlReaseguros.UC
             }
             gcParticipantes.DataSource = data;
             gcParticipantes.RefreshDataSource();
+            _reaseguro.Accion = Enumeradores.Acciones.Actualizar;
+            _reaseguro.Notify();
         }
 
         private void txtCtrPorMonto_ValueChanged(object sender, System.EventArgs e)

@@ -227,7 +227,7 @@ namespace MdlReaseguros.UC
             }
 
             if (filasFac.Length != 1) return;
-            var coberturaId = _reaseguro.Coberturas.First().coberturaId;
+            var coberturaId = _reaseguro.Coberturas.FirstOrDefault()?.coberturaId;
             if (coberturaId == null) return;
 
             cmbCoberturas.Value = null;
