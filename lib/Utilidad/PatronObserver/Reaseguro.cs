@@ -108,7 +108,7 @@ namespace Utilidad.PatronObserver
         public void ActualizarFacultativoCoberturas(int incidencia) => Facultar(Coberturas, CoberturasDe(incidencia, false), incidencia, true);
 
         // Cuota parte: el contrato (retención incluida) toma lo que queda del riesgo sin coaseguro ni facultativo, y cada
-        // participante del contrato su % de eso.
+        // participante del contrato su % de eso; repartido todo, a la retención no le queda prima adicional (ni pérdida).
         public void ActualizarCuotaParte(int incidencia) => Contratar(Reaseguros, Riesgos(incidencia, false), incidencia);
         public void ActualizarCuotaParteCoberturas(int incidencia) => Contratar(Coberturas, CoberturasDe(incidencia, false), incidencia);
 
@@ -190,7 +190,10 @@ namespace Utilidad.PatronObserver
                 var delRiesgo = DelRiesgo(filas, v, incidencia);
                 var resto = v.Menos(delRiesgo.Where(m => (m.id_facultativo ?? 0) != 0));
                 foreach (var m in delRiesgo.Where(m => (m.id_facultativo ?? 0) == 0))
+                {
                     Ceder(m, resto, m.participacion);
+                    m.primaAdicionalColon = 0;
+                }
             }
         }
 

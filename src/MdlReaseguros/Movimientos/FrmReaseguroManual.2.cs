@@ -271,7 +271,7 @@ namespace MdlReaseguros.Movimientos
                     comision = coa.comision_manejo,
                     valor_comision = item.prima * (coa.comision_manejo / 100),
                     prima_neta = coa.participacion,
-                    valor_prima_neta = (item.prima + item.prima) * (coa.participacion / 100),
+                    valor_prima_neta = item.prima * (coa.participacion / 100),
                     prima_incendio = coa.participacion,
                     valor_prima_incendio = item.prima * (coa.participacion / 100),
                     prima_terremoto = coa.participacion,
