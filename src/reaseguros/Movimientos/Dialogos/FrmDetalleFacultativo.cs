@@ -13,14 +13,15 @@ namespace MdlReaseguros.Movimientos.Dialogos
     {
         private readonly Reaseguro _reaseguro;
         private readonly DataTable _colocaciones = new DataTable();
-        private readonly DataGridView dgvFacultativo = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
+        private readonly DataGridView dgvFacultativo = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         public bool Selecciono;
 
         public FrmDetalleFacultativo(Reaseguro reaseguro, Acceso acceso)
         {
             _reaseguro = reaseguro;
             Text = ":. Configuración de Facultativo .:";
-            ClientSize = new System.Drawing.Size(640, 260);
+            ClientSize = new System.Drawing.Size(600, 200);
             frm_Base_Fill_Panel.Controls.Add(dgvFacultativo);
             VerBtonNuevo = VerBtonModificar = VerBtonBuscar = VerBtonEliminar = VerBtonImprimir = false;
             _colocaciones.Columns.Add("Reasegurador", typeof(string));
