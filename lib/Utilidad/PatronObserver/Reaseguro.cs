@@ -164,7 +164,16 @@ namespace Utilidad.PatronObserver
                 foreach (var sobra in DelRiesgo(filas, v, incidencia).Where(m => m.id_facultativo == Coaseguro && PolCoaseguros.All(c => c.codigo_compania != m.id_reasegurador)))
                     filas.Remove(sobra);
                 foreach (var coa in PolCoaseguros)
-                    Ceder(Fila(filas, v, incidencia, Coaseguro, coa.codigo_compania, coa.comision_manejo), v, coa.participacion);
+                {
+                    var m = Fila(filas, v, incidencia, Coaseguro, coa.codigo_compania, coa.comision_manejo);
+                    Ceder(m, v, coa.participacion);
+                    // la comisión de manejo va entera en comision1, sobre la prima neta (así la suma el coaseguro al grabar)
+                    if (m is SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO r)
+                    {
+                        r.comision2 = r.valor_comision2 = 0;
+                        r.valor_comision1 = r.valor_prima_neta * (r.comision1 ?? 0) / 100;
+                    }
+                }
             }
         }
 
