@@ -33,6 +33,14 @@ namespace MdlReaseguros
             // Parámetros
 
             // Reportes
+            Ventana("Reportes", "Cúmulo general por cliente", () => new Reportes.Consulta.FrmCumuloGeneral(acceso, _cn.TraerFiltrado));
+            Ventana("Reportes", "Cúmulos por ubicación", () => new Reportes.Consulta.FrmCumulos(_cn.TraerFiltrado, acceso));
+            Ventana("Reportes", "Perfil de cartera", () => new Reportes.Consulta.FrmPerfilCartera(_cn.TraerFiltrado));
+            Ventana("Reportes", "Pólizas con coaseguro cedido", () => new Reportes.Consulta.FrmPolizasReaseguro(acceso, _cn.TraerFiltrado));
+            Ventana("Reportes", "Cuenta técnica trimestral", () => new Reportes.Consulta.FrmCtaTecTrimestral(_cn.TraerFiltrado, _cn.Transaction, acceso));
+            Ventana("Reportes", "Borderó de distribución", () => new Reportes.Consulta.FrmRptBorderoDistribucion(acceso, _cn.TraerFiltrado));
+            Grupo("Reportes").DropDownItems.Add("Certificado de reaseguro facultativo", null, (s, e) =>
+                new Reportes.Consulta.ReaseguroFacultativo(acceso.Empresa, acceso.SucursalMatriz, acceso.Usuario, _cn.TraerFiltrado).ConsultaPolizasFacultativo(this));
 
             // Reportes 2
 

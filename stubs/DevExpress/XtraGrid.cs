@@ -135,7 +135,7 @@ namespace DevExpress.XtraGrid
         {
             if (v != mainView || init > 0) return;
             if (Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount) Render(v);
-            else { (Grid.BindingContext[v.List] as CurrencyManager)?.Refresh(); Grid.Invalidate(); RenderFooter(v); }
+            else { (v.List == null ? null : Grid.BindingContext[v.List] as CurrencyManager)?.Refresh(); Grid.Invalidate(); RenderFooter(v); }
         }
 
         // The child rows of the focused master row, through the first relation the level tree names.

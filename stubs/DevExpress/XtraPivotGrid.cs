@@ -161,7 +161,9 @@ namespace DevExpress.XtraPivotGrid
         public event CustomizationFormShowingEventHandler ShowingCustomizationForm;
         public CustomizationForm CustomizationForm { get; private set; }
 
-        IList Rows() => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList ?? (ListBindingHelper.GetList(dataSource) as IEnumerable)?.Cast<object>().ToList();
+        // A DataMember that names no list of the source (one the Designer left for another source) is not used.
+        IList Rows() => dataSource == null ? null : ListBindingHelper.GetList(dataSource, Member()) as IList ?? (ListBindingHelper.GetList(dataSource) as IEnumerable)?.Cast<object>().ToList();
+        string Member() => dataMember != "" && ListBindingHelper.GetListItemProperties(dataSource).Find(dataMember, true) != null ? dataMember : "";
 
         // Every column of the data as a field in the filter area.
         public void RetrieveFields()

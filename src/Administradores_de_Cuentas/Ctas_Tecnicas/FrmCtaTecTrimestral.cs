@@ -375,7 +375,6 @@ namespace MdlReaseguros.Reportes.Consulta
             switch (uosReporte.Value.ToString())
             {
                 case "R":
-                    break;
                 case "A":
                     ds.DataSetName = "dsSiniestros";
                     ds.Tables[0].TableName = "TrimestralCab";

@@ -210,6 +210,7 @@ namespace MdlReaseguros.Reportes.Consulta
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.CheckBox ckb_Ctodos;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosRamos;
+        private GridControl gridControl1 = new GridControl { MainView = new DevExpress.XtraGrid.Views.Grid.GridView(), Visible = false };
         private IContainer components = null;
 
         private void InitializeComponent()

@@ -50,7 +50,7 @@ namespace MdlReaseguros.Reportes.Consulta
                 int sucursal = Convert.ToInt32(fila["sucursalId"]);
                 int ramo = (int)fila["ramoId"];
                 int poliza = (int)fila["poliza"];
-                int anexo = (int)fila["anexo"];
+                int anexo = Convert.ToInt32(fila["anexo"]);
 
                 Imprimir(sucursal, ramo, poliza, anexo);
             }

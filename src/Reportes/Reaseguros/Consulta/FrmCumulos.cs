@@ -273,7 +273,7 @@ namespace MdlReaseguros.Reportes.Consulta
             pgcCumulos.SaveLayoutToXml(directorioApp, LayoutType.FullLayout);
             doc.Load(directorioApp);
 
-            var parametros = new object[] { _empresa, nombreReporte, "REASEGUROS_CUMULOS", doc.InnerXml, _usuario, "E" };
+            var parametros = new object[] { _empresa, nombreReporte, "REASEGUROS_CUMULOS", doc.InnerXml, _usuario, "M" };
             _traerFiltrado("SOL_SEGURO_REPORTE_PIVOT_AMEC", parametros);
 
             File.Delete(directorioApp);
