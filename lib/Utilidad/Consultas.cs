@@ -19,6 +19,12 @@ namespace Utilidad
 
         #region Contratos
 
+        // Ramos del ERP: id, codigo, grupo, tipo1, tipo2, codigoSuper, estado, tipo3, siglas, descripcion_corta, titulo.
+        public DataTable ConsultarRamos()
+        {
+            return _traerFiltrado("SOL_SEGURO_REF_RAMOS_C").Tables[0];
+        }
+
         #endregion
 
         #region Reportes

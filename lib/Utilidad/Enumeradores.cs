@@ -12,10 +12,12 @@ namespace Utilidad
             COASEGURO, APLICAR_FACULTATIVO, CALCULAR_MOVIMIENTO
         }
 
+        // Las piezas de frmContratos (de varias versiones) llaman al mismo estado de distintas maneras: los sinónimos
+        // valen lo mismo (Ingresar = Agregar, contrato nuevo; MODIFICACION = Modificar; Consultar/CONSULTAR/Ver = Edicion).
         public enum AccionFormulario
         {
-            Inicio, Insert, Agregar, AGREGAR, Ingresar, Nuevo, NUEVO, Modificar, MODIFICAR, MODIFICACION,
-            Consultar, CONSULTAR, Edicion, LEYENDO, Ver
+            Inicio, Insert, Agregar, AGREGAR, Nuevo, NUEVO, Modificar, MODIFICAR, Edicion, LEYENDO,
+            Ingresar = Agregar, MODIFICACION = Modificar, Consultar = Edicion, CONSULTAR = Edicion, Ver = Edicion
         }
 
         public enum TipoProporcional

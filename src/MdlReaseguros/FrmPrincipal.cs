@@ -2,7 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Common;
+using Infragistics.Win.UltraWinGrid;
 using MdlReaseguros.Movimientos;
+using MdlReaseguros.Movimientos.Dialogos;
 
 namespace MdlReaseguros
 {
@@ -23,6 +25,27 @@ namespace MdlReaseguros
             Controls.Add(_menu);
 
             // Movimientos: contratos
+            Ventana("Movimientos", "Contratos proporcionales: cuota parte", () => new frmContratos(acceso, _cn.TraerFiltrado, _cn.Transaction, "PROPORCIONAL", ClaseReaseguro.TipoProporcional.CuotaParte));
+            Ventana("Movimientos", "Contratos proporcionales: excedente", () => new frmContratos(acceso, _cn.TraerFiltrado, _cn.Transaction, "PROPORCIONAL", ClaseReaseguro.TipoProporcional.Excedente));
+            Ventana("Movimientos", "Contratos proporcionales: capacidad especial", () => new frmContratos(acceso, _cn.TraerFiltrado, _cn.Transaction, "PROPORCIONAL", ClaseReaseguro.TipoProporcional.CapacidadEspecial));
+            Ventana("Movimientos", "Contratos no proporcionales: cuota parte", () => new frmContratos(acceso, _cn.TraerFiltrado, _cn.Transaction, "PROPORCIONAL", ClaseReaseguro.TipoProporcional.NoProporcional));
+            Ventana("Movimientos", "Contratos no proporcionales", () => new frmContratos(acceso, _cn.TraerFiltrado, _cn.Transaction, "NO PROPORCIONAL"));
+            Dialogo("Movimientos", "Cláusulas de contratos", () =>
+            {
+                var dialogo = new DlgClausulas();
+                dialogo.metCargarRamos(new Utilidad.Consultas(_cn.TraerFiltrado).ConsultarRamos());
+                dialogo.proClaususlaOrigenData = new Consultas.Consultas(_cn.TraerFiltrado).ConsultarClausulas();
+                return dialogo;
+            });
+            Dialogo("Movimientos", "Criterios de contrato facultativo", () =>
+            {
+                var dialogo = new DlgCriteriosFacultativo();
+                var ramos = (UltraCombo)dialogo.Controls.Find("ucRamos", true)[0];
+                ramos.DataSource = new Utilidad.Consultas(_cn.TraerFiltrado).ConsultarRamos();
+                ramos.DisplayMember = "titulo";
+                ramos.ValueMember = "id";
+                return dialogo;
+            });
 
             // Movimientos: reaseguro manual
 

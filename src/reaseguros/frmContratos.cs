@@ -9,6 +9,7 @@ using MdlComunes;
 using MdlReaseguros.Consultas;
 using Utilidad;
 using Utilidad_Base;
+using static Utilidad.Enumeradores;
 using DataRow = System.Data.DataRow;
 
 namespace MdlReaseguros.Movimientos
@@ -285,11 +286,11 @@ namespace MdlReaseguros.Movimientos
             MetHabilitarTabs(true);
             ContenedorPrincipal.Panel2.Enabled = true;
 
-            var vigencia = ((DateTime) UdteVigenteHasta.Value).AddDays(365);
+            var vigencia = (UdteVigenteHasta.Value as DateTime? ?? DateTime.Today).AddDays(365);
             UdteVigenteHasta.Value = vigencia;
 
             MetIniciarValores();
-            uceTipoContrato.ReadOnly = true;
+            uceTipoContrato.ReadOnly = _tipoReaseguro == "PROPORCIONAL";
 
             uwgRamosCubiertos.DisplayLayout.Bands[0].Override.AllowAddNew = AllowAddNew.FixedAddRowOnTop;
             uwgSecurity.DisplayLayout.Bands[0].Override.AllowAddNew = AllowAddNew.FixedAddRowOnTop;
@@ -431,6 +432,9 @@ namespace MdlReaseguros.Movimientos
                 MetGuardarTasaDeducible();
                 if (_detalleTasaDeducible != null && _detalleTasaDeducible.Rows.Count > 0) 
                     parametros.Tables.Add(_detalleTasaDeducible.Copy());
+                MetGuardarCapasOperativas(_reaseguro.ProIdReaseguroCedido ?? 0);
+                if (_detalleCapaOperativa != null && _detalleCapaOperativa.Rows.Count > 0)
+                    parametros.Tables.Add(_detalleCapaOperativa.Copy());
 
                 if (Transaction == null) return;
 

@@ -24,6 +24,38 @@ namespace MdlReaseguros.Consultas
 
         #region Contratos
 
+        // Tipos de contrato hijos de 50 (proporcionales) o 60 (no proporcionales): id, descrip_Larga.
+        public DataTable ConsultarTipoReaseguro(int tipo)
+        {
+            return Tabla("SOL_SEGURO_REF_TIPO_REASEGURO_C", tipo);
+        }
+
+        public DataTable ConsultarContratosDetalles(Movimientos.TypeReaseguroCedido reaseguro, Movimientos.EnumDetalleReasgeuro detalle)
+        {
+            string procedimiento = detalle == Movimientos.EnumDetalleReasgeuro.Reaseguradoras ? "SOL_SEGURO_REASEGURO_CEDIDO_SECURITY_C"
+                : detalle == Movimientos.EnumDetalleReasgeuro.Exclusiones ? "SOL_SEGURO_REASEGURO_CEDIDO_EXCLUSIONES_C"
+                : "SOL_SEGURO_REASEGURO_CEDIDO_RAMOS_C";
+            return Tabla(procedimiento, reaseguro.ProCiaId, reaseguro.ProEjercicio, reaseguro.ProIdReaseguroCedido);
+        }
+
+        // Ramos sin otro contrato del mismo tipo en el periodo (grupo "IT", "" los demás, null todos).
+        public DataTable ConsultarRamosSinContrato(string ciaId, object tipoContrato, object desde, object hasta,
+            Movimientos.TypeReaseguroCedido reaseguro, string grupo)
+        {
+            return Tabla("SOL_SEGURO_REASEGURO_CEDIDO_RAMOS_DISPONIBLES", ciaId, tipoContrato, desde, hasta,
+                reaseguro.ProEjercicio, reaseguro.ProIdReaseguroCedido, grupo);
+        }
+
+        public DataTable ConsultarTiposLimite()
+        {
+            return Tabla("SOL_SEGURO_REASEGURO_CEDIDO_TIPOLIMITE_CT");
+        }
+
+        public DataTable ConsultarClausulas()
+        {
+            return Tabla("SOL_SEGURO_REF_CLAUSULAS_C", System.DBNull.Value);
+        }
+
         #endregion
 
         #region Movimientos

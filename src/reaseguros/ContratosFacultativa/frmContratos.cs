@@ -6,10 +6,10 @@ using Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using MdlComunes;
 using Utilidad;
 using Utilidad_Base;
-using Utilidad_Vo.Polizas;
 
 namespace MdlReaseguros.Movimientos
 {

@@ -1,12 +1,11 @@
 using MdlComunes;
 using Utilidad;
-using ModeloDeDatos.ModeloPrincipal;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using MdlReaseguros.Movimientos.Dialogos;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad_Base;
 
 namespace MdlReaseguros.Movimientos

@@ -5,20 +5,18 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using MdlReaseguros.Consultas;
-using Modelo;
 using Utilidad;
-using Utilidad.Enumeradores;
-using DataAccessObject;
+using static Utilidad.Enumeradores;
 
 
 using MdlComunes;
-using Mensajes_Confirmaciones;
 using Common;
 using ModeloDeDatos;
 using System.Data.SqlClient;

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlReaseguros.Movimientos.Dialogos
 {

@@ -6,13 +6,13 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 using MdlComunes;
 using MdlReaseguros.Consultas;
 using MdlReaseguros.Movimientos.Dialogos;
-using Nornetro.S1160_MovimientosReaseguros.DA;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad_Base;
 
 namespace MdlReaseguros.Movimientos

@@ -35,7 +35,7 @@ namespace MdlReaseguros.Movimientos.Dialogos
                     this.proSinContrato = false;
                 }
                 else
-                    this.proSinContrato = true;
+                    { this.proSinContrato = true; this.DialogResult = DialogResult.OK; }
             }
             else
             {

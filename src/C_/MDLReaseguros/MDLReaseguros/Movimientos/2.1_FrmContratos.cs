@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using MdlReaseguros.Movimientos.Dialogos;
-using MdlSiniestro;
 using ModeloDeDatos;
 using System;
 using System.ComponentModel;
@@ -17,9 +16,7 @@ using Utilidad_Base;
 using static Utilidad_Base.frm_Base;
 using MdlComunes;
 using Common;
-using ClaseReaseguro;
-using MdlComunes.Reportes;
-using Consultas = MdlPolizasProcesos.Consultas;
+using static MdlReaseguros.Movimientos.ClaseReaseguro;
 
 namespace MdlReaseguros.Movimientos
 {

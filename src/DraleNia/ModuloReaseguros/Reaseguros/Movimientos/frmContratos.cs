@@ -11,9 +11,7 @@ using ModeloDeDatos;
 
 using MdlComunes;
 using Utilidad;
-using Utilidad.DB;
-using Utilidad.Constantes;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad_Base;
 
 namespace MdlReaseguros.Movimientos
@@ -206,7 +204,7 @@ namespace MdlReaseguros.Movimientos
             if (_tipoReaseguro.Trim() == "NO PROPORCIONAL")
             {
                 this.MetInicializarCapasOperativas();
-                this.MetInicializarSecurityCapas();
+                MetInicializarSecurityCapas();
             }
             
                 this.MetInicializarExclusiones();

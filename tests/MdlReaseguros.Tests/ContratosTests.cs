@@ -1,0 +1,386 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common_UI.Busqueda;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinMaskedEdit;
+using MdlReaseguros.Movimientos;
+using MdlReaseguros.Movimientos.Dialogos;
+using Xunit;
+
+namespace MdlReaseguros.Tests
+{
+    // Contratos de reaseguro (frmContratos) y sus diálogos, desde el menú, contra los contratos 50001..50003 de db/20_contratos.sql.
+    public class ContratosTests
+    {
+        private static readonly AccesoDatos Datos = new AccesoDatos(ConfigurationManager.ConnectionStrings["Reaseguros"].ConnectionString);
+
+        private static DataTable Consulta(string sql) { return Datos.EjecutaString(sql).Tables[0]; }
+
+        private static T C<T>(frmContratos forma, string nombre) { return Ventanas.Campo<T>(forma, nombre); }
+
+        // Las filas de una grilla del formulario: las celdas pedidas, separadas por ":".
+        private static string[] Filas(frmContratos forma, string grilla, params string[] celdas)
+        {
+            return C<UltraGrid>(forma, grilla).Rows.Select(r => string.Join(":", celdas.Select(c => r.Cells[c].Value))).ToArray();
+        }
+
+        // Buscar de la barra: la ventana de búsqueda y el contrato elegido en ella.
+        private static void Buscar(FrmPrincipal principal, frmContratos forma, int contrato)
+        {
+            Ventanas.Barra(forma, "Buscar");
+            Elegir(principal, "REASEGURO CEDIDO", contrato);
+        }
+
+        private static void Elegir(FrmPrincipal principal, string columna, int valor)
+        {
+            var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Last();
+            busqueda.Consultar();
+            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.Single(r => Convert.ToInt32(r.Cells[columna].Value) == valor);
+            busqueda.Aceptar();
+        }
+
+        private static UltraDateTimeEditor Vigencia(frmContratos forma, string cual)
+        {
+            return (UltraDateTimeEditor)forma.GetType().GetProperty("UdteVigente" + cual, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forma);
+        }
+
+        // Una fila nueva en la grilla, como al escribir en su fila de alta.
+        private static UltraGridRow Fila(UltraGrid grilla, params object[] celdas)
+        {
+            var fila = grilla.DisplayLayout.Bands[0].AddNew();
+            for (int i = 0; i < celdas.Length; i += 2) fila.Cells[(string)celdas[i]].Value = celdas[i + 1];
+            grilla.UpdateData();
+            return fila;
+        }
+
+        // El botón de la celda de la reaseguradora abre la búsqueda; se elige la reaseguradora y queda en la fila de alta.
+        private static void Reaseguradora(FrmPrincipal principal, frmContratos forma, UltraGridRow fila, int codigo)
+        {
+            Ventanas.Llamar(forma, "uwgSecurity_ClickCellButton", null, new CellEventArgs(fila.Cells["razonSocial"]));
+            Elegir(principal, "idReaseguradora", codigo);
+        }
+
+        // Pulsa un botón dentro de un diálogo modal que ya se atiende: los MessageBox que abre los contesta otro reloj.
+        private static List<string> Pulsar(Control boton)
+        {
+            using (var anidados = new Modales())
+            {
+                ((Button)boton).PerformClick();
+                return anidados.Mensajes;
+            }
+        }
+
+        private static Action<DlgCapasOperativas> Capa(string limite, string prioridad)
+        {
+            return d =>
+            {
+                if (prioridad != null) Ventanas.Campo<UltraMaskedEdit>(d, "umePrioridad").Text = prioridad;
+                Ventanas.Campo<UltraMaskedEdit>(d, "umeLimite").Text = limite;
+                Ventanas.Campo<UltraMaskedEdit>(d, "umeMindep").Text = "20000";
+                Ventanas.Campo<UltraMaskedEdit>(d, "umeTasaUnica").Text = "1.25";
+                Ventanas.Campo<UltraMaskedEdit>(d, "umePrima").Text = "100";
+                Ventanas.Campo<UltraMaskedEdit>(d, "umeReinstalamento").Text = "100";
+                Ventanas.Campo<UltraButton>(d, "ubtnAceptar").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void BuscarUnContratoMuestraCabeceraRamosSecurityExclusionesYCapas()
+        {
+            using (var principal = Ventanas.Principal())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: cuota parte");
+                Buscar(principal, forma, 50001);
+
+                Assert.Equal("CUOTA PARTE INCENDIO 2030", C<UltraTextEditor>(forma, "uteDescripcion").Text);
+                Assert.Equal("2030", C<UltraTextEditor>(forma, "uteEjercicio").Text);
+                Assert.Equal(4000000d, Convert.ToDouble(C<UltraMaskedEdit>(forma, "txtLimiteCuotaParte").Text));
+                Assert.Equal(70d, Convert.ToDouble(C<UltraMaskedEdit>(forma, "umeCesion").Text));
+                Assert.Equal(new DateTime(2030, 1, 1), Vigencia(forma, "Desde").Value);
+                Assert.Equal(new[] { "1:4000000:POR RIESGO" }, Filas(forma, "uwgRamosCubiertos", "idRamo", "limite", "descripcionLimite"));
+                Assert.Equal(new[] { "REASEGURADORA DEL NORTE S.A.:42", "ATLANTICA RE LTD.:28" }, Filas(forma, "uwgSecurity", "razonSocial", "participacion"));
+                Assert.Equal(new[] { "GENERALES:RIESGOS NUCLEARES Y RADIACTIVOS", "INCENDIO Y LINEAS ALIADAS:GUERRA, TERRORISMO Y CONMOCION CIVIL" },
+                    Filas(forma, "uwgExclusiones", "ramo", "exclusiones"));
+                string[] detalle = null;
+                using (new Modales().Al<DlgDatosExclusion>(d =>
+                {
+                    detalle = new[] { d.uteDescripcionExclusion.Text }.Concat(new[] { d.uwgClausula, d.uwgCobertura, d.uwgObjetos }
+                        .Select(g => string.Join(",", g.Rows.Select(r => r.Cells["titulo"].Value)))).ToArray();
+                    d.DialogResult = DialogResult.Cancel;
+                }))
+                    Ventanas.Llamar(forma, "uwgExclusiones_DoubleClickCell", null,
+                        new DoubleClickCellEventArgs(C<UltraGrid>(forma, "uwgExclusiones").Rows[1].Cells["exclusiones"]));
+                Assert.Equal(new[] { "GUERRA, TERRORISMO Y CONMOCION CIVIL", "CLAUSULA DE SANCIONES,CLAUSULA DE TERRORISMO",
+                    "INCENDIO Y RAYO,TERREMOTO", "EDIFICIOS PUBLICOS,INSTALACIONES MILITARES" }, detalle);
+
+                var noProporcional = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos no proporcionales");
+                Buscar(principal, noProporcional, 50002);
+                Assert.Equal(new[] { "1:3000000:500000", "2:6000000:3500000" }, Filas(noProporcional, "uwgCapasOperativas", "num_capas", "limite", "prioridad"));
+                Assert.Equal(9000000d, Convert.ToDouble(C<UltraMaskedEdit>(noProporcional, "umeLimiteNoProporcional").Text));
+                Assert.Equal("4", C<UltraTextEditor>(noProporcional, "uteInstalamentos").Text);
+            }
+        }
+
+        [Fact]
+        public void UnContratoNuevoSeGuardaConRamosSecurityCapasExclusionesYAdjuntos()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos no proporcionales");
+                Ventanas.Barra(forma, "Nuevo");
+                C<UltraComboEditor>(forma, "uceTipoContrato").Value = 62;
+                C<UltraTextEditor>(forma, "uteEjercicio").Text = "2041";
+                Vigencia(forma, "Desde").Value = new DateTime(2041, 1, 1);
+                Vigencia(forma, "Hasta").Value = new DateTime(2041, 12, 31);
+                C<UltraTextEditor>(forma, "uteDescripcion").Text = "CATASTROFICO PRUEBA 2041";
+                C<UltraTextEditor>(forma, "uteInstalamentos").Text = "2";
+                C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 0;
+
+                modales.Al(Capa("2000000", "250000")).Al(Capa("5000000", null));
+                C<ToolStripButton>(forma, "toolBtnCapasAgregar").PerformClick();
+                C<ToolStripButton>(forma, "toolBtnCapasAgregar").PerformClick();
+                Assert.Equal(7000000d, Convert.ToDouble(C<UltraMaskedEdit>(forma, "umeLimiteNoProporcional").Text));
+
+                Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 1, "limite", 7000000d, "descripcionLimite", "POR EVENTO");
+                var security = C<UltraGrid>(forma, "uwgSecurity");
+                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4202);
+                Fila(security, "participacion", 100d);
+
+                modales.Al<DlgExclusiones>(d =>
+                {
+                    Ventanas.Campo<UltraComboEditor>(d, "uceRamosExcluciones").Value = 1;
+                    Ventanas.Campo<UltraGrid>(d, "uwgExclusiones").Rows.Single(r => (int)r.Cells["id"].Value == 50003).Cells["Seleccionar"].Value = true;
+                    Ventanas.Campo<UltraButton>(d, "btnAceptar").PerformClick();
+                });
+                C<ToolStripButton>(forma, "toolBtnExclusionesAgregar").PerformClick();
+                var adjunto = Path.GetTempFileName();
+                File.WriteAllText(adjunto, "condiciones");
+                C<UserControls.ucArchivosDigitales>(forma, "ucArchivos").AgregarArchivo(adjunto);
+                File.Delete(adjunto);
+
+                Ventanas.Barra(forma, "Guardar");
+                Assert.Equal("Ingreso de contrato de Reaseguro exitoso", modales.Mensajes.Last());
+                int numero = int.Parse(C<UltraMaskedEdit>(forma, "umeCodigoContrato").Text);
+
+                var otra = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos no proporcionales");
+                Buscar(principal, otra, numero);
+                Assert.Equal("CATASTROFICO PRUEBA 2041", C<UltraTextEditor>(otra, "uteDescripcion").Text);
+                Assert.Equal("EXCESO DE PERDIDA CATASTROFICO", C<UltraComboEditor>(otra, "uceTipoContrato").Text);
+                Assert.Equal(new[] { "1:2000000:250000", "2:5000000:2250000" }, Filas(otra, "uwgCapasOperativas", "num_capas", "limite", "prioridad"));
+                Assert.Equal(new[] { "1:7000000:POR EVENTO" }, Filas(otra, "uwgRamosCubiertos", "idRamo", "limite", "descripcionLimite"));
+                Assert.Equal(new[] { "ATLANTICA RE LTD.:100" }, Filas(otra, "uwgSecurity", "razonSocial", "participacion"));
+                Assert.Equal(new[] { "INCENDIO Y LINEAS ALIADAS:CONTAMINACION GRADUAL" }, Filas(otra, "uwgExclusiones", "ramo", "exclusiones"));
+                Assert.Equal(new[] { Path.GetFileNameWithoutExtension(adjunto) }, C<UserControls.ucArchivosDigitales>(otra, "ucArchivos").Dt.Rows.Cast<DataRow>().Select(r => (string)r["nombre"]));
+                Assert.Empty(modales.SinRespuesta);
+            }
+        }
+
+        [Fact]
+        public void UnContratoSeModificaSeLeBorranSecurityYExclusionYSeElimina()
+        {
+            const string contrato = "ciaidfk = 'POR' and ejerciciofk = '2030' and id_reaseguro_cedidofk = 50003";
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: cuota parte");
+                Buscar(principal, forma, 50003);
+                Ventanas.Barra(forma, "Modificar");
+
+                var security = C<UltraGrid>(forma, "uwgSecurity");
+                security.Rows.Single(r => (int)r.Cells["id_reaseguradoraFK"].Value == 4203).Selected = true;
+                security.DeleteSelectedRows();
+                Assert.Equal(new[] { 4201 }, Consulta("select id_reaseguradorafk from sol_seguro_reaseguro_cedido_security where " + contrato).Rows.Cast<DataRow>().Select(r => (int)r[0]));
+                var exclusiones = C<UltraGrid>(forma, "uwgExclusiones");
+                exclusiones.Rows.Single(r => (int)r.Cells["exclusionesId"].Value == 50004).Selected = true;
+                C<ToolStripButton>(forma, "toolBtnExclusionesRemover").PerformClick();
+                Assert.Equal(new[] { 50003 }, Consulta("select exclusionesid from sol_seguro_reaseguro_cedido_exclusiones where " + contrato).Rows.Cast<DataRow>().Select(r => (int)r[0]));
+
+                security.Rows.Single().Cells["participacion"].Value = 100d;
+                C<UltraTextEditor>(forma, "uteDescripcion").Text = "CUOTA PARTE VEHICULOS 2030 (MODIFICADO)";
+                Ventanas.Barra(forma, "Guardar");
+                Assert.Equal("Modificacion de contrato de Reaseguro exitoso", modales.Mensajes.Last());
+                Assert.Equal("CUOTA PARTE VEHICULOS 2030 (MODIFICADO)", Consulta("select descripcion from sol_seguro_reaseguro_cedido where id_reaseguro_cedido = 50003").Rows[0][0]);
+                Assert.Equal(100d, Consulta("select participacion from sol_seguro_reaseguro_cedido_security where " + contrato).Rows[0][0]);
+
+                Ventanas.Barra(forma, "Eliminar");
+                Assert.Equal(0L, Consulta("select count(*) from sol_seguro_reaseguro_cedido where id_reaseguro_cedido = 50003").Rows[0][0]);
+                Assert.Equal(0L, Consulta("select (select count(*) from sol_seguro_reaseguro_cedido_security where " + contrato + ") + (select count(*) from sol_seguro_reaseguro_cedido_ramos where " + contrato + ")").Rows[0][0]);
+                Assert.Equal("", C<UltraTextEditor>(forma, "uteDescripcion").Text);
+            }
+        }
+
+        [Fact]
+        public void GuardarSinRamosOSinSecurityLoDiceYNoEscribeNada()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: excedente");
+                Ventanas.Barra(forma, "Nuevo");
+                C<UltraTextEditor>(forma, "uteEjercicio").Text = "2042";
+                C<UltraTextEditor>(forma, "uteDescripcion").Text = "EXCEDENTE INCOMPLETO 2042";
+                C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 1;
+                C<UltraMaskedEdit>(forma, "umeLimiteExcedente").Text = "1000000";
+                C<UltraMaskedEdit>(forma, "umePleno").Text = "250000";
+                Ventanas.Barra(forma, "Guardar");
+                Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 500000d, "descripcionLimite", "POR RIESGO");
+                Ventanas.Barra(forma, "Guardar");
+
+                Assert.Equal(new[] { "Debe ingresar por los menos un ramo asociado al contrato", "Debe ingresar por los menos una compania reaseguradora al contrato" }, modales.Mensajes);
+                Assert.Equal(0L, Consulta("select count(*) from sol_seguro_reaseguro_cedido where ejercicio = '2042'").Rows[0][0]);
+            }
+        }
+
+        [Fact]
+        public void ClausulasYCriteriosFacultativosDesdeElMenu()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var mensajes = new List<string>();
+                DlgClausulas clausulas = null;
+                modales.Al<DlgClausulas>(d =>
+                {
+                    var grilla = Ventanas.Campo<UltraGrid>(d, "uwgClausulas");
+                    Ventanas.Campo<UltraTextEditor>(d, "uteFiltro").Text = "arbitraje";
+                    Assert.Equal(new[] { "C-03" }, grilla.Rows.Select(r => (string)r.Cells["codigo"].Value));
+                    Ventanas.Campo<UltraTextEditor>(d, "uteFiltro").Text = "";
+                    Ventanas.Campo<UltraCheckEditor>(d, "uceSeleccionar").Checked = true;
+                    mensajes.AddRange(Pulsar(Ventanas.Campo<UltraButton>(d, "btnAceptar")));
+                    d.uceRamosClausula.Value = 2;
+                    Ventanas.Campo<UltraButton>(d, "btnAceptar").PerformClick();
+                    clausulas = d;
+                });
+                Ventanas.Menu(principal, "Movimientos", "Cláusulas de contratos");
+                Assert.Equal(DialogResult.OK, clausulas.DialogResult);
+                Assert.Equal(new object[] { 2, "VEHICULOS" }, new object[] { clausulas.proRamoCodigo, clausulas.proRamoText });
+                Assert.Equal(5, clausulas.proClaususlaOrigenData.Rows.Cast<DataRow>().Count(r => (bool)r["Seleccionar"]));
+
+                DlgCriteriosFacultativo criterios = null;
+                bool tasaEnVehiculos = true;
+                modales.Al<DlgCriteriosFacultativo>(d =>
+                {
+                    var ramos = Ventanas.Campo<UltraCombo>(d, "ucRamos");
+                    ramos.Value = 2;
+                    tasaEnVehiculos = Ventanas.Campo<UltraCheckEditor>(d, "ucheTasaDeducible").Enabled;
+                    ramos.Value = 1;
+                    Ventanas.Campo<UltraCheckEditor>(d, "ucheTasaDeducible").Checked = true;
+                    Ventanas.Campo<UltraCheckEditor>(d, "ucheExclusiones").Checked = true;
+                    Ventanas.Campo<UltraButton>(d, "ubtnAceptar").PerformClick();
+                    criterios = d;
+                });
+                Ventanas.Menu(principal, "Movimientos", "Criterios de contrato facultativo");
+                Assert.False(tasaEnVehiculos);
+                Assert.Equal(DialogResult.OK, criterios.DialogResult);
+                Assert.Equal(new object[] { 1, "INCENDIO Y LINEAS ALIADAS", true, false, true },
+                    new object[] { criterios.proIdRamo, criterios.proRamoDescripcion, criterios.proTasaDeducible, criterios.proClausulas, criterios.proExclusiones });
+
+                bool sinContrato = false;
+                modales.Al<DlgCriteriosFacultativo>(d => { mensajes.AddRange(Pulsar(Ventanas.Campo<UltraButton>(d, "ubtnAceptar"))); sinContrato = d.proSinContrato; });
+                Ventanas.Menu(principal, "Movimientos", "Criterios de contrato facultativo");
+                Assert.True(sinContrato);
+                Assert.Equal(new[] { "Debe elegir el Ramo", "Si no selecciona un ramo, este contrato facultativo no se basara en ningun contrato automatico, Desea Continuar?" }, mensajes);
+                Assert.Empty(modales.SinRespuesta);
+            }
+        }
+
+        // Reglas en las que descansan los trabajos.
+
+        [Fact]
+        public void LasLineasNoPasanElLimiteDelContratoNiSeOfrecenSiOtroContratoDelTipoLasCubre()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: cuota parte");
+                Ventanas.Barra(forma, "Nuevo");
+                Vigencia(forma, "Desde").Value = new DateTime(2030, 7, 1);
+                Vigencia(forma, "Hasta").Value = new DateTime(2031, 6, 30);
+                C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 0;
+                Func<int[]> ofrecidos = () => ((DataTable)C<UltraComboEditor>(forma, "uceRamos").DataSource).Rows.Cast<DataRow>().Select(r => (int)r["id"]).ToArray();
+                Assert.Empty(ofrecidos());
+                Vigencia(forma, "Desde").Value = new DateTime(2031, 1, 1);
+                Assert.Equal(new[] { 1 }, ofrecidos());
+
+                C<UltraMaskedEdit>(forma, "txtLimiteCuotaParte").Text = "1000000";
+                var ramos = C<UltraGrid>(forma, "uwgRamosCubiertos");
+                var fila = Fila(ramos, "idRamo", 1, "limite", 1500000d, "descripcionLimite", "POR RIESGO");
+                Assert.Equal("el limite no debe excederte al limite del contrato", modales.Mensajes.Single());
+                Assert.Empty(((DataTable)ramos.DataSource).Rows);
+                fila.Cells["limite"].Value = 1000000d;
+                ramos.UpdateData();
+                Assert.Single(((DataTable)ramos.DataSource).Rows);
+            }
+        }
+
+        [Fact]
+        public void ElSecurityPideComisionYCubrirElCienPorCiento()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: excedente");
+                Ventanas.Barra(forma, "Nuevo");
+                C<UltraTextEditor>(forma, "uteEjercicio").Text = "2043";
+                Vigencia(forma, "Desde").Value = new DateTime(2043, 1, 1);
+                Vigencia(forma, "Hasta").Value = new DateTime(2043, 12, 31);
+                C<UltraTextEditor>(forma, "uteDescripcion").Text = "EXCEDENTE TRANSPORTE 2043";
+                C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 1;
+                C<UltraMaskedEdit>(forma, "umeLimiteExcedente").Text = "1000000";
+                C<UltraMaskedEdit>(forma, "umePleno").Text = "250000";
+                Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 1000000d, "descripcionLimite", "POR RIESGO");
+                var security = C<UltraGrid>(forma, "uwgSecurity");
+                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4203);
+                var fila = Fila(security, "participacion", 60d);
+                fila.Cells["comision_incendio"].Value = 22.5d;
+                security.UpdateData();
+                Ventanas.Barra(forma, "Guardar");
+                fila.Cells["participacion"].Value = 100d;
+                Ventanas.Barra(forma, "Guardar");
+
+                Assert.Equal(new[] { "Debe ingresar el porcentaje de comision", "Los porcentajes asignados no cubren el 100%", "Ingreso de contrato de Reaseguro exitoso" }, modales.Mensajes.Take(3));
+                var guardado = Consulta("select c.tipo_contratofk, c.limite, c.pleno, c.num_pleno, s.participacion, s.comision_incendio from sol_seguro_reaseguro_cedido c " +
+                    "join sol_seguro_reaseguro_cedido_security s on (s.ciaidfk, s.ejerciciofk, s.id_reaseguro_cedidofk) = (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) where c.ejercicio = '2043'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 52, 1000000d, 250000d, 4, 100d, 22.5d }, guardado.ItemArray);
+
+                Ventanas.Barra(forma, "Nuevo");
+                Assert.Equal("Esta seguro que desea ingresar un nuevo contrato", modales.Mensajes.Last());
+                Assert.Equal(new object[] { "", 0, 0 }, new object[] { C<UltraTextEditor>(forma, "uteDescripcion").Text, security.Rows.Count, C<UltraGrid>(forma, "uwgRamosCubiertos").Rows.Count });
+            }
+        }
+
+        [Fact]
+        public void UnaReaseguradoraNoSeRepiteNiSeCambiaSiTieneMovimientosYUnContratoConPolizasNoSeElimina()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: cuota parte");
+                Buscar(principal, forma, 1);
+                Ventanas.Barra(forma, "Modificar");
+                var security = C<UltraGrid>(forma, "uwgSecurity");
+                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4202);
+                Reaseguradora(principal, forma, security.Rows.Single(r => (int)r.Cells["id_reaseguradoraFK"].Value == 4201), 4203);
+                Assert.Equal(new[] { 4201, 4202 }, security.Rows.Select(r => Convert.ToInt32(r.Cells["id_reaseguradoraFK"].Value)));
+                Assert.Null(security.Rows.TemplateAddRow.Cells["razonSocial"].Value);
+
+                Ventanas.Barra(forma, "Limpiar");
+                Buscar(principal, forma, 1);
+                Ventanas.Barra(forma, "Eliminar");
+                Assert.Equal(new[] { "Esta Reaseguradora ya se encuentra participando en el contrato; Seleccione un registro valido",
+                    "La Reaseguradora seleccionada tiene contratos asociados", "Esta Seguro que desea eliminar el contrato de reaseguro",
+                    "Este contrato no se permite elimiar porque posee relaciones con polizas " }, modales.Mensajes);
+                Assert.Equal(2L, Consulta("select count(*) from sol_seguro_reaseguro_cedido_security where id_reaseguro_cedidofk = 1").Rows[0][0]);
+            }
+        }
+    }
+}
