@@ -35,6 +35,12 @@ namespace MdlReaseguros
             // Reportes
 
             // Reportes 2
+            Ventana("Reportes", "Cúmulos por cliente", () => new Reportes.Consulta.frmCumulosPorCliente(_cn, acceso));
+            Ventana("Reportes", "Estado de cuenta de reaseguradoras", () => new Reportes.Consulta.frmEstadoReaseguradora(_cn.TraerFiltrado));
+            Ventana("Reportes", "Reaseguro dinámico", () => new Reportes.Consulta.frmReaseguroDinamico(_cn.TraerFiltrado, acceso));
+            Ventana("Reportes", "Distribución por contrato", () => new Reportes.Consulta.frmReasegurosPorContrato());
+            Ventana("Reportes", "Borderaux de producción", () => new Reportes.Consulta.rptBorderaux(acceso, _cn.TraerFiltrado));
+            Ventana("Reportes", "Resumen de reaseguro", () => new Reportes.Consulta.rptResumenReaseguro(acceso, _cn.TraerFiltrado, _cn.Transaction));
 
             _menu.Items.Add(new ToolStripMenuItem("Ventanas") { Name = "Ventanas" });
             _menu.MdiWindowListItem = (ToolStripMenuItem)_menu.Items["Ventanas"];

@@ -20,6 +20,7 @@ namespace DevExpress.Spreadsheet
     public enum DocumentFormat { Undefined, Xlsx, Xls }
     public enum SpreadsheetFontStyle { Regular, Bold, Italic, BoldItalic }
     public enum SpreadsheetHorizontalAlignment { General, Left, Center, Right, Fill, Justify, CenterContinuous, Distributed }
+    public enum DeleteMode { ShiftCellsLeft }
     public enum BorderLineStyle { None, Thin, Medium, Dashed, Dotted, Thick, Double, Hair, MediumDashed, DashDot, MediumDashDot, DashDotDot, MediumDashDotDot, SlantDashDot }
 
     public class CellValue
@@ -153,6 +154,14 @@ namespace DevExpress.Spreadsheet
             for (int c = C1; c <= RightColumnIndex; c++) try { Sheet.Npoi.AutoSizeColumn(c); } catch (Exception) { Sheet.Npoi.SetColumnWidth(c, 14 * 256); }
             Sheet.Changed();
         }
+        // Pastes the cells of a range (values, formulas, styles) from this range's first cell on, on the same rows.
+        public void CopyFrom(CellRange source)
+        {
+            for (int r = source.R1; r <= source.BottomRowIndex; r++)
+                for (int c = source.C1; c <= source.RightColumnIndex; c++)
+                    Sheet.Npoi.GetRow(r)?.CopyCell(c, C1 + c - source.C1);
+            Sheet.Changed();
+        }
         public Formatting BeginUpdateFormatting() => new Formatting(this);
         public void EndUpdateFormatting(Formatting f) => Sheet.Changed();
 
@@ -280,6 +289,21 @@ namespace DevExpress.Spreadsheet
         public CellRange this[string reference] => Range[reference];
         public CellRange GetUsedRange() => new CellRange(this, Math.Max(0, Npoi.FirstRowNum), 0, Math.Max(0, Npoi.LastRowNum), Math.Max(0, LastCol()));
         internal int LastCol() { int m = 0; for (int r = Npoi.FirstRowNum; r <= Npoi.LastRowNum; r++) { var row = Npoi.GetRow(r); if (row != null && row.LastCellNum > m) m = row.LastCellNum; } return Math.Max(0, m - 1); }
+        // Deletes the cells of the range; the cells to their right move left.
+        public void DeleteCells(CellRange range, DeleteMode mode)
+        {
+            int n = range.RightColumnIndex - range.C1 + 1, last = LastCol();
+            for (int r = range.R1; r <= range.BottomRowIndex; r++)
+            {
+                var row = Npoi.GetRow(r);
+                for (int c = range.C1; row != null && c <= last; c++)
+                {
+                    if (row.GetCell(c) is ICell old) row.RemoveCell(old);
+                    if (row.GetCell(c + n) != null) row.CopyCell(c + n, c);
+                }
+            }
+            Changed();
+        }
         internal ICell NCell(int r, int c) { var row = Npoi.GetRow(r) ?? Npoi.CreateRow(r); return row.GetCell(c) ?? row.CreateCell(c); }
         internal void Changed() => Book.OnChanged();
     }

@@ -36,6 +36,33 @@ namespace MdlReaseguros.Consultas
 
         #region Reportes 2
 
+        public DataTable ConsultarReaseguradoras()
+        {
+            return Tabla("SOL_SEGURO_REASEGURADORAS_C");
+        }
+
+        public DataTable ConsultarAñosBorderaux()
+        {
+            return Tabla("SOL_SEGURO_REASEGURO_BORDERAUX_ANIOS_C");
+        }
+
+        public DataTable ConsultarEstadoCuentaReaseguradora(string reaseguradoras, System.DateTime desde, System.DateTime hasta)
+        {
+            return Tabla("SOL_SEGURO_REASEGURO_ESTADO_CUENTA_C", reaseguradoras, desde, hasta);
+        }
+
+        // null si no hay movimientos.
+        public DataSet ConsultarBordeauxCompleto(string ciaId, string ramos, string desde, string hasta, string tipo)
+        {
+            var datos = _traerFiltrado("SOL_SEGURO_REASEGURO_BORDERAUX_C", ciaId, ramos, desde, hasta, tipo);
+            return datos.Tables[0].Rows.Count == 0 ? null : datos;
+        }
+
+        public DataTable ConsultarContratoYRamos()
+        {
+            return Tabla("SOL_SEGURO_REASEGURO_CEDIDO_CONTRATO_RAMOS_C");
+        }
+
         #endregion
     }
 }

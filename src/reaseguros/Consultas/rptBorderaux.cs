@@ -230,7 +230,7 @@ namespace MdlReaseguros.Reportes.Consulta
                         for (var z = 0; z < rangoOperacion.Length; z++)
                         {
                             var rango = rangoOperacion[z];
-                            spreadsheet.Cells[i + incrementa, z + 8].Formula =
+                            spreadsheet.Cells[i + incrementa, z + 9].Formula =
                                 $"SUM({rango}{fila}:{rango}{fechaTofila})";
                         }
 
@@ -258,7 +258,7 @@ namespace MdlReaseguros.Reportes.Consulta
                             for (var z = 0; z < rangoOperacion.Length; z++)
                             {
                                 var rango = rangoOperacion[z];
-                                spreadsheet.Cells[i + incrementa, z + 8].Formula =
+                                spreadsheet.Cells[i + incrementa, z + 9].Formula =
                                     $"SUM({rango}{fila}:{rango}{fechaTofila})";
                             }
 

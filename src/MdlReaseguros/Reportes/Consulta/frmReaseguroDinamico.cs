@@ -173,7 +173,7 @@ namespace MdlReaseguros.Reportes.Consulta
                 frm.Dispose();
                 if (string.IsNullOrEmpty(nomReporte)) return;
                 
-                var fileName = Application.StartupPath + "\\" + nomReporte + ".xml";
+                var fileName = Path.Combine(Application.StartupPath, nomReporte + ".xml");
                 if (File.Exists(fileName)) File.Delete(fileName);
                 var xml = new XmlDocument();
                 ucPivotGrid1.pgcData.SaveLayoutToXml(fileName, DevExpress.Utils.OptionsLayoutBase.FullLayout);
@@ -212,7 +212,7 @@ namespace MdlReaseguros.Reportes.Consulta
             }
 
             var nomReporte = cmbTipoReporte.SelectedValue.ToString();
-            var fileName = Application.StartupPath + "\\" + nomReporte + ".xml";
+            var fileName = Path.Combine(Application.StartupPath, nomReporte + ".xml");
             if (File.Exists(fileName)) File.Delete(fileName);
             var xml = new XmlDocument();
             ucPivotGrid1.pgcData.SaveLayoutToXml(fileName, DevExpress.Utils.OptionsLayoutBase.FullLayout);
@@ -245,7 +245,7 @@ namespace MdlReaseguros.Reportes.Consulta
             }
 
             var nomReporte = cmbTipoReporte.SelectedValue.ToString();
-            var fileName = Application.StartupPath + "\\" + nomReporte + ".xml";
+            var fileName = Path.Combine(Application.StartupPath, nomReporte + ".xml");
             if (File.Exists(fileName)) File.Delete(fileName);
             var xml = new XmlDocument();
             ucPivotGrid1.pgcData.SaveLayoutToXml(fileName, DevExpress.Utils.OptionsLayoutBase.FullLayout);

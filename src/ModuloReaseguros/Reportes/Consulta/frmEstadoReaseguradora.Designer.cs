@@ -265,6 +265,7 @@ namespace MdlReaseguros.Reportes.Consulta
 								tab.Cells["B29"].Value = "0.00";
 								tab.Cells["B30"].Value = (double)dr["primaIncendio"] + (double)dr["primaTerremoto"] - (double)dr["comisionIncendio"] - (double)dr["comisionTerremoto"] - (double)dr["siniestroPagados"] - (double)dr["impuestos"] + (double)dr["saldo"];
 
+								tab.Cells[6, util + 1].CopyFrom(tab.Range["B7:B30"]);
 								util++;
 							}
 
@@ -309,6 +310,8 @@ namespace MdlReaseguros.Reportes.Consulta
 							tab.Range["A30:C30"].Borders.SetAllBorders(
 								System.Drawing.Color.Black,
 								DevExpress.Spreadsheet.BorderLineStyle.Medium);
+							tab.Cells[6, util + 1].CopyFrom(tab.Range["C7:C30"]);
+							tab.DeleteCells(tab.Range["B7:C30"], DevExpress.Spreadsheet.DeleteMode.ShiftCellsLeft);
 							fila++;
 						}
 					}
