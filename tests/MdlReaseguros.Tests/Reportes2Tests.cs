@@ -60,6 +60,21 @@ namespace MdlReaseguros.Tests
 
         private static DataTable Tabla(UltraGrid grilla) => (DataTable)grilla.DataSource;
 
+        // El .xlsx temporal escrito desde el inicio (los reportes que lo abren en Excel lo dejan en la carpeta temporal).
+        private static string Temporal(DateTime inicio) => new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx")
+            .Where(f => f.Name.Contains("temp") && f.LastWriteTime >= inicio).OrderBy(f => f.LastWriteTime).Last().FullName;
+
+        // Abre la búsqueda del campo, busca el texto y acepta la primera fila.
+        private static void Buscar(FrmPrincipal principal, object forma, string manejador, string texto)
+        {
+            Ventanas.Llamar(forma, manejador, null, null);
+            var busqueda = principal.MdiChildren.OfType<Busqueda_Inteligente>().Last();
+            busqueda.Valor = texto;
+            busqueda.Consultar();
+            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows[0];
+            busqueda.Aceptar();
+        }
+
         [Fact]
         public void CumulosPorCliente_ConsultaExportaEImprimeLasPolizasDelCliente()
         {
@@ -70,12 +85,7 @@ namespace MdlReaseguros.Tests
                 Clic(forma, "btnConsultar_Click");
                 Assert.Equal("Debe de Seleccionar un Cliente/Grupo Económico para la consulta", m.Mensajes.Last());
 
-                Ventanas.Llamar(forma, "txtAfianzado_ButtonClick", null, null);
-                var busqueda = principal.MdiChildren.OfType<Busqueda_Inteligente>().Last();
-                busqueda.Valor = "CONSTRUCTORA ANDINA";
-                busqueda.Consultar();
-                busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows[0];
-                busqueda.Aceptar();
+                Buscar(principal, forma, "txtAfianzado_ButtonClick", "CONSTRUCTORA ANDINA");
                 Assert.Equal("CONSTRUCTORA ANDINA S.A.", Ventanas.Campo<SearchControl>(forma, "txtAfianzado").Text);
                 Ventanas.Campo<DateEdit>(forma, "dtpFechaCorte").DateTime = new DateTime(2024, 3, 31);
                 Ventanas.Campo<UltraOptionSet>(forma, "uosPolizas").CheckedIndex = 2;
@@ -87,9 +97,7 @@ namespace MdlReaseguros.Tests
 
                 var inicio = DateTime.Now.AddSeconds(-1);
                 Clic(forma, "btnExportar_Click");
-                var archivo = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").Where(f => f.Name.Contains("temp") && f.LastWriteTime >= inicio)
-                    .OrderBy(f => f.LastWriteTime).Last().FullName;
-                var hoja = new XSSFWorkbook(archivo).GetSheetAt(0);
+                var hoja = new XSSFWorkbook(Temporal(inicio)).GetSheetAt(0);
                 Assert.Contains(Enumerable.Range(0, hoja.LastRowNum + 1), r => hoja.GetRow(r)?.Cells.Any(c => c.ToString() == "POR-1-FCU-100002") == true);
 
                 Clic(forma, "btnImprimir_Click");
@@ -148,9 +156,7 @@ namespace MdlReaseguros.Tests
                 var inicio = DateTime.Now.AddSeconds(-1);
                 // Excel no está en estas máquinas: abrir el archivo falla; el archivo escrito es el resultado.
                 Assert.IsType<Win32Exception>(Record.Exception(() => Clic(forma, "btnExportar_Click")).InnerException);
-                var archivo = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").Where(f => f.Name.Contains("temp") && f.LastWriteTime >= inicio)
-                    .OrderBy(f => f.LastWriteTime).Last().FullName;
-                var hoja = new XSSFWorkbook(archivo).GetSheetAt(0);
+                var hoja = new XSSFWorkbook(Temporal(inicio)).GetSheetAt(0);
                 var fila = Enumerable.Range(0, hoja.LastRowNum + 1).Select(hoja.GetRow).Single(r => r?.GetCell(0)?.ToString() == "FIANZAS DE CUMPLIMIENTO");
                 Assert.Equal(8000, fila.GetCell(fila.LastCellNum - 1).NumericCellValue);
 
@@ -250,12 +256,7 @@ namespace MdlReaseguros.Tests
             using (var principal = Ventanas.Principal())
             {
                 var forma = Ventanas.AbrirHija<frmCumulosPorCliente>(principal, "Reportes", "Cúmulos por cliente");
-                Ventanas.Llamar(forma, "txtGrupoEconomico_ButtonClick", null, null);
-                var busqueda = principal.MdiChildren.OfType<Busqueda_Inteligente>().Last();
-                busqueda.Valor = "GRUPO ANDINO";
-                busqueda.Consultar();
-                busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows[0];
-                busqueda.Aceptar();
+                Buscar(principal, forma, "txtGrupoEconomico_ButtonClick", "GRUPO ANDINO");
                 Ventanas.Campo<DateEdit>(forma, "dtpFechaCorte").DateTime = new DateTime(2024, 3, 31);
                 Clic(forma, "btnConsultar_Click");
                 Assert.Equal(new[] { "POR-1-FCU-100002", "POR-1-FAN-100003" },
