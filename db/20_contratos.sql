@@ -17,27 +17,17 @@ language sql stable as $$
     select id, descrip_larga from sol_seguro_ref_tipo_reaseguro where padre = p_padre order by id
 $$;
 
--- Ramos: las columnas del catálogo que leen los formularios (Utilidad.Consultas.ConsultarRamos).
-alter table sol_seguro_ref_ramos add column codigo int, add column tipo1 text not null default 'GENERALES',
-    add column tipo2 text, add column codigosuper int, add column tipo3 text, add column descripcion_corta text;
-update sol_seguro_ref_ramos set codigo = id, descripcion_corta = siglas;
+-- Ramos con las columnas del catálogo que leen los formularios (Utilidad.Consultas.ConsultarRamos); codigo, tipo1, tipo2,
+-- tipo3, codigosuper y descripcion_corta los agrega db/70_reportes2.sql (por eso se leen al llamar, en plpgsql).
+create function sol_seguro_ref_ramos_c() returns table (id int, codigo text, grupo text, tipo1 text, tipo2 text,
+    "codigoSuper" text, estado text, tipo3 text, siglas text, descripcion_corta text, titulo text)
+language plpgsql stable as $$
+begin
+    return query select r.id, r.codigo, r.grupo, r.tipo1, r.tipo2, r.codigosuper, r.estado, r.tipo3, r.siglas,
+        r.descripcion_corta, r.titulo from sol_seguro_ref_ramos r order by r.id;
+end $$;
 
-create function sol_seguro_ref_ramos_c() returns table (id int, codigo int, grupo text, tipo1 text, tipo2 text,
-    "codigoSuper" int, estado text, tipo3 text, siglas text, descripcion_corta text, titulo text)
-language sql stable as $$
-    select id, codigo, grupo, tipo1, tipo2, codigosuper, estado, tipo3, siglas, descripcion_corta, titulo
-    from sol_seguro_ref_ramos order by id
-$$;
-
--- Tipos de límite por ramo (los mantiene frmTipoLimite, parámetros).
-create table if not exists sol_seguro_reaseguro_cedido_tipolimite (
-    id_tipo_limite serial primary key, descripcion text not null, id_ramo int, estado boolean not null default true
-);
-insert into sol_seguro_reaseguro_cedido_tipolimite (id_tipo_limite, descripcion, id_ramo) values
-    (50001, 'POR RIESGO', 1), (50002, 'POR EVENTO', 1), (50003, 'POR RIESGO', 2), (50004, 'AGREGADO ANUAL', 3),
-    (50005, 'POR RIESGO', 4)
-on conflict do nothing;
-
+-- Tipos de límite (de todos los ramos) que mantiene frmTipoLimite (db/10_parametros.sql).
 create function sol_seguro_reaseguro_cedido_tipolimite_ct() returns table (descripcion text)
 language sql stable as $$
     select distinct descripcion from sol_seguro_reaseguro_cedido_tipolimite where estado order by 1
