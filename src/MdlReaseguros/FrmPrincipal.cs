@@ -29,6 +29,45 @@ namespace MdlReaseguros
             // Movimientos: otros
             Ventana("Movimientos", "Ajuste de reaseguro", () => new FrmAjusteReaseguro());
             Dialogo("Movimientos", "Vigencia de contrato", () => new DlgVencimiento());
+            Ventana("Movimientos", "Solicitud de pagos", () => new OrdenPago(acceso, cn.TraerFiltrado, cn.Transaction));
+            Ventana("Movimientos", "Bordereaux trimestral", () => new frmGenerarBorderAux(acceso, cn.TraerFiltrado, cn.Transaction));
+            Dialogo("Movimientos", "Alta de movimiento de prima", () =>
+            {
+                // La última póliza emitida con contratos en su ejercicio, y los contratos de ese ejercicio.
+                var poliza = cn.EjecutaString("select p.ramo, p.reaseguro_ejercicio, p.prima_neta, p.suma_asegurada " +
+                    "from sol_seguro_polizas p where p.ciaid = '" + acceso.Empresa + "' and exists (select from sol_seguro_reaseguro_cedido c " +
+                    "where c.ciaid = p.ciaid and c.ejercicio = p.reaseguro_ejercicio) order by p.fecha_emision desc, p.poliza desc limit 1").Tables[0].Rows[0];
+                var contratos = cn.EjecutaString("select id_reaseguro_cedido, ejercicio, case tipo_contratofk when 51 then 'CUOTA PARTE' " +
+                    "when 52 then 'EXCEDENTE' else tipo_reaseguro end as tipo_contrato, vigencia_desde, vigencia_hasta, retencion, descripcion " +
+                    "from sol_seguro_reaseguro_cedido where ciaid = '" + acceso.Empresa + "' and ejercicio = '" + poliza["reaseguro_ejercicio"] + "' " +
+                    "order by id_reaseguro_cedido").Tables[0];
+                return new Movimientos.Dialogos.DlgAltaMovimientoPrima(poliza["reaseguro_ejercicio"].ToString())
+                {
+                    proRamo = (int)poliza["ramo"],
+                    proPrimaNeta = (double)poliza["prima_neta"],
+                    proSumaAsegurda = (double)poliza["suma_asegurada"],
+                    proContratosAutomaticos = contratos
+                };
+            });
+            Dialogo("Movimientos", "Modificar movimiento de siniestro", () =>
+            {
+                // El último siniestro pagado: su contrato, el pago (todas las participaciones) y lo cedido (sin la retención).
+                var datos = cn.EjecutaString("select c.vigencia_desde, c.vigencia_hasta, c.tipo_contratofk, m.ejercicio_reaseguro, " +
+                    "m.id_reaseguro_cedido, sum(m.monto) as pago, sum(m.monto) filter (where m.id_facultativo <> 0) as cedido " +
+                    "from sol_seguro_reaseguro_cedido_movimiento m join sol_seguro_reaseguro_cedido c on (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) " +
+                    "= (m.ciaid, m.ejercicio_reaseguro, m.id_reaseguro_cedido) where m.ciaid = '" + acceso.Empresa + "' and m.num_reclamo is not null " +
+                    "group by m.num_reclamo, c.vigencia_desde, c.vigencia_hasta, c.tipo_contratofk, m.ejercicio_reaseguro, m.id_reaseguro_cedido " +
+                    "order by max(m.fecha_emision) desc, m.num_reclamo desc limit 1").Tables[0];
+                var siniestro = datos.Rows[0];
+                return new Movimientos.Dialogos.DlgModificarMovimientoSiniestro
+                {
+                    proDatosContrato = datos,
+                    proEjercicio = siniestro["ejercicio_reaseguro"].ToString(),
+                    proCodigoContrato = (int)siniestro["id_reaseguro_cedido"],
+                    proValorPago = (double)siniestro["pago"],
+                    proValorCedido = (double)siniestro["cedido"]
+                };
+            });
 
             // Parámetros
 

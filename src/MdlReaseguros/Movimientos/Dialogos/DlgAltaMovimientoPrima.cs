@@ -41,6 +41,12 @@ namespace MdlReaseguros.Movimientos.Dialogos
 
         private void btnAceptar_Click(object sender, EventArgs e)
         {
+            proVigenciaDesde = Convert.ToDateTime(udteVigenteDesde.Value);
+            int.TryParse(umeCodigoContrato.Text, out var codigoContrato);
+            proCodigoContrato = codigoContrato;
+            proEjercicio = uteEjercicio.Text;
+            proTipoContrato = uteTipoContrato.Text;
+            this.DialogResult = DialogResult.OK;
         }
 
         private void btnSalir_Click(object sender, EventArgs e)

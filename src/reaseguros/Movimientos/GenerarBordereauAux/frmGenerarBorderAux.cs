@@ -96,7 +96,7 @@ namespace MdlReaseguros.Movimientos
             totales.Columns.Add("impuestos", typeof(double)).AllowDBNull = true;
             totales.Columns.Add("gastos", typeof(double)).AllowDBNull = true;
             totales.Columns.Add("honorarios", typeof(double)).AllowDBNull = true;
-            totales.Columns.Add("siniestrosPagados", typeof(int)).AllowDBNull = true;
+            totales.Columns.Add("siniestrosPagados", typeof(double)).AllowDBNull = true;
             totales.Columns.Add("fecha_emision", typeof(DateTime)).DefaultValue = DateTime.Now;
             return totales;
         }
