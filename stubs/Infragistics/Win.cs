@@ -35,7 +35,9 @@ namespace Infragistics.Win
 
     public class Appearance
     {
-        public Color BackColor { get; set; }
+        Color _backColor;
+        internal event EventHandler Changed;
+        public Color BackColor { get { return _backColor; } set { _backColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color BackColor2 { get; set; }
         public Color BackColorDisabled { get; set; }
         public Color BackColorDisabled2 { get; set; }
@@ -89,7 +91,15 @@ namespace Infragistics.Win.Misc
 
     public class UltraLabel : Label, ISupportInitialize
     {
-        public Appearance Appearance { get; set; } = new Appearance();
+        Appearance _appearance;
+        public UltraLabel() { Appearance = new Appearance(); }
+        // A new back colour shows at once (the code greys labels by changing Appearance.BackColor).
+        public Appearance Appearance
+        {
+            get { return _appearance; }
+            set { if (_appearance != null) _appearance.Changed -= Repaint; _appearance = value; value.Changed += Repaint; Invalidate(); }
+        }
+        void Repaint(object sender, EventArgs e) { Invalidate(); }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public Color BackColorInternal { get; set; }
         protected override void OnPaintBackground(PaintEventArgs e) { if (Appearance.BackColor.A == 255) e.Graphics.Clear(Appearance.BackColor); else base.OnPaintBackground(e); }

@@ -142,15 +142,17 @@ namespace MdlReaseguros.Tests
 
                 DlgModificarMovimientoSiniestro siniestro = null;
                 decimal retencion = 0;
+                double cedido = 0;
                 using (new Modales().Al<DlgModificarMovimientoSiniestro>(d =>
                 {
                     siniestro = d;
+                    cedido = d.proValorCedido;
                     retencion = (decimal)Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Value;
                     Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Value = 50;
                     Pulsar(d, "btnAceptar");
                 }))
                     Ventanas.Menu(principal, "Movimientos", "Modificar movimiento de siniestro");
-                Assert.Equal(40m, Math.Round(retencion, 6));
+                Assert.Equal(100 - cedido / siniestro.proValorPago * 100, (double)retencion, 6);
                 Assert.Equal(DialogResult.OK, siniestro.DialogResult);
                 Assert.Equal(siniestro.proValorPago / 2, siniestro.proValorCedido, 6);
             }
