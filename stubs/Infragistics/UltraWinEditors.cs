@@ -200,7 +200,7 @@ namespace Infragistics.Win.UltraWinEditors
     // One radio button per item; Value is the DataValue of the checked item.
     public class UltraOptionSet : Control, ISupportInitialize
     {
-        readonly FlowLayoutPanel _panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+        readonly FlowLayoutPanel _panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
         int _checked = -1;
         bool _building;
         public UltraOptionSet()
@@ -251,12 +251,14 @@ namespace Infragistics.Win.UltraWinEditors
             for (int i = 0; i < Items.Count; i++)
             {
                 int n = i;
-                var rb = new RadioButton { Text = Items[i].DisplayText, AutoSize = true, Checked = i == _checked };
+                var rb = new RadioButton { Text = Items[i].DisplayText, AutoSize = true, Checked = i == _checked, Margin = new Padding(0, 0, 6, 0) };
                 rb.CheckedChanged += (s, e) => { if (!_building && rb.Checked) CheckedIndex = n; };
                 _panel.Controls.Add(rb);
             }
             _building = false;
         }
+        // a set one item high lays its items out in one row, as the Designer drew it
+        protected override void OnResize(EventArgs e) { _panel.WrapContents = Height >= 40; base.OnResize(e); }
         public void BeginInit() { }
         public void EndInit() { }
     }

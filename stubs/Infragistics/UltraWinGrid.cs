@@ -719,7 +719,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataGridViewColumn vc;
                 var t = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
-                if (c.Style == ColumnStyle.EditButton) vc = new DataGridViewButtonColumn();
+                // a cell with a button and no list to drop (EditButton, or DropDown without a ValueList) raises ClickCellButton
+                if (c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.DropDown && c.ValueList == null) vc = new DataGridViewButtonColumn();
                 else if (t == typeof(bool)) vc = new DataGridViewCheckBoxColumn();
                 else vc = new DataGridViewTextBoxColumn();
                 vc.DataPropertyName = vc.Name = c.Key;
@@ -737,6 +738,8 @@ namespace Infragistics.Win.UltraWinGrid
             _rows = new RowsView(this);
             _rows.Fill();
             if (List != null) _view.DataSource = _rows;
+            // no row is active after binding: none is shown as current either
+            _view.CurrentCell = null;
             _showing = false;
             ApplyLayout();
         }
