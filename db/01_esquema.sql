@@ -18,7 +18,9 @@ create table sol_seguro_reaseguradora (
 
 create table sol_seguro_ref_ramos (
     id int primary key,
-    titulo text not null, grupo text, siglas text, estado text not null default 'A'
+    titulo text not null, grupo text, siglas text, estado text not null default 'A',
+    codigo text, tipo1 text, tipo2 text, tipo3 text, ciaid text, sucursal bigint, codigosuper text, descripcion_corta text,
+    date_inserta timestamp, user_inserta text, host_inserta text, date_modifica timestamp, user_modifica text, host_modifica text
 );
 
 create table sol_seguro_ref_tipo_documento (id int primary key, titulo text not null);

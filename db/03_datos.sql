@@ -15,11 +15,11 @@ insert into sol_seguro_reaseguradora (codigo, standard_poor, am_best, otros, pai
     (4202, 'A+', 'A', '', 'REINO UNIDO', 'LONDRES', '2301002', 'R-002'),
     (4203, 'A', 'A-', 'FITCH A', 'MEXICO', 'CIUDAD DE MEXICO', '2301003', 'R-003');
 
-insert into sol_seguro_ref_ramos (id, titulo, grupo, siglas) values
-    (1, 'INCENDIO Y LINEAS ALIADAS', 'IT', 'INC'),
-    (2, 'VEHICULOS', 'AU', 'AUTOS'),
-    (3, 'FIANZAS', 'FI', 'FI'),
-    (4, 'TRANSPORTE', 'TR', 'TR');
+insert into sol_seguro_ref_ramos (id, titulo, grupo, siglas, codigo, tipo1, descripcion_corta) values
+    (1, 'INCENDIO Y LINEAS ALIADAS', 'IT', 'INC', 'INC', 'GENERALES', 'INCENDIO'),
+    (2, 'VEHICULOS', 'AU', 'AUTOS', 'VEH', 'GENERALES', 'VEHICULOS'),
+    (3, 'FIANZAS', 'FI', 'FI', 'FIA', 'GENERALES', 'FIANZAS'),
+    (4, 'TRANSPORTE', 'TR', 'TR', 'TRA', 'GENERALES', 'TRANSPORTE');
 
 insert into sol_seguro_ref_tipo_documento values (1, 'POLIZA'), (2, 'RENOVACION'), (11, 'ANULACION');
 insert into sol_seguro_ref_coberturas values (1, 'INCENDIO Y RAYO'), (2, 'TERREMOTO'), (3, 'ROBO'), (4, 'REMOCION DE ESCOMBROS');

@@ -17,15 +17,13 @@ language sql stable as $$
     select id, descrip_larga from sol_seguro_ref_tipo_reaseguro where padre = p_padre order by id
 $$;
 
--- Ramos con las columnas del catálogo que leen los formularios (Utilidad.Consultas.ConsultarRamos); codigo, tipo1, tipo2,
--- tipo3, codigosuper y descripcion_corta los agrega db/70_reportes2.sql (por eso se leen al llamar, en plpgsql).
+-- Ramos con las columnas del catálogo que leen los formularios (Utilidad.Consultas.ConsultarRamos).
 create function sol_seguro_ref_ramos_c() returns table (id int, codigo text, grupo text, tipo1 text, tipo2 text,
     "codigoSuper" text, estado text, tipo3 text, siglas text, descripcion_corta text, titulo text)
-language plpgsql stable as $$
-begin
-    return query select r.id, r.codigo, r.grupo, r.tipo1, r.tipo2, r.codigosuper, r.estado, r.tipo3, r.siglas,
-        r.descripcion_corta, r.titulo from sol_seguro_ref_ramos r order by r.id;
-end $$;
+language sql stable as $$
+    select r.id, r.codigo, r.grupo, r.tipo1, r.tipo2, r.codigosuper, r.estado, r.tipo3, r.siglas,
+        r.descripcion_corta, r.titulo from sol_seguro_ref_ramos r order by r.id
+$$;
 
 -- Tipos de límite (de todos los ramos) que mantiene frmTipoLimite (db/10_parametros.sql).
 create function sol_seguro_reaseguro_cedido_tipolimite_ct() returns table (descripcion text)

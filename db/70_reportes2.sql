@@ -1,13 +1,6 @@
 -- Reportes, parte 2 (issue 10): cúmulos por cliente, estado de cuenta de reaseguradoras, reaseguro dinámico, borderaux
 -- de producción y resumen de reaseguro. La vista vw_distribucionreaseguros (distribución por contrato) está en 01_esquema.
 
--- Columnas del catálogo de ramos que lista el borderaux (TablasEntidad.RamosDataTable); descripcion_corta es el ramo en el
--- estado de cuenta.
-alter table sol_seguro_ref_ramos add column codigo text, add column tipo1 text, add column tipo2 text, add column tipo3 text,
-    add column ciaid text, add column sucursal bigint, add column codigosuper text, add column descripcion_corta text,
-    add column date_inserta timestamp, add column user_inserta text, add column host_inserta text,
-    add column date_modifica timestamp, add column user_modifica text, add column host_modifica text;
-
 -- Grupos económicos de clientes y beneficiario de la póliza (fianzas).
 create table sol_seguro_grupo_economico (codigo int primary key, nombre text not null);
 alter table sol_seguro_entidad add column grupo_economico int references sol_seguro_grupo_economico;
