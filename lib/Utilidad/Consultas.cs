@@ -15,9 +15,21 @@ namespace Utilidad
 
         #region Parámetros
 
+        // Países (null = todos).
+        public DataTable ConsultarPaises(int? id)
+        {
+            return _traerFiltrado("SOL_SEGURO_PAISES_C", id).Tables[0];
+        }
+
         #endregion
 
         #region Contratos
+
+        // Ramos del ERP: id, codigo, grupo, tipo1, tipo2, codigoSuper, estado, tipo3, siglas, descripcion_corta, titulo.
+        public DataTable ConsultarRamos()
+        {
+            return _traerFiltrado("SOL_SEGURO_REF_RAMOS_C").Tables[0];
+        }
 
         #endregion
 
