@@ -1,7 +1,6 @@
 -- Reportes, parte 1: cúmulos, perfil de cartera, coaseguro cedido, cuenta técnica trimestral, borderós de
 -- distribución y certificado facultativo. Procedimientos, tablas propias y datos de prueba (códigos 90000..99999).
 
-alter table sol_seguro_ref_ramos add column if not exists tipo1 text not null default 'GENERALES';
 alter table sol_seguro_polizas add column if not exists derecho_de_emision float8 not null default 0;
 
 -- Diseños guardados del pivote de cúmulos (FrmCumulos).
@@ -10,16 +9,14 @@ create table sol_seguro_reporte_pivot_amec (
     primary key (ciaid, modulo, nombrereporte)
 );
 
--- Ramos (Utilidad.Consultas.ConsultarRamos, MdlBrokers RamosC.ObtenerRamos(empresa, sucursal)).
-create function sol_seguro_ref_ramos_c(p_ciaid text default null, p_sucursal bigint default null)
-returns table (id int, codigo text, grupo text, tipo1 text, tipo2 text, "codigoSuper" text, estado text, tipo3 text,
-    siglas text, descripcion_corta text, titulo text)
-language sql stable as $$
-    select r.id, r.id::text, r.grupo, r.tipo1, null::text, r.grupo, r.estado, null::text, r.siglas, r.siglas, r.titulo
-    from sol_seguro_ref_ramos r where r.estado = 'A' order by r.titulo
+-- Ramos activos de la empresa y sucursal (MdlBrokers RamosC.ObtenerRamos): id, titulo.
+create function sol_seguro_ref_ramos_c(p_ciaid text, p_sucursal bigint)
+returns table (id int, titulo text) language sql stable as $$
+    select r.id, r.titulo from sol_seguro_ref_ramos r
+    where r.estado = 'A' and (r.ciaid is null or r.ciaid = p_ciaid) and (r.sucursal is null or r.sucursal = p_sucursal) order by r.titulo
 $$;
 
--- Reaseguradoras activas; p_filtro '0' o un texto con % (búsqueda por nombre).
+-- Reaseguradoras activas (búsqueda de FrmCtaTecTrimestral); p_filtro '0' o un texto con % (por nombre).
 create function sol_seguro_reaseguradora_c(p_filtro text)
 returns table (codigo int, "razonSocial" text)
 language sql stable as $$
@@ -52,7 +49,7 @@ language sql stable as $$
     from sol_seguro_polizas p
     join sol_seguro_ref_ramos r on r.id = p.ramo
     join sol_seguro_entidad e on e.codigo = p.codigo_asegurado
-    left join sol_seguro_reaseguro_cedido_movimiento m using (ciaid, sucursal, ramo, poliza, anexo)
+    left join sol_seguro_reaseguro_cedido_movimiento m on (m.ciaid, m.sucursal, m.ramo, m.poliza, m.anexo) = (p.ciaid, p.sucursal, p.ramo, p.poliza, p.anexo)
     where p.ciaid = p_ciaid and p.vigencia_desde <= p_corte and (p_vencidas or coalesce(p.vigencia_hasta, p_corte) >= p_corte)
       and (p_cliente in ('', '0') or p.codigo_asegurado = any (lista_enteros(p_cliente)))
       and (p_ramos = 'T' or (p_ramos = 'FI') = (r.grupo = 'FI'))
@@ -76,7 +73,7 @@ language sql stable as $$
     join sol_seguro_ref_ramos r on r.id = p.ramo
     join sol_seguro_ref_tipo_documento d on d.id = p.tipo_documento
     left join sol_seguro_entidad e on e.codigo = p.codigo_asegurado
-    left join sol_seguro_items_ubicaciones u using (ciaid, sucursal, ramo, poliza, anexo, secuencia)
+    left join sol_seguro_items_ubicaciones u on (u.ciaid, u.sucursal, u.ramo, u.poliza, u.anexo, u.secuencia) = (i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia)
     left join sol_seguro_reaseguro_cedido_movimiento m on (m.ciaid, m.sucursal, m.ramo, m.poliza, m.anexo, m.secuencia, m.tipo_movimiento)
         = (i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, 'E')
     where (lista_enteros(p_ramos) = '{}' or p.ramo = any (lista_enteros(p_ramos)))
@@ -176,7 +173,7 @@ begin
                coalesce(sum(m.valor_prima_neta) filter (where m.tipo_movimiento = 'E'), 0)::numeric as "Primas Cedidas",
                0::numeric as "Salvamentos/Recuperos", 0::numeric as "Otros",
                coalesce(sum(coalesce(m.valor_comision1, 0) + coalesce(m.valor_comision2, 0)) filter (where m.tipo_movimiento = 'E'), 0)::numeric as "Comision",
-               coalesce(sum(m.monto * m.participacion / 100) filter (where m.tipo_movimiento = 'S'), 0)::numeric as "Siniestros"
+               coalesce(sum(m.monto) filter (where m.tipo_movimiento = 'S'), 0)::numeric as "Siniestros"
         from estadocuenta_movimientos(p_tipo, p_reasegurador, p_desde, p_hasta) m join sol_seguro_ref_ramos r on r.id = m.ramo
         group by r.siglas order by r.siglas;
     return next det;
@@ -220,7 +217,7 @@ begin
     return next imagen;
 end $$;
 
--- Borderó de siniestros pagados (movimientos S: monto pagado del reclamo, participación de la reaseguradora).
+-- Borderó de siniestros pagados (movimientos S: el monto es la parte de cada participación del pago del reclamo).
 create function sol_seguro_borderaux_siniestros_c(p_ciaid text, p_ramos text, p_reaseguradoras text, p_desde timestamp, p_hasta timestamp)
 returns setof refcursor language plpgsql as $$
 declare
@@ -228,7 +225,7 @@ declare
 begin
     open datos for
         select e.razonsocial as reasegurador, r.titulo as ramo, p.codigo_poliza as poliza, m.num_reclamo as reclamo,
-               m.fecha_produccion as fecha_pago, m.participacion, m.monto as siniestro_pagado, m.monto * m.participacion / 100 as valor_reasegurador
+               m.fecha_produccion as fecha_pago, m.participacion, m.monto * 100 / nullif(m.participacion, 0) as siniestro_pagado, m.monto as valor_reasegurador
         from sol_seguro_reaseguro_cedido_movimiento m
         join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)
         join sol_seguro_ref_ramos r on r.id = p.ramo
@@ -308,9 +305,9 @@ insert into sol_seguro_entidad (codigo, razonsocial, identificacion) values
     (90002, 'HOTELES DEL PACIFICO S.A.', '0990090002001'),
     (90003, 'EXPORTADORA SAN JOSE S.A.', '0790090003001');
 
-insert into sol_seguro_ref_ramos (id, titulo, grupo, siglas) values
-    (90001, 'FIANZA DE CUMPLIMIENTO DE CONTRATO', 'FI', 'CC'),
-    (90002, 'FIANZA DE BUEN USO DE ANTICIPO', 'FI', 'BU');
+insert into sol_seguro_ref_ramos (id, titulo, grupo, siglas, codigo, tipo1, descripcion_corta) values
+    (90001, 'FIANZA DE CUMPLIMIENTO DE CONTRATO', 'FI', 'CC', 'FCC', 'GENERALES', 'CUMPLIMIENTO'),
+    (90002, 'FIANZA DE BUEN USO DE ANTICIPO', 'FI', 'BU', 'FBU', 'GENERALES', 'BUEN USO');
 
 insert into sol_seguro_reaseguro_cedido (id_reaseguro_cedido, ciaid, ejercicio, tipo_reaseguro, vigencia_desde, vigencia_hasta,
     tipo_contratofk, retencion, cesion, tipo_participacion, grupo_ramo, descripcion, estado)
@@ -370,11 +367,12 @@ join (values (90001, 4162, 40, 0, 4), (90001, 4201, 30, 51, 1), (90001, 4203, 30
   on r.contrato = coalesce(p.reaseguro_codigo, 0)
 where i.poliza between 90001 and 90004;
 
--- Siniestro pagado (S) de la fianza 90001 el 10 de marzo: monto pagado y la participación de cada uno.
+-- Siniestro SIN-90001 de la fianza 90001, pagado el 10 de marzo: 20.000 repartidos como el contrato.
 insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliza, anexo, secuencia, ejercicio_reaseguro,
-    ejercicio_siniestro, id_reaseguro_cedido, num_reclamo, tipo_movimiento, id_reasegurador, participacion, monto, fecha_emision,
-    fecha_produccion, tipo_registro, codigopoliza)
-select 'POR', 1, 90001, 90001, '0', 1, a::text, a::text, 90001, 'SIN-90001', 'S', r, pct, 20000, make_date(a, 3, 10), make_date(a, 3, 10), t, 'POR-1-CC-90001'
-from anio_datos, (values (4162, 40, 4), (4201, 30, 1), (4203, 30, 1)) s(r, pct, t);
+    ejercicio_siniestro, id_reaseguro_cedido, num_reclamo, tipo_movimiento, id_reasegurador, id_facultativo, participacion, monto,
+    fecha_emision, fecha_produccion, tipo_registro, codigopoliza)
+select 'POR', 1, 90001, 90001, '0', 1, a::text, a::text, 90001, 'SIN-90001', 'S', r, f, pct, 20000 * pct / 100, make_date(a, 3, 10),
+       make_date(a, 3, 10), t, 'POR-1-CC-90001'
+from anio_datos, (values (4162, 0, 40, 4), (4201, 51, 30, 1), (4203, 51, 30, 1)) s(r, f, pct, t);
 
 drop table anio_datos;

@@ -35,12 +35,6 @@ namespace Utilidad
 
         #region Reportes
 
-        // Ramos: id, codigo, grupo, tipo1 (GENERALES / VIDA), tipo2, codigoSuper, estado, tipo3, siglas, descripcion_corta, titulo.
-        public DataTable ConsultarRamos()
-        {
-            return _traerFiltrado("SOL_SEGURO_REF_RAMOS_C").Tables[0];
-        }
-
         #endregion
     }
 }

@@ -87,12 +87,6 @@ namespace MdlReaseguros.Consultas
 
         #region Reportes
 
-        // Reaseguradoras activas: codigo, razonSocial.
-        public DataTable ConsultarReaseguradoras()
-        {
-            return Tabla("SOL_SEGURO_REASEGURADORA_C", "0");
-        }
-
         // Borderó de primas cedidas por reaseguradora (BORDERAUXP) y el logo (IMAGEN); estado "" todas, "F" facturadas, "N" no facturadas.
         public DataSet ConsultarBordeauxPrimas(string ciaId, string ramos, string reaseguradoras, string desde, string hasta, string estado)
         {
