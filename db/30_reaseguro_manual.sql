@@ -1,6 +1,7 @@
 -- Reaseguro manual de una póliza (FrmReaseguroManual): catálogo de cuentas, asiento del reaseguro y pólizas de prueba.
 
-insert into sol_seguro_ref_ramos (id, titulo, grupo, siglas) values (6, 'ACCIDENTES PERSONALES', 'AP', 'AP')
+insert into sol_seguro_ref_ramos (id, titulo, grupo, siglas, codigo, tipo1, descripcion_corta)
+values (6, 'ACCIDENTES PERSONALES', 'AP', 'AP', 'APE', 'PERSONAS', 'ACC. PERSONALES')
 on conflict do nothing;
 
 -- Catálogo de cuentas contables de la compañía (CODIGO, DESCRIPCION) que empiezan por p_filtro.
@@ -69,7 +70,7 @@ insert into sol_seguro_entidad (codigo, razonsocial, identificacion) values
     (60201, 'REASEGURADORA ANDINA S.A.', 'CO-60201'), (60202, 'EUROPEAN RE AG', 'CH-60202'),
     (60203, 'GLOBAL FACULTATIVE RE LTD.', 'GB-60203'), (60301, 'ASEGURADORA DEL PACIFICO S.A.', '1790000603001'),
     (60501, 'CENTRO COMERCIAL EL SOL S.A.', '1790006050101'), (60502, 'COOPERATIVA SAN JOSE', '1790006050201'),
-    (60503, 'HOTELES DEL VALLE S.A.', '1790006050301'), (60504, 'TEXTILES DEL NORTE S.A.', '1790006050401');
+    (60503, 'GRUPO TURISTICO DEL VALLE S.A.', '1790006050301'), (60504, 'TEXTILES DEL NORTE S.A.', '1790006050401');
 insert into sol_seguro_reaseguradora (codigo, standard_poor, am_best, otros, pais, ciudad, codauxcontable, noregistro) values
     (60201, 'A', 'A', '', 'COLOMBIA', 'BOGOTA', '2301601', 'R-601'),
     (60202, 'AA', 'A+', '', 'SUIZA', 'ZURICH', '2301602', 'R-602'),

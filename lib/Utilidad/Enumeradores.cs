@@ -21,10 +21,12 @@ namespace Utilidad
             Detach, Editar, Leer, AgregarReaseguro, GuardarReaseguro, COASEGURO
         }
 
+        // Las piezas de frmContratos (de varias versiones) llaman al mismo estado de distintas maneras: los sinónimos
+        // valen lo mismo (Ingresar = Agregar, contrato nuevo; MODIFICACION = Modificar; Consultar/CONSULTAR/Ver = Edicion).
         public enum AccionFormulario
         {
-            Inicio, Insert, Agregar, AGREGAR, Ingresar, Nuevo, NUEVO, Modificar, MODIFICAR, MODIFICACION,
-            Consultar, CONSULTAR, Edicion, LEYENDO, Ver
+            Inicio, Insert, Agregar, AGREGAR, Nuevo, NUEVO, Modificar, MODIFICAR, Edicion, LEYENDO,
+            Ingresar = Agregar, MODIFICACION = Modificar, Consultar = Edicion, CONSULTAR = Edicion, Ver = Edicion
         }
 
         // Tipos de contrato por su código (el de id_facultativo de un movimiento y el de tipoContrato de la participación):

@@ -134,8 +134,8 @@ namespace DevExpress.XtraGrid
         internal void Refresh(ColumnView v)
         {
             if (v != mainView || init > 0) return;
-            if (v.List == null || Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount) Render(v);
-            else { (Grid.BindingContext[v.List] as CurrencyManager)?.Refresh(); Grid.Invalidate(); RenderFooter(v); }
+            if (Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount) Render(v);
+            else { (v.List == null ? null : Grid.BindingContext[v.List] as CurrencyManager)?.Refresh(); Grid.Invalidate(); RenderFooter(v); }
         }
 
         // The child rows of the focused master row, through the first relation the level tree names.
