@@ -93,8 +93,9 @@ namespace ModeloDeDatos
             poliza.HasMany(p => p.SOL_SEGURO_POLIZAS_COASEGUROS).WithOne().HasForeignKey(Clave());
             poliza.HasMany(p => p.SOL_SEGURO_POLIZAS_ANTICIPADAS).WithOne().HasForeignKey(Clave());
             poliza.HasMany(p => p.SOL_SEGURO_POLIZA_FACULTATIVOS).WithOne().HasForeignKey(Clave());
-            poliza.HasMany(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO).WithOne().HasForeignKey(Clave());
-            poliza.HasMany(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_COBERTURAS).WithOne().HasForeignKey(Clave());
+            // un movimiento que se quita de la póliza se borra (el reaseguro manual quita participantes así)
+            poliza.HasMany(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO).WithOne().HasForeignKey(Clave()).IsRequired();
+            poliza.HasMany(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_COBERTURAS).WithOne().HasForeignKey(Clave()).IsRequired();
             poliza.HasMany(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_AJUSTE).WithOne().HasForeignKey(Clave());
             poliza.HasMany(p => p.SOL_SEGURO_REASEGURO_CEDIDO_PARTICIPACION).WithOne().HasForeignKey(Clave());
 

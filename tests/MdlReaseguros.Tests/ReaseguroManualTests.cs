@@ -251,6 +251,16 @@ namespace MdlReaseguros.Tests
                 Ventanas.Barra(forma, "Nuevo");
                 Buscar(forma, 60004);
                 Assert.Equal(new[] { "CuotaParte 75 300000 750", "Facultativo 25 100000 250" }, Distribucion(forma));
+
+                // Sin el facultativo del riesgo y con el cuota parte recalculado, grabar borra su movimiento.
+                var riesgos = Campo<UserControl>(forma, "ucRiesgos");
+                Pagina(forma, "tcOpciones", "tpRiesgos");
+                Elegir(riesgos, 56, "1");
+                Quitar(riesgos, 0);
+                using (new Modales()) Campo<CheckBox>(forma, "ckbActualizaCuotaParte").Checked = true;
+                using (new Modales()) Ventanas.Barra(forma, "Guardar");
+                Assert.Equal(new[] { "0 4162 400", "0 60201 300", "0 60202 300" }, Sql("select id_facultativo, id_reasegurador, valor_prima_neta " +
+                    "from sol_seguro_reaseguro_cedido_movimiento where poliza = 60004 order by 1, 2").Rows.Cast<DataRow>().Select(f => string.Join(" ", f.ItemArray)));
             }
         }
 
