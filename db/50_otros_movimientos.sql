@@ -228,3 +228,61 @@ from reparto80 order by id_reasegurador;
 
 insert into sol_seguro_reaseguro_cedido_bordeaux_generado (anio, mesinicio, mesfin, estado, date_inserta)
 values (2023, 1, 3, true, '2023-04-10');
+
+-- Parte B: liquidación de pólizas flotantes (FrmReaseguroLiqFlotante) y la página de contratos del reaseguro manual.
+-- Datos de prueba (80500..80999): el asegurado, las reaseguradoras del contrato de transporte, una facultativa y una
+-- coaseguradora; el contrato cuota parte de transporte 2024 (retención 40 %, 30 % a cada reaseguradora).
+insert into sol_seguro_entidad (codigo, razonsocial, identificacion) values
+    (80501, 'IMPORTADORA DEL LITORAL S.A.', '0990080501001'), (80511, 'TRANSATLANTIC RE S.A.', 'US-80511'),
+    (80512, 'IBEROAMERICANA DE REASEGUROS S.A.', 'ES-80512'), (80513, 'MARINE FACULTATIVE RE LTD.', 'GB-80513'),
+    (80521, 'SEGUROS DEL ESTE S.A.', '1790080521001');
+insert into sol_seguro_reaseguradora (codigo, standard_poor, am_best, otros, pais, ciudad, codauxcontable, noregistro) values
+    (80511, 'A+', 'A+', '', 'ESTADOS UNIDOS', 'NUEVA YORK', '2301851', 'R-851'),
+    (80512, 'A', 'A', '', 'ESPAÑA', 'MADRID', '2301852', 'R-852'),
+    (80513, 'A-', 'A-', '', 'REINO UNIDO', 'LONDRES', '2301853', 'R-853'),
+    (80521, '', '', 'COASEGURADORA', 'ECUADOR', 'QUITO', '2301854', 'C-854');
+insert into sol_seguro_reaseguro_cedido (id_reaseguro_cedido, ciaid, ejercicio, tipo_reaseguro, vigencia_desde, vigencia_hasta,
+    tipo_contratofk, limite, retencion, cesion, tipo_participacion, grupo_ramo, descripcion, estado) values
+    (80500, 'POR', '2024', 'PROPORCIONAL', '2024-01-01', '2024-12-31', 51, 3000000, 40, 60, 'PORCENTAJE', 'TR',
+     'CUOTA PARTE TRANSPORTE 2024 (FLOTANTES)', 'A');
+
+-- Póliza flotante de transporte 80500: el anexo base 001-000 (límite anual, coaseguro del 25 % y facultativo del 20 %)
+-- y sus liquidaciones (tipo de seguro 15): 001-001 ya liberada ('L') y 001-002 de dos embarques. La 80510 (un ítem,
+-- sin coaseguro) es la de la página de contratos del reaseguro manual.
+insert into sol_seguro_polizas (ciaid, sucursal, ramo, poliza, anexo, codigo_poliza, codigo_subseccion, codigo_asegurado,
+    fecha_emision, vigencia_desde, vigencia_hasta, tipo_documento, suma_asegurada, prima_neta, prima_incendio,
+    reaseguro_codigo, reaseguro_ejercicio, tipocontrato, status, tipo_seguro) values
+    ('POR', 1, 4, 80500, '001-000', 'POR-1-TR-80500', '01', 80501, '2024-01-15', '2024-01-15', '2025-01-15', 1, 2000000, 4000, 4000, 80500, '2024', 'CC', 'V', null),
+    ('POR', 1, 4, 80500, '001-001', 'POR-1-TR-80500', '01', 80501, '2024-03-10', '2024-03-10', '2024-04-10', 1, 400000, 1200, 1200, 80500, '2024', 'CC', 'L', 15),
+    ('POR', 1, 4, 80500, '001-002', 'POR-1-TR-80500', '01', 80501, '2024-04-20', '2024-04-20', '2024-05-20', 1, 500000, 1500, 1500, 80500, '2024', 'CC', 'V', 15),
+    ('POR', 1, 4, 80510, '0', 'POR-1-TR-80510', '01', 80501, '2024-06-05', '2024-06-05', '2025-06-05', 1, 800000, 2400, 2400, 80500, '2024', null, 'V', null);
+insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, descripcion, valor, prima, prima1) values
+    ('POR', 1, 4, 80500, '001-000', 1, 'MERCADERIA EN TRANSITO (LIMITE ANUAL)', 2000000, 4000, 0),
+    ('POR', 1, 4, 80500, '001-001', 1, 'EMBARQUE 24-031 TELAS', 400000, 1200, 0),
+    ('POR', 1, 4, 80500, '001-002', 1, 'EMBARQUE 24-044 MAQUINARIA', 300000, 900, 0),
+    ('POR', 1, 4, 80500, '001-002', 2, 'EMBARQUE 24-045 REPUESTOS', 200000, 600, 0),
+    ('POR', 1, 4, 80510, '0', 1, 'CONTENEDORES EN ALMACEN PORTUARIO', 800000, 2400, 0);
+insert into sol_seguro_polizas_coaseguros (ciaid, sucursal, ramo, poliza, anexo, codigo_compania, tipocontrato, tipo,
+    participacion, comision_manejo) values ('POR', 1, 4, 80500, '001-000', 80521, 'CC', 'RIESGO', 25, 10);
+insert into sol_seguro_poliza_facultativos (ciaid, sucursal, ramo, poliza, anexo, secuencia, idreasegurador, participacion,
+    tasa, comision, escobertura) values ('POR', 1, 4, 80500, '001-000', 1, 80513, 20, 0.5, 15, false);
+
+-- Reparto emitido de cada ítem por el contrato (sin coaseguro ni facultativo), su participación y su asiento.
+insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliza, anexo, secuencia, ejercicio_reaseguro,
+    id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, incidencia, participacion, valor_participacion_suma,
+    comision1, valor_comision1, comision2, valor_comision2, prima_neta, valor_prima_neta, prima_incendio, valor_prima_incendio,
+    prima_terremoto, valor_prima_terremoto, impuestos, valor_impuestos, valor_gastos, primaadicionalcolon, fecha_emision,
+    tipo_registro, codigopoliza, date_inserta, user_inserta, host_inserta)
+select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, '2024', 80500, 'EMISION', r.r, 0, 1, r.part,
+       i.valor * r.part / 100, r.com, i.prima * r.part / 100 * r.com / 100, 0, 0, r.part, i.prima * r.part / 100,
+       r.part, i.prima * r.part / 100, r.part, 0, r.imp, i.prima * r.part / 100 * r.imp / 100, 0, 0, p.fecha_emision,
+       case r.r when 4162 then 4 else 1 end, p.codigo_poliza, p.fecha_emision, 'ADMIN', '127.0.0.1'
+from sol_seguro_items i join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)
+cross join (values (4162, 40.0, 0.0, 0.0), (80511, 30, 20, 2), (80512, 30, 20, 2)) r (r, part, com, imp)
+where (i.poliza, i.anexo) in ((80500, '001-002'), (80510, '0'))
+order by i.poliza, i.secuencia, r.r;
+insert into sol_seguro_reaseguro_cedido_participacion (ciaid, sucursal, ramo, poliza, anexo, tipocontrato, incidencia, porcentaje,
+    date_inserta, user_inserta, host_inserta) values
+    ('POR', 1, 4, 80500, '001-002', 51, 1, 1, '2024-04-20', 'ADMIN', '127.0.0.1'),
+    ('POR', 1, 4, 80510, '0', 51, 1, 1, '2024-06-05', 'ADMIN', '127.0.0.1');
+select sol_seguro_reaseguro_asiento('POR', 1, 4, 80500, '001-002', 1), sol_seguro_reaseguro_asiento('POR', 1, 4, 80510, '0', 1);

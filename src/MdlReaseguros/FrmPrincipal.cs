@@ -55,6 +55,7 @@ namespace MdlReaseguros
             Dialogo("Movimientos", "Vigencia de contrato", () => new DlgVencimiento());
             Ventana("Movimientos", "Solicitud de pagos", () => new OrdenPago(acceso, cn.TraerFiltrado, cn.Transaction));
             Ventana("Movimientos", "Bordereaux trimestral", () => new frmGenerarBorderAux(acceso, cn.TraerFiltrado, cn.Transaction));
+            Ventana("Movimientos", "Liquidación de póliza flotante", () => new FrmReaseguroLiqFlotante(cn.TraerFiltrado, acceso));
             Dialogo("Movimientos", "Alta de movimiento de prima", () =>
             {
                 // La última póliza emitida con contratos en su ejercicio, y los contratos de ese ejercicio.

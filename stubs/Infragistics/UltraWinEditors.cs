@@ -495,7 +495,7 @@ namespace Infragistics.Win.UltraWinTabControl
             foreach (var t in Tabs) if (t.TabPage != null) t.TabPage.Bounds = new Rectangle(0, top, ClientSize.Width, Math.Max(0, ClientSize.Height - top));
         }
         public void BeginInit() { }
-        public void EndInit() { }
+        public void EndInit() { ShowPage(); } // the designer fills the shared controls page after the tabs
     }
 }
 

@@ -255,5 +255,30 @@ namespace Utilidad.PatronObserver
         }
 
         #endregion
+
+        #region Pólizas flotantes
+
+        // Liquidación de una póliza flotante (FrmReaseguroLiqFlotante): el periodo en curso (Incidencia) y solo sus riesgos,
+        // los ítems (embarques) que la liquidación declara. El coaseguro toma su % de cada ítem y el contrato lo que queda.
+        public void ActualizarCoasegurosFlotantes() => Coasegurar(Reaseguros, Riesgos(Incidencia, false), Incidencia);
+        public void ActualizarCuotaParteFlotantes() => Contratar(Reaseguros, Riesgos(Incidencia, false), Incidencia);
+
+        // Facultativo: la colocación de la póliza flotante (utilizaFlotante, la que la liquidación toma de su anexo base) vale
+        // para cada ítem de la liquidación; la propia de un ítem, solo para él. Cada uno toma su % de la parte propia del ítem.
+        public void ActualizarFacultativoFlotantes()
+        {
+            foreach (var v in Riesgos(Incidencia, false))
+            {
+                var propio = v.Menos(DelRiesgo(Reaseguros, v, Incidencia).Where(m => m.id_facultativo == Coaseguro));
+                foreach (var fac in PolFacultativo.Where(f => !f.esCobertura && (f.utilizaFlotante || f.secuencia == v.Secuencia)))
+                {
+                    var m = Fila(Reaseguros, v, Incidencia, Facultativo, fac.idReasegurador, fac.comision);
+                    m.tasaFacultativo = fac.tasa;
+                    Ceder(m, propio, fac.participacion);
+                }
+            }
+        }
+
+        #endregion
     }
 }

@@ -340,6 +340,9 @@ namespace MdlReaseguros.Movimientos
                 case Enumeradores.Acciones.Aceptar:
                     ActualizaParticipacion();
                     break;
+                case Enumeradores.Acciones.GuardarReaseguro:
+                    GuardarReaseguro(reaseguroNuevo);
+                    break;
             }
         }
 

@@ -33,6 +33,7 @@ namespace MdlReaseguros.Movimientos
                 var sucursal = long.Parse(dt.Rows[0]["sucursalId"].ToString());
                 var anexo = dt.Rows[0]["anexo"].ToString();
 
+                metLimpiarFormaBase();
                 if (_reaseguro.Context == null) _reaseguro.Context = _context;
 
                 _reaseguro.Poliza = _context.SOL_SEGURO_POLIZAS.FirstOrDefault(a =>
@@ -101,6 +102,7 @@ namespace MdlReaseguros.Movimientos
                 CargarAsientosIniciales(_asientoFacultativo, Enumeradores.TipoProporcional.Facultativo.ToString());
 
                 AgregaCoaseguros();
+                LlenarGrid();
                 btnVerCoaseguro.Visible = _reaseguro.Poliza.tipoContrato == "CC";
             }
             else

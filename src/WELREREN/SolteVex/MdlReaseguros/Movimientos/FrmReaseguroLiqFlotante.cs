@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using Utilidad_Vo;
-using System.Data.Entity;
 using System.Xml.Serialization;
 using Infragistics.Win;
-using MdlSiniestro;
 
 using ModeloDeDatos;
 using Infragistics.Win.UltraWinSchedule;
@@ -12,7 +10,6 @@ using DevExpress.Spreadsheet;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using ModeloDeDatos.Repositorios.RepSeguros;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Infragistics.Win.UltraWinToolbars;
@@ -20,10 +17,7 @@ using CrystalDecisions.Windows.Forms;
 using Infragistics.Documents.Excel;
 
 using DevExpress.XtraSpreadsheet.Commands.Internal;
-using Utilidad_Vo.Cliente;
 using MdlBrokers;
-using MdlPolizasProcesos.Procesos;
-using ModeloDeDatos.Repositorios.RepGeneral;
 using Utilidad_Base;
 
 namespace MdlReaseguros.Movimientos

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
