@@ -10,8 +10,9 @@ returns table ("CODIGO" text, "DESCRIPCION" text) language sql stable as $$
     select cxa_codigo, cxa_des from sol_con_cxa where cxa_codigo like coalesce(p_filtro, '') || '%' order by cxa_codigo
 $$;
 
--- Asiento del reaseguro cedido de un periodo (incidencia) de la póliza, uno por tipo de contrato con su plantilla:
--- contrato cuota parte y capacidad (REA, plantilla 6), coaseguro (COA, 7) y facultativo (FAC, 8). Debe la prima cedida
+-- Asiento del reaseguro cedido de un periodo (incidencia) de la póliza, uno por tipo de contrato con su plantilla y el
+-- prefijo de código que el ajuste reversa:
+-- contrato cuota parte y capacidad (AA10, plantilla 6), coaseguro (AA07, 7) y facultativo (AA41, 8). Debe la prima cedida
 -- (sin la retención, 4162), haber la cuenta del reasegurador por la prima menos la comisión y, si la plantilla la
 -- tiene, la comisión. Deja en los movimientos del periodo el código de su asiento y lo que la distribución por tipo de
 -- contrato suma: monto y prima (de una cobertura, su prima), ramo_reaseguro y tipoContrato (el código del tipo).
@@ -28,7 +29,7 @@ declare
     n int;
 begin
     select * into p from sol_seguro_polizas where (ciaid, sucursal, ramo, poliza, anexo) = (p_ciaid, p_sucursal, p_ramo, p_poliza, p_anexo);
-    for t in select * from (values (51, 'REA', 6), (55, 'COA', 7), (56, 'FAC', 8)) v (tipo, prefijo, plantilla) loop
+    for t in select * from (values (51, 'AA10', 6), (55, 'AA07', 7), (56, 'AA41', 8)) v (tipo, prefijo, plantilla) loop
         codigo := t.prefijo || '-' || trim(p.reaseguro_ejercicio) || '-' || p_poliza || '-' || p_anexo || '-' || p_incidencia;
         update sol_seguro_reaseguro_cedido_movimiento m
         set codigo_asiento = codigo, monto = valor_participacion_suma, prima = valor_prima_neta,

@@ -59,8 +59,9 @@ namespace Utilidad
         // Tipo de contrato de un movimiento (tipoContrato): coaseguro cedido.
         public enum TipoContrato { MAq = 55 }
 
-        // Plantillas de asiento y tipos de los asientos de la póliza: 10 reserva de riesgos en curso (RRC), 41 su liberación.
-        public enum PlantillaAsientos { RRC = 10, SeguroDano = 10, AsientoReservaRC = 10, AsientoLibReaseguro = 41, Coaseguro = 41 }
+        // Tipos de los asientos de la RRC de la póliza: 17 su constitución (plantilla 17, asientos AA17 / AJ17) y su
+        // liberación (la misma plantilla con los lados cambiados).
+        public enum PlantillaAsientos { RRC = 17, SeguroDano = 17, AsientoReservaRC = 17, AsientoLibReaseguro = 18, Coaseguro = 18 }
 
         public enum Plantilla { Reaseguradores = 6, Coaseguro = 7, Facultativo = 8 }
     }

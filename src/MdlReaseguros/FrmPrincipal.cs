@@ -49,6 +49,7 @@ namespace MdlReaseguros
 
             // Movimientos: reaseguro manual
             Ventana("Movimientos", "Reaseguro manual", () => new FrmReaseguroManual(_cn));
+            Ventana("Movimientos", "Reaseguro manual - ajuste", () => new FrmReaseguroManual(_cn, "AJUSTE", _cn.EjecutaString));
 
             // Movimientos: otros
             Ventana("Movimientos", "Ajuste de reaseguro", () => new FrmAjusteReaseguro());

@@ -100,7 +100,7 @@ namespace DevExpress.XtraGrid
                 else if (pd != null && (pd.PropertyType == typeof(bool) || pd.PropertyType == typeof(bool?))) gc = new DataGridViewCheckBoxColumn();
                 else gc = new DataGridViewTextBoxColumn();
                 gc.DataPropertyName = pd != null ? pd.Name : "";
-                gc.HeaderText = c.GetCaption();
+                gc.HeaderText = c.Header;
                 gc.Tag = c;
                 gc.Width = c.Width > 0 ? c.Width : 75;
                 gc.ReadOnly = (pd?.IsReadOnly ?? true) && ri == null;
@@ -126,7 +126,7 @@ namespace DevExpress.XtraGrid
             if (v != mainView) return;
             var gv = v as GridView;
             var parts = v.Columns.Cast<GridColumn>().SelectMany(c => c.Summary.Cast<GridSummaryItem>().Where(s => s.SummaryType != SummaryItemType.None)
-                .Select(s => c.GetCaption() + ": " + s.GetDisplayText(s.SummaryValue))).ToList();
+                .Select(s => c.Header + ": " + s.GetDisplayText(s.SummaryValue))).ToList();
             footer.Text = string.Join("    ", parts);
             footer.Visible = gv != null && gv.OptionsView.ShowFooter && parts.Count > 0;
         }
@@ -248,6 +248,8 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption; set { caption = value; Changed(); } }
         public string GetCaption() => !string.IsNullOrEmpty(caption) ? caption : fieldName;
+        // Header text; a banded column carries its band's caption (the grid shows one header row).
+        internal virtual string Header => GetCaption();
         public bool Visible
         {
             get => visible;
@@ -636,6 +638,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridColumn : GridColumn
     {
         public GridBand OwnerBand { get; internal set; }
+        internal override string Header => (string.IsNullOrWhiteSpace(OwnerBand?.Caption) ? "" : OwnerBand.Caption + " ") + GetCaption();
     }
 
     public class BandedGridView : GridView

@@ -235,15 +235,15 @@ namespace MdlReaseguros.Tests
                 {
                     var poliza = contexto.SOL_SEGURO_POLIZAS.Include(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO).Include(p => p.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_COBERTURAS)
                         .Include(p => p.SOL_SEGURO_REASEGURO_CEDIDO_PARTICIPACION).Single(p => p.poliza == 60004);
-                    Assert.Equal(new[] { "0/4162 120000 300 REA-2024-60004-0-1", "0/60201 90000 225 REA-2024-60004-0-1", "0/60202 90000 225 REA-2024-60004-0-1", "56/60203 100000 250 FAC-2024-60004-0-1" },
+                    Assert.Equal(new[] { "0/4162 120000 300 AA10-2024-60004-0-1", "0/60201 90000 225 AA10-2024-60004-0-1", "0/60202 90000 225 AA10-2024-60004-0-1", "56/60203 100000 250 AA41-2024-60004-0-1" },
                         poliza.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO.OrderBy(c => c.id_facultativo).ThenBy(c => c.id_reasegurador)
                             .Select(c => $"{c.id_facultativo}/{c.id_reasegurador} {c.valor_participacion_suma:0.##} {c.valor_prima_neta:0.##} {c.codigo_asiento}"));
                     Assert.Equal(new[] { "0/4162 12", "0/60201 9", "0/60202 9", "56/60203 10" }, poliza.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_COBERTURAS
                         .OrderBy(c => c.id_facultativo).ThenBy(c => c.id_reasegurador).Select(c => $"{c.id_facultativo}/{c.id_reasegurador} {c.valor_prima_neta:0.##}"));
                     Assert.Equal(new[] { "51 0.75", "56 0.25" }, poliza.SOL_SEGURO_REASEGURO_CEDIDO_PARTICIPACION.OrderBy(p => p.tipoContrato).Select(p => $"{p.tipoContrato} {p.porcentaje}"));
                 }
-                Assert.Equal(new[] { "FAC-2024-60004-0-1 5101 260 0", "FAC-2024-60004-0-1 2301 0 208", "FAC-2024-60004-0-1 4301 0 52",
-                        "REA-2024-60004-0-1 5101 468 0", "REA-2024-60004-0-1 2301 0 360", "REA-2024-60004-0-1 4301 0 108" },
+                Assert.Equal(new[] { "AA10-2024-60004-0-1 5101 468 0", "AA10-2024-60004-0-1 2301 0 360", "AA10-2024-60004-0-1 4301 0 108",
+                        "AA41-2024-60004-0-1 5101 260 0", "AA41-2024-60004-0-1 2301 0 208", "AA41-2024-60004-0-1 4301 0 52" },
                     Sql("select mov_asi, mov_cta, mov_debito, mov_credito from sol_con_mov where mov_asi like '%-60004-%' order by mov_asi, mov_sec")
                         .Rows.Cast<DataRow>().Select(f => string.Join(" ", f.ItemArray)));
                 Assert.NotEmpty(Sql("select 1 from archivos_rea where poliza = 'POR-1-INC-60004' and nombre = 'inspeccion60004' and archivo = convert_to('informe de inspección', 'UTF8')").Rows);

@@ -133,9 +133,11 @@ namespace MdlReaseguros.Movimientos
         private void Actualiza()
         {
             var idFacultativo = 56;
+            _dtDiferenciaDetalle.Rows.Clear();
 
             var cesiones = _reaseguro.Reaseguros.Where(c => c.id_facultativo == idFacultativo).ToList();
             CalculaDiferencias(cesiones, Enumeradores.TipoProporcional.Facultativo, "CESION");
+            CalculaDiferencias(_reaseguro.Reaseguros.Where(c => c.id_facultativo == 55).ToList(), Enumeradores.TipoProporcional.Coaseguro, "CESION");
 
             cesiones = _reaseguro.Reaseguros.Where(c => c.id_facultativo == null || c.id_facultativo == 0).ToList();
             CalculaDiferencias(cesiones, Enumeradores.TipoProporcional.Cuota_Parte, "CESION");
@@ -143,6 +145,7 @@ namespace MdlReaseguros.Movimientos
 
             var coberturas = _reaseguro.Coberturas.Where(c => c.id_facultativo == idFacultativo).ToList();
             CalculaDiferencias(coberturas, Enumeradores.TipoProporcional.Facultativo, "CESION");
+            CalculaDiferencias(_reaseguro.Coberturas.Where(c => c.id_facultativo == 55).ToList(), Enumeradores.TipoProporcional.Coaseguro, "CESION");
 
             coberturas = _reaseguro.Coberturas.Where(c => c.id_facultativo == null || c.id_facultativo == 0).ToList();
             CalculaDiferencias(coberturas, Enumeradores.TipoProporcional.Cuota_Parte, "CESION");

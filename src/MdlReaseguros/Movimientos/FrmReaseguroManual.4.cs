@@ -36,7 +36,7 @@ namespace MdlReaseguros.Movimientos
 
         List<SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO> ExtraeMovimientos(Enumeradores.TipoProporcional tipo)
         {
-            int idFacultativo = tipo == Enumeradores.TipoProporcional.Facultativo ? 0 : (int)tipo;
+            int idFacultativo = tipo == Enumeradores.TipoProporcional.CuotaParte ? 0 : (int)tipo;
             int idColon = 4162;
             var rCuotaParteFacultativo = _reaseguro.Reaseguros.Where(c => c.id_facultativo == idFacultativo && c.id_reasegurador != idColon).ToList();
             var rCuotaParteFacultativoCoberturas = _reaseguro.Coberturas.Where(c => c.id_facultativo == idFacultativo && c.id_reasegurador != idColon).ToList();

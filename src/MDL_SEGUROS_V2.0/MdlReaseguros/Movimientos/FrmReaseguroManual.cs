@@ -293,8 +293,8 @@ namespace MdlReaseguros.Movimientos
                 }
             }
 
-            transaction.Commit();
             _context.SaveChanges();
+            transaction.Commit();
 
             string mensaje = guardaAjusteMsj
                 ? "Se realizo la modificación de reaseguro y asientos de ajuste"

@@ -66,17 +66,17 @@ namespace MdlReaseguros.Movimientos
                 if (p.secuencial > 3)
                     continue;
 
-                DataRow drow = _dtAsientos.NewRow();
-                drow["tipo"] = Enumeradores.TipoProporcional.CUOTAPARTE;
-                drow["codigoAsiento"] = string.Format("AJ06{0}{1}{2}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza,
-                   _reaseguro.Poliza.anexo.Replace("-", ""));                
-                drow["detalle"] = string.Format("Ajuste Reaseguro CuotaParte No. Poliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime);
                 foreach (SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO r in reaseguros)
                 {
                     if (r.id_reasegurador == 4162)
                         continue;
 
-                    DataTable dt = _ejecutaString.Invoke(string.Format("select tipo = dbo.SOL_TIPO_REASEGURADORA({0})", r.id_reasegurador)).Tables[0];
+                    DataRow drow = _dtAsientos.NewRow();
+                    drow["tipo"] = Enumeradores.TipoProporcional.CUOTAPARTE;
+                    drow["codigoAsiento"] = string.Format("AJ10-{0}-{1}{2}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza,
+                       _reaseguro.Poliza.anexo.Replace("-", ""));                
+                    drow["detalle"] = string.Format("Ajuste Reaseguro CuotaParte No. Poliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime);
+                    DataTable dt = _ejecutaString.Invoke(string.Format("select dbo.SOL_TIPO_REASEGURADORA({0}) as tipo", r.id_reasegurador)).Tables[0];
                     string reasegurador = dt.Rows[0][0].ToString() == "EN EL PAIS" ? "01" : "02";
 
                     switch (p.secuencial)
@@ -169,16 +169,42 @@ namespace MdlReaseguros.Movimientos
             BloquearColumnas();
         }
 
+        // Como el facultativo: por coaseguradora, las líneas de la plantilla de coaseguro (asientos 07), del lado que da el
+        // signo de la diferencia de prima.
         private void GeneraAsientoAjusteCoaseguro()
         {
-
+            bool esPositivo = decimal.Parse(_dtDiferencia.Select(string.Format("tipoContrato='{0}'", Enumeradores.TipoProporcional.COASEGURO))[0]["primaDif"].ToString()) > 0;
+            List<SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO> coaseguros = ExtraeMovimientos(Enumeradores.TipoProporcional.COASEGURO);
+            int secuencial = 1;
+            foreach (var f in _plantillaCoaseguro)
+            {
+                foreach (SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO r in coaseguros)
+                {
+                    decimal primaTotal = decimal.Round((decimal)(r.valor_prima_incendio + r.valor_prima_terremoto).Value, 2, MidpointRounding.AwayFromZero);
+                    string cuenta = _ejecutaString.Invoke(string.Format("select dbo.fnCatalogoCuenta({0}, {1}, {2}, {3}, 'coasegurador', '{4}')", 7,
+                        f.secuencial, _reaseguro.Poliza.ramo, r.id_reasegurador, _reaseguro.Poliza.codigo_subseccion)).Tables[0].Rows[0][0].ToString();
+                    DataRow drow = _dtAsientos.NewRow();
+                    drow["tipo"] = Enumeradores.TipoProporcional.COASEGURO;
+                    drow["codigoAsiento"] = string.Format("AJ07{0}{1}{2}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza, _reaseguro.Poliza.anexo.Replace("-", ""));
+                    drow["detalle"] = string.Format("Ajuste Coaseguro No. Poliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime);
+                    drow["sec"] = secuencial++;
+                    drow["codigoCuenta"] = cuenta;
+                    drow["cuenta"] = _dtCuentas.Select("CODIGO = '" + cuenta + "'")[0]["DESCRIPCION"];
+                    drow["debe"] = esPositivo == (f.secuencial == 1) ? 0 : primaTotal;
+                    drow["haber"] = esPositivo == (f.secuencial == 1) ? primaTotal : 0;
+                    _dtAsientos.Rows.Add(drow);
+                }
+            }
+            gcAsiento.DataSource = _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.COASEGURO)).CopyToDataTable();
+            gcAsiento.RefreshDataSource();
+            BloquearColumnas();
         }
 
         private void GeneraAsientoAjusteFacultativo(DataRow[] rows)
         {
-            bool esPositivo = decimal.Parse(rows[0]["primaDif"].ToString()) > 0;
             if (rows.Length == 0)
                 return;
+            bool esPositivo = decimal.Parse(rows[0]["primaDif"].ToString()) > 0;
             DataRow[] row1 = _dtDiferenciaDetalle.Select(string.Format("tipoContrato = '{0}'", Enumeradores.TipoProporcional.FACULTATIVO));
             if (row1.Length == 0)
                 return;
@@ -190,12 +216,12 @@ namespace MdlReaseguros.Movimientos
                 if(f.secuencial>2)
                     continue;
 
-                DataRow drow = _dtAsientos.NewRow();
-                drow["tipo"] = Enumeradores.TipoProporcional.FACULTATIVO;
-                drow["codigoAsiento"] = string.Format("AJ41{0}{1}{2}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza,
-                    _reaseguro.Poliza.anexo.Replace("-",""));
                 foreach (SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO r in reaseguros)
                 {
+                    DataRow drow = _dtAsientos.NewRow();
+                    drow["tipo"] = Enumeradores.TipoProporcional.FACULTATIVO;
+                    drow["codigoAsiento"] = string.Format("AJ41{0}{1}{2}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza,
+                        _reaseguro.Poliza.anexo.Replace("-",""));
                     drow["detalle"] = string.Format("Ajuste Reaseguro Facultativo No. Poliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime);
                     drow["sec"] = secuencial;
                     decimal primaIncendio = (decimal)r.valor_prima_incendio.Value;
@@ -235,10 +261,11 @@ namespace MdlReaseguros.Movimientos
             BloquearColumnas();
         }
 
-        private void GeneraAsientoAjusteRrc()
+        private void GeneraAsientoAjusteRrc(Enumeradores.PlantillaAsientos tipo = Enumeradores.PlantillaAsientos.RRC)
         {
             int idPlantilla = (int)Enumeradores.PlantillaAsientos.RRC;
-            DataRow[] rows = _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.PlantillaAsientos.RRC));
+            bool liberacion = tipo != Enumeradores.PlantillaAsientos.RRC;
+            DataRow[] rows = _dtAsientos.Select(string.Format("tipo = '{0}'", tipo));
             if (rows.Length != 0)
             {
                 foreach (DataRow row in rows)
@@ -277,34 +304,35 @@ namespace MdlReaseguros.Movimientos
                     dato.secuencial, _reaseguro.Poliza.ramo));
                 string cuenta = ds.Tables[0].Rows[0][0].ToString();
                 DataRow drow = _dtAsientos.NewRow();
-                drow["tipo"] = Enumeradores.PlantillaAsientos.RRC;
-                drow["codigoAsiento"] = string.Format("AJ17{0}{1}{2}{3}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza, _reaseguro.Poliza.anexo.Replace("-", ""),_incidencia);
+                drow["tipo"] = tipo;
+                drow["codigoAsiento"] = string.Format("AJ17{0}{1}{2}{3}{4}", _reaseguro.RefRamos.siglas, _reaseguro.Poliza.poliza, _reaseguro.Poliza.anexo.Replace("-", ""),_incidencia, liberacion ? "L" : "");
                 drow["codigoCuenta"] = cuenta;
                 drow["cuenta"] = _dtCuentas.Select("CODIGO = '" + cuenta + "'")[0]["DESCRIPCION"];               
                 drow["sec"] = dato.secuencial;
                 switch (dato.secuencial)
                 {
                     case 1:
-                        drow["debe"] = valorLib;
-                        drow["haber"] = 0;
+                        drow["debe"] = liberacion ? 0 : valorLib;
+                        drow["haber"] = liberacion ? valorLib : 0;
                         break;
                     case 2:
-                        drow["debe"] = 0;
-                        drow["haber"] = valorLib;
+                        drow["debe"] = liberacion ? valorLib : 0;
+                        drow["haber"] = liberacion ? 0 : valorLib;
                         break;
                 }
-                drow["detalle"] = string.Format("Ajuste RRC No. Poliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime);
+                drow["detalle"] = string.Format("Ajuste {2}RRC No. Poliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime, liberacion ? "Liberación " : "");
                 _dtAsientos.Rows.Add(drow);
             }
-            rows = _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.PlantillaAsientos.RRC));
+            rows = _dtAsientos.Select(string.Format("tipo = '{0}'", tipo));
             gcAsiento.DataSource = rows.CopyToDataTable();
             gcAsiento.RefreshDataSource();
             BloquearColumnas();
         }
 
+        // La liberación de la RRC ajustada: el mismo valor en la plantilla de la RRC, con los lados cambiados.
         private void GeneraAsientoAjusteLibRrc()
         {
-            
+            GeneraAsientoAjusteRrc(Enumeradores.PlantillaAsientos.AsientoLibReaseguro);
         }
     }
 }
