@@ -77,7 +77,7 @@ insert into sol_seguro_reaseguro_cedido_participacion values
 
 -- Distribución del cuota parte por ítem: retención 40 % y 30 % a cada reaseguradora del contrato.
 create temporary table reparto (id_reasegurador int, participacion float8, id_facultativo int, tipo_registro int);
-insert into reparto values (4162, 40, 0, 4), (4201, 30, 51, 1), (4202, 30, 51, 1);
+insert into reparto values (4162, 40, 0, 4), (4201, 30, 0, 1), (4202, 30, 0, 1);
 
 insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliza, anexo, secuencia, ejercicio_reaseguro,
     id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, incidencia, participacion, valor_participacion_suma,

@@ -201,7 +201,7 @@ insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, d
     ('POR', 1, 1, 80002, '0', 1, 'LOCAL COMERCIAL', 250000, 1800, 1500);
 
 create temporary table reparto80 (id_reasegurador int, participacion float8, id_facultativo int);
-insert into reparto80 values (4162, 40, 0), (4201, 30, 51), (4203, 30, 51);
+insert into reparto80 values (4162, 40, 0), (4201, 30, 0), (4203, 30, 0);
 
 insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliza, anexo, secuencia, ejercicio_reaseguro,
     id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, participacion, valor_participacion_suma,

@@ -53,7 +53,7 @@ language sql stable as $$
     where p.ciaid = p_ciaid and p.vigencia_desde <= p_corte and (p_vencidas or coalesce(p.vigencia_hasta, p_corte) >= p_corte)
       and (p_cliente in ('', '0') or p.codigo_asegurado = any (lista_enteros(p_cliente)))
       and (p_ramos = 'T' or (p_ramos = 'FI') = (r.grupo = 'FI'))
-      and coalesce(m.tipo_movimiento, 'E') = 'E'
+      and coalesce(m.tipo_movimiento, 'E') <> 'S'
     group by e.razonsocial, r.titulo, p.codigo_poliza, p.vigencia_desde, p.vigencia_hasta, p.suma_asegurada
     order by 2, 1, 3
 $$;
@@ -74,8 +74,8 @@ language sql stable as $$
     join sol_seguro_ref_tipo_documento d on d.id = p.tipo_documento
     left join sol_seguro_entidad e on e.codigo = p.codigo_asegurado
     left join sol_seguro_items_ubicaciones u on (u.ciaid, u.sucursal, u.ramo, u.poliza, u.anexo, u.secuencia) = (i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia)
-    left join sol_seguro_reaseguro_cedido_movimiento m on (m.ciaid, m.sucursal, m.ramo, m.poliza, m.anexo, m.secuencia, m.tipo_movimiento)
-        = (i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, 'E')
+    left join sol_seguro_reaseguro_cedido_movimiento m on (m.ciaid, m.sucursal, m.ramo, m.poliza, m.anexo, m.secuencia)
+        = (i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia) and coalesce(m.tipo_movimiento, 'E') <> 'S'
     where (lista_enteros(p_ramos) = '{}' or p.ramo = any (lista_enteros(p_ramos)))
       and case when p_tipo_fecha = 'E' then p.fecha_emision::date between p_desde::date and p_hasta::date
                else p.vigencia_desde::date <= p_hasta::date and coalesce(p.vigencia_hasta::date, p_desde::date) >= p_desde::date end
@@ -113,7 +113,7 @@ language sql stable as $$
     cross join lateral (select coalesce(sum(m.valor_participacion_suma), 0), coalesce(sum(m.valor_prima_neta), 0)
                         from sol_seguro_reaseguro_cedido_movimiento m
                         where (m.ciaid, m.sucursal, m.ramo, m.poliza, m.anexo) = (p.ciaid, p.sucursal, p.ramo, p.poliza, p.anexo)
-                          and m.tipo_movimiento = 'E' and m.id_reasegurador <> 4162) c(suma, prima)
+                          and coalesce(m.tipo_movimiento, 'E') <> 'S' and m.id_reasegurador <> 4162) c(suma, prima)
     where extract(year from p.fecha_emision) = p_anio::int
     group by r.titulo, x.rango order by 1, min(p.suma_asegurada)
 $$;
@@ -170,9 +170,9 @@ begin
     return next cab;
     open det for
         select r.siglas,
-               coalesce(sum(m.valor_prima_neta) filter (where m.tipo_movimiento = 'E'), 0)::numeric as "Primas Cedidas",
+               coalesce(sum(m.valor_prima_neta) filter (where coalesce(m.tipo_movimiento, 'E') <> 'S'), 0)::numeric as "Primas Cedidas",
                0::numeric as "Salvamentos/Recuperos", 0::numeric as "Otros",
-               coalesce(sum(coalesce(m.valor_comision1, 0) + coalesce(m.valor_comision2, 0)) filter (where m.tipo_movimiento = 'E'), 0)::numeric as "Comision",
+               coalesce(sum(coalesce(m.valor_comision1, 0) + coalesce(m.valor_comision2, 0)) filter (where coalesce(m.tipo_movimiento, 'E') <> 'S'), 0)::numeric as "Comision",
                coalesce(sum(m.monto) filter (where m.tipo_movimiento = 'S'), 0)::numeric as "Siniestros"
         from estadocuenta_movimientos(p_tipo, p_reasegurador, p_desde, p_hasta) m join sol_seguro_ref_ramos r on r.id = m.ramo
         group by r.siglas order by r.siglas;
@@ -207,7 +207,7 @@ begin
         join sol_seguro_ref_ramos r on r.id = p.ramo
         join sol_seguro_entidad e on e.codigo = m.id_reasegurador
         left join sol_seguro_entidad a on a.codigo = p.codigo_asegurado
-        where m.ciaid = p_ciaid and m.tipo_movimiento = 'E' and p.ramo = any (lista_enteros(p_ramos))
+        where m.ciaid = p_ciaid and coalesce(m.tipo_movimiento, 'E') <> 'S' and p.ramo = any (lista_enteros(p_ramos))
           and m.id_reasegurador = any (lista_enteros(p_reaseguradoras))
           and coalesce(m.fecha_produccion, p.fecha_emision)::date between p_desde and p_hasta
           and (p_estado = '' or (p_estado = 'F') = (coalesce(m.codigo_asiento, '') <> ''))
@@ -361,9 +361,9 @@ select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, p.reaseguro_
        case when r.reasegurador <> 4162 and p.poliza <> 90002 then p.codigo_asiento end, r.registro, p.codigo_poliza
 from sol_seguro_items i
 join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)
-join (values (90001, 4162, 40, 0, 4), (90001, 4201, 30, 51, 1), (90001, 4203, 30, 51, 1),
-             (90002, 4162, 40, 0, 4), (90002, 4201, 30, 51, 1), (90002, 4202, 30, 51, 1),
-             (0, 4162, 30, 0, 4), (0, 4203, 50, 1, 2), (0, 4202, 20, 1, 2)) r(contrato, reasegurador, participacion, facultativo, registro)
+join (values (90001, 4162, 40, 0, 4), (90001, 4201, 30, 0, 1), (90001, 4203, 30, 0, 1),
+             (90002, 4162, 40, 0, 4), (90002, 4201, 30, 0, 1), (90002, 4202, 30, 0, 1),
+             (0, 4162, 30, 0, 4), (0, 4203, 50, 56, 2), (0, 4202, 20, 56, 2)) r(contrato, reasegurador, participacion, facultativo, registro)
   on r.contrato = coalesce(p.reaseguro_codigo, 0)
 where i.poliza between 90001 and 90004;
 
@@ -373,6 +373,6 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     fecha_emision, fecha_produccion, tipo_registro, codigopoliza)
 select 'POR', 1, 90001, 90001, '0', 1, a::text, a::text, 90001, 'SIN-90001', 'S', r, f, pct, 20000 * pct / 100, make_date(a, 3, 10),
        make_date(a, 3, 10), t, 'POR-1-CC-90001'
-from anio_datos, (values (4162, 0, 40, 4), (4201, 51, 30, 1), (4203, 51, 30, 1)) s(r, f, pct, t);
+from anio_datos, (values (4162, 0, 40, 4), (4201, 0, 30, 1), (4203, 0, 30, 1)) s(r, f, pct, t);
 
 drop table anio_datos;

@@ -306,7 +306,7 @@ select p.ciaid, p.sucursal, p.ramo, p.poliza, p.anexo, 1, '2023', 100001, 'E', r
        p.fecha_emision, p.fecha_emision, case when p.poliza < 100003 then 'REA-2023-' || p.poliza end, r.registro, p.codigo_poliza,
        p.suma_asegurada * r.part / 100, p.prima_neta * r.part / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_polizas p
-cross join (values (4162, 40, 0, 4), (100201, 30, 51, 1), (100202, 30, 51, 1)) r (id, part, facultativo, registro)
+cross join (values (4162, 40, 0, 4), (100201, 30, 0, 1), (100202, 30, 0, 1)) r (id, part, facultativo, registro)
 where p.poliza between 100001 and 100003
 order by p.poliza, r.id;
 
