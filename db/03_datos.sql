@@ -45,10 +45,10 @@ insert into sol_seguro_polizas (ciaid, sucursal, ramo, poliza, anexo, codigo_pol
 
 insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, descripcion, valor, prima, prima1,
     tipotasaterremoto, tasaterremoto, tasapaqueteincendio) values
-    ('POR', 1, 1, 1001, '0', 1, 'EDIFICIO OFICINAS CENTRALES', 200000, 1500, 1200, 'P', 0.15, 0.6),
-    ('POR', 1, 1, 1002, '0', 1, 'PLANTA INDUSTRIAL', 500000, 3000, 2500, 'P', 0.1, 0.5),
-    ('POR', 1, 1, 1002, '0', 2, 'BODEGA DE PRODUCTO TERMINADO', 300000, 1800, 1500, 'P', 0.1, 0.5),
-    ('POR', 1, 1, 1002, '0', 3, 'OFICINAS ADMINISTRATIVAS', 100000, 600, 500, 'P', 0.1, 0.5);
+    ('POR', 1, 1, 1001, '0', 1, 'EDIFICIO OFICINAS CENTRALES', 200000, 1200, 300, 'P', 0.15, 0.6),
+    ('POR', 1, 1, 1002, '0', 1, 'PLANTA INDUSTRIAL', 500000, 2500, 500, 'P', 0.1, 0.5),
+    ('POR', 1, 1, 1002, '0', 2, 'BODEGA DE PRODUCTO TERMINADO', 300000, 1500, 300, 'P', 0.1, 0.5),
+    ('POR', 1, 1, 1002, '0', 3, 'OFICINAS ADMINISTRATIVAS', 100000, 500, 100, 'P', 0.1, 0.5);
 
 insert into sol_seguro_items_objetos values
     ('POR', 1, 1, 1001, '0', 1, 1, 'EDIFICIO', 150000),
@@ -87,11 +87,11 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     date_inserta, user_inserta, host_inserta)
 select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
        r.participacion, i.valor * r.participacion / 100,
-       25, i.prima1 * r.participacion / 100 * 0.25, 15, (i.prima - i.prima1) * r.participacion / 100 * 0.15,
-       i.prima, i.prima * r.participacion / 100, i.prima1, i.prima1 * r.participacion / 100,
-       i.prima - i.prima1, (i.prima - i.prima1) * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, 0, 0,
+       25, i.prima * r.participacion / 100 * 0.25, 15, i.prima1 * r.participacion / 100 * 0.15,
+       r.participacion, (i.prima + i.prima1) * r.participacion / 100, r.participacion, i.prima * r.participacion / 100,
+       r.participacion, i.prima1 * r.participacion / 100, 2, (i.prima + i.prima1) * r.participacion / 100 * 0.02, 0, 0,
        p.fecha_emision, p.fecha_emision, 'POR-2024-1', 'REA-2024-' || p.poliza, r.tipo_registro, p.codigo_poliza,
-       i.valor * r.participacion / 100, i.prima * r.participacion / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
+       i.valor * r.participacion / 100, (i.prima + i.prima1) * r.participacion / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_items i join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto r
 order by i.poliza, i.secuencia, r.id_reasegurador;
 
@@ -102,7 +102,7 @@ insert into sol_seguro_reaseguro_cedido_movimiento_coberturas (ciaid, sucursal, 
     fecha_emision, fecha_produccion, codigo_asiento, tipo_registro, codigopoliza, date_inserta, user_inserta, host_inserta)
 select c.ciaid, c.sucursal, c.ramo, c.poliza, c.anexo, 1, c.coberturaid, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
        r.participacion, c.montomaximo * r.participacion / 100, 25, c.prima * r.participacion / 100 * 0.25,
-       c.prima, c.prima * r.participacion / 100, 2, c.prima * r.participacion / 100 * 0.02, 0,
+       r.participacion, c.prima * r.participacion / 100, 2, c.prima * r.participacion / 100 * 0.02, 0,
        p.fecha_emision, p.fecha_emision, 'REA-2024-' || p.poliza, r.tipo_registro, p.codigo_poliza, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_polizas_cobertura c join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto r
 where not c.esbasica

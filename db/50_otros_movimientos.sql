@@ -197,8 +197,8 @@ insert into sol_seguro_polizas (ciaid, sucursal, ramo, poliza, anexo, codigo_pol
     ('POR', 1, 1, 80001, '0', 'POR-1-INC-80001', '01', 5001, '2023-10-16', '2023-10-16', '2024-10-16', 1, 400000, 3000, 2400, 600, 80001, '2023'),
     ('POR', 1, 1, 80002, '0', 'POR-1-INC-80002', '01', 5002, '2023-11-20', '2023-11-20', '2024-11-20', 1, 250000, 1800, 1500, 300, 80001, '2023');
 insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, descripcion, valor, prima, prima1) values
-    ('POR', 1, 1, 80001, '0', 1, 'GALPON INDUSTRIAL', 400000, 3000, 2400),
-    ('POR', 1, 1, 80002, '0', 1, 'LOCAL COMERCIAL', 250000, 1800, 1500);
+    ('POR', 1, 1, 80001, '0', 1, 'GALPON INDUSTRIAL', 400000, 2400, 600),
+    ('POR', 1, 1, 80002, '0', 1, 'LOCAL COMERCIAL', 250000, 1500, 300);
 
 create temporary table reparto80 (id_reasegurador int, participacion float8, id_facultativo int);
 insert into reparto80 values (4162, 40, 0), (4201, 30, 0), (4203, 30, 0);
@@ -210,10 +210,10 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     codigopoliza, monto, prima)
 select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, '2023', 80001, 'E', r.id_reasegurador, r.id_facultativo,
        r.participacion, i.valor * r.participacion / 100,
-       25, i.prima1 * r.participacion / 100 * 0.25, 15, (i.prima - i.prima1) * r.participacion / 100 * 0.15,
-       i.prima, i.prima * r.participacion / 100, i.prima1, i.prima1 * r.participacion / 100,
-       i.prima - i.prima1, (i.prima - i.prima1) * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, 0,
-       p.fecha_emision, p.fecha_emision, p.codigo_poliza, i.valor * r.participacion / 100, i.prima * r.participacion / 100
+       25, i.prima * r.participacion / 100 * 0.25, 15, i.prima1 * r.participacion / 100 * 0.15,
+       r.participacion, (i.prima + i.prima1) * r.participacion / 100, r.participacion, i.prima * r.participacion / 100,
+       r.participacion, i.prima1 * r.participacion / 100, 2, (i.prima + i.prima1) * r.participacion / 100 * 0.02, 0,
+       p.fecha_emision, p.fecha_emision, p.codigo_poliza, i.valor * r.participacion / 100, (i.prima + i.prima1) * r.participacion / 100
 from sol_seguro_items i join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto80 r
 where i.poliza in (80001, 80002)
 order by i.poliza, r.id_reasegurador;

@@ -332,12 +332,12 @@ from anio_datos, (values
 ) p(ramo, poliza, codigo, asegurado, mes, dia, suma, prima, contrato, tipo, asiento);
 
 insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, descripcion, valor, prima, prima1) values
-    ('POR', 1, 90001, 90001, '0', 1, 'CONSTRUCCION HOSPITAL DEL SUR', 500000, 5000, 5000),
-    ('POR', 1, 90002, 90002, '0', 1, 'ANTICIPO OBRA VIAL', 200000, 2400, 2400),
-    ('POR', 1, 1, 90003, '0', 1, 'HOTEL PRINCIPAL', 900000, 4500, 4500),
-    ('POR', 1, 1, 90003, '0', 2, 'CENTRO DE CONVENCIONES', 300000, 1500, 1500),
-    ('POR', 1, 1, 90004, '0', 1, 'BODEGA DE EXPORTACION', 250000, 1250, 1250),
-    ('POR', 1, 1, 90004, '0', 2, 'OFICINAS', 150000, 750, 750);
+    ('POR', 1, 90001, 90001, '0', 1, 'CONSTRUCCION HOSPITAL DEL SUR', 500000, 5000, 0),
+    ('POR', 1, 90002, 90002, '0', 1, 'ANTICIPO OBRA VIAL', 200000, 2400, 0),
+    ('POR', 1, 1, 90003, '0', 1, 'HOTEL PRINCIPAL', 900000, 4500, 0),
+    ('POR', 1, 1, 90003, '0', 2, 'CENTRO DE CONVENCIONES', 300000, 1500, 0),
+    ('POR', 1, 1, 90004, '0', 1, 'BODEGA DE EXPORTACION', 250000, 1250, 0),
+    ('POR', 1, 1, 90004, '0', 2, 'OFICINAS', 150000, 750, 0);
 
 insert into sol_seguro_items_ubicaciones values
     ('POR', 1, 1, 90003, '0', 1, 'MALECON', '2000', 'AV. 9 DE OCTUBRE'),
@@ -357,7 +357,7 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     tipo_registro, codigopoliza)
 select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, p.reaseguro_ejercicio, p.reaseguro_codigo, 'E', r.reasegurador,
        r.facultativo, r.participacion, i.valor * r.participacion / 100, 20, i.prima * r.participacion / 100 * 0.2,
-       i.prima, i.prima * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, p.fecha_emision, p.fecha_emision,
+       r.participacion, i.prima * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, p.fecha_emision, p.fecha_emision,
        case when r.reasegurador <> 4162 and p.poliza <> 90002 then p.codigo_asiento end, r.registro, p.codigo_poliza
 from sol_seguro_items i
 join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)

@@ -287,9 +287,9 @@ insert into sol_seguro_polizas (ciaid, sucursal, ramo, poliza, anexo, codigo_pol
     ('POR', 1, 100002, 100003, '0', 'POR-1-FAN-100003', 100002, 'MUNICIPIO DE QUITO', '2023-09-01',
      '2023-09-01', '2024-09-01', 1, 200000, 2000, 2000, 100001, '2023');
 insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, descripcion, valor, prima, prima1) values
-    ('POR', 1, 100001, 100001, '0', 1, 'CONSTRUCCION DEL PUENTE SOBRE EL RIO BABAHOYO', 500000, 5000, 5000),
-    ('POR', 1, 100001, 100002, '0', 1, 'AMPLIACION DE LA VIA DAULE - NOBOL', 300000, 3000, 3000),
-    ('POR', 1, 100002, 100003, '0', 1, 'ANTICIPO DEL CONTRATO DE ALCANTARILLADO', 200000, 2000, 2000);
+    ('POR', 1, 100001, 100001, '0', 1, 'CONSTRUCCION DEL PUENTE SOBRE EL RIO BABAHOYO', 500000, 5000, 0),
+    ('POR', 1, 100001, 100002, '0', 1, 'AMPLIACION DE LA VIA DAULE - NOBOL', 300000, 3000, 0),
+    ('POR', 1, 100002, 100003, '0', 1, 'ANTICIPO DEL CONTRATO DE ALCANTARILLADO', 200000, 2000, 0);
 insert into sol_seguro_polizas_brokers values
     ('POR', 1, 100001, 100001, '0', 100101, 10, 0), ('POR', 1, 100001, 100002, '0', 100101, 10, 0);
 
@@ -301,8 +301,8 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     prima_terremoto, valor_prima_terremoto, impuestos, valor_impuestos, valor_gastos, primaadicionalcolon, valor_comision_coaseguro,
     fecha_emision, fecha_produccion, codigo_asiento, tipo_registro, codigopoliza, monto, prima, date_inserta, user_inserta, host_inserta)
 select p.ciaid, p.sucursal, p.ramo, p.poliza, p.anexo, 1, '2023', 100001, 'E', r.id, r.facultativo, 1, r.part,
-       p.suma_asegurada * r.part / 100, 25, p.prima_neta * r.part / 100 * 0.25, 0, 0, p.prima_neta, p.prima_neta * r.part / 100,
-       p.prima_neta, p.prima_neta * r.part / 100, 0, 0, 2, p.prima_neta * r.part / 100 * 0.02, 0, 0, 0,
+       p.suma_asegurada * r.part / 100, 25, p.prima_neta * r.part / 100 * 0.25, 0, 0, r.part, p.prima_neta * r.part / 100,
+       r.part, p.prima_neta * r.part / 100, 0, 0, 2, p.prima_neta * r.part / 100 * 0.02, 0, 0, 0,
        p.fecha_emision, p.fecha_emision, case when p.poliza < 100003 then 'REA-2023-' || p.poliza end, r.registro, p.codigo_poliza,
        p.suma_asegurada * r.part / 100, p.prima_neta * r.part / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_polizas p
