@@ -108,6 +108,11 @@ from sol_seguro_polizas_cobertura c join sol_seguro_polizas p using (ciaid, sucu
 where not c.esbasica
 order by r.id_reasegurador;
 
+-- Ya contabilizadas: el tipo de contrato y los montos que suma la distribución (como los deja SOL_SEGURO_REASEGURO_ASIENTO).
+update sol_seguro_reaseguro_cedido_movimiento set ramo_reaseguro = 51, tipocontrato = 51 where poliza in (1001, 1002);
+update sol_seguro_reaseguro_cedido_movimiento_coberturas set ramo_reaseguro = 51, tipocontrato = 51, monto = valor_prima_neta,
+    prima = valor_prima_neta where poliza in (1001, 1002);
+
 -- Contabilidad: cuentas, plantillas de asiento (Utilidad.Enumeradores.Plantilla: 6 reaseguradores, 7 coaseguro,
 -- 8 facultativo) y los asientos cedidos.
 insert into sol_con_cxa values
