@@ -134,7 +134,8 @@ namespace DevExpress.XtraGrid
         internal void Refresh(ColumnView v)
         {
             if (v != mainView || init > 0) return;
-            if (Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount) Render(v);
+            // a plain list (entities) says nothing when a value changes: show it again
+            if (Grid.DataSource != v.List || Grid.Rows.Count != v.RowCount || !(v.List is System.ComponentModel.IBindingList)) Render(v);
             else { (v.List == null ? null : Grid.BindingContext[v.List] as CurrencyManager)?.Refresh(); Grid.Invalidate(); RenderFooter(v); }
         }
 
