@@ -622,14 +622,7 @@ namespace Infragistics.Win.UltraWinGrid
         bool _showing, _fromView;
         public UltraGrid()
         {
-            _filters.Clear();
-            _filterRow.Controls.Clear();
-            foreach (var c in DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden))
-            {
-                var box = new TextBox { Width = Math.Max(c.Width, 5), Margin = Padding.Empty };
-                box.TextChanged += (s, e) => Filter(c, box.Text);
-                _filterRow.Controls.Add(box);
-            }
+            BuildFilterRow();
             _rows = new RowsView(this);
             Controls.Add(_view);
             Controls.Add(_addRow);
@@ -732,6 +725,18 @@ namespace Infragistics.Win.UltraWinGrid
                 vc.Tag = c;
                 _view.Columns.Add(vc);
             }
+            BuildFilterRow();
+            _rows = new RowsView(this);
+            _rows.Fill();
+            if (List != null) _view.DataSource = _rows;
+            // no row is active after binding: none is shown as current either
+            _view.CurrentCell = null;
+            _showing = false;
+            ApplyLayout();
+        }
+
+        void BuildFilterRow()
+        {
             _filters.Clear();
             _filterRow.Controls.Clear();
             foreach (var c in DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden))
@@ -740,13 +745,6 @@ namespace Infragistics.Win.UltraWinGrid
                 box.TextChanged += (s, e) => Filter(c, box.Text);
                 _filterRow.Controls.Add(box);
             }
-            _rows = new RowsView(this);
-            _rows.Fill();
-            if (List != null) _view.DataSource = _rows;
-            // no row is active after binding: none is shown as current either
-            _view.CurrentCell = null;
-            _showing = false;
-            ApplyLayout();
         }
 
         void Filter(UltraGridColumn column, string text)
