@@ -9,24 +9,6 @@ using ModeloDeDatos;
 using Infragistics.Win.UltraWinGrid;
 using Utilidad;
 using Utilidad.PatronObserver;
-using Utilidad.UI.Helpers;
-using Utilidad.Controls.Notifications;
-using Utilidad.UI;
-using Utilidad.UI.Extensions;
-using Utilidad.UI.Logic;
-using Utilidad.UI.Managers;
-using Utilidad.UI.Messages;
-using Utilidad.UI.Messages.Controls;
-using Utilidad.UI.Relationships;
-using U = Utilidad.Clases.BLs;
-using SubsistemaComun = MdlSubsistemaComun.BLComun;
-using UIControles = Utilidad.UI.Controles;
-using Reporte = Utilidad.UI.Reportes.ReportesClasicos;
-using UIMensajes = Utilidad.UI.Mensajes;
-using UtilidadesDatos = Utilidad.Clases;
-using UtilidadesBase = Utilidad.Base;
-using UtilidadesControles = Utilidad.Controles;
-using Utilidad.BD.Datos;
 
 namespace MdlReaseguros.Movimientos
 {
@@ -41,7 +23,7 @@ namespace MdlReaseguros.Movimientos
         /// <param name="e"></param>
         private void EliminaReaseguroFacultativo(SOL_SEGURO_REASEGURO_CEDIDO cedido, CancelEventArgs e)
         {
-            var movimientosFacultativos = from c in _reaseguro._Movimientos
+            var movimientosFacultativos = from c in _reaseguro.Reaseguros
                                           where c.id_facultativo == 0 && c.id_reasegurador == 4162
                                           where c.id_facultativo == 55
                                           where c.id_facultativo == 56
