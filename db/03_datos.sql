@@ -45,10 +45,10 @@ insert into sol_seguro_polizas (ciaid, sucursal, ramo, poliza, anexo, codigo_pol
 
 insert into sol_seguro_items (ciaid, sucursal, ramo, poliza, anexo, secuencia, descripcion, valor, prima, prima1,
     tipotasaterremoto, tasaterremoto, tasapaqueteincendio) values
-    ('POR', 1, 1, 1001, '0', 1, 'EDIFICIO OFICINAS CENTRALES', 200000, 1500, 1200, 'P', 0.15, 0.6),
-    ('POR', 1, 1, 1002, '0', 1, 'PLANTA INDUSTRIAL', 500000, 3000, 2500, 'P', 0.1, 0.5),
-    ('POR', 1, 1, 1002, '0', 2, 'BODEGA DE PRODUCTO TERMINADO', 300000, 1800, 1500, 'P', 0.1, 0.5),
-    ('POR', 1, 1, 1002, '0', 3, 'OFICINAS ADMINISTRATIVAS', 100000, 600, 500, 'P', 0.1, 0.5);
+    ('POR', 1, 1, 1001, '0', 1, 'EDIFICIO OFICINAS CENTRALES', 200000, 1200, 300, 'P', 0.15, 0.6),
+    ('POR', 1, 1, 1002, '0', 1, 'PLANTA INDUSTRIAL', 500000, 2500, 500, 'P', 0.1, 0.5),
+    ('POR', 1, 1, 1002, '0', 2, 'BODEGA DE PRODUCTO TERMINADO', 300000, 1500, 300, 'P', 0.1, 0.5),
+    ('POR', 1, 1, 1002, '0', 3, 'OFICINAS ADMINISTRATIVAS', 100000, 500, 100, 'P', 0.1, 0.5);
 
 insert into sol_seguro_items_objetos values
     ('POR', 1, 1, 1001, '0', 1, 1, 'EDIFICIO', 150000),
@@ -77,7 +77,7 @@ insert into sol_seguro_reaseguro_cedido_participacion values
 
 -- Distribución del cuota parte por ítem: retención 40 % y 30 % a cada reaseguradora del contrato.
 create temporary table reparto (id_reasegurador int, participacion float8, id_facultativo int, tipo_registro int);
-insert into reparto values (4162, 40, 0, 4), (4201, 30, 51, 1), (4202, 30, 51, 1);
+insert into reparto values (4162, 40, 0, 4), (4201, 30, 0, 1), (4202, 30, 0, 1);
 
 insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliza, anexo, secuencia, ejercicio_reaseguro,
     id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, incidencia, participacion, valor_participacion_suma,
@@ -87,11 +87,11 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     date_inserta, user_inserta, host_inserta)
 select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
        r.participacion, i.valor * r.participacion / 100,
-       25, i.prima1 * r.participacion / 100 * 0.25, 15, (i.prima - i.prima1) * r.participacion / 100 * 0.15,
-       i.prima, i.prima * r.participacion / 100, i.prima1, i.prima1 * r.participacion / 100,
-       i.prima - i.prima1, (i.prima - i.prima1) * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, 0, 0,
+       25, i.prima * r.participacion / 100 * 0.25, 15, i.prima1 * r.participacion / 100 * 0.15,
+       r.participacion, (i.prima + i.prima1) * r.participacion / 100, r.participacion, i.prima * r.participacion / 100,
+       r.participacion, i.prima1 * r.participacion / 100, 2, (i.prima + i.prima1) * r.participacion / 100 * 0.02, 0, 0,
        p.fecha_emision, p.fecha_emision, 'POR-2024-1', 'REA-2024-' || p.poliza, r.tipo_registro, p.codigo_poliza,
-       i.valor * r.participacion / 100, i.prima * r.participacion / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
+       i.valor * r.participacion / 100, (i.prima + i.prima1) * r.participacion / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_items i join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto r
 order by i.poliza, i.secuencia, r.id_reasegurador;
 
@@ -102,11 +102,16 @@ insert into sol_seguro_reaseguro_cedido_movimiento_coberturas (ciaid, sucursal, 
     fecha_emision, fecha_produccion, codigo_asiento, tipo_registro, codigopoliza, date_inserta, user_inserta, host_inserta)
 select c.ciaid, c.sucursal, c.ramo, c.poliza, c.anexo, 1, c.coberturaid, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
        r.participacion, c.montomaximo * r.participacion / 100, 25, c.prima * r.participacion / 100 * 0.25,
-       c.prima, c.prima * r.participacion / 100, 2, c.prima * r.participacion / 100 * 0.02, 0,
+       r.participacion, c.prima * r.participacion / 100, 2, c.prima * r.participacion / 100 * 0.02, 0,
        p.fecha_emision, p.fecha_emision, 'REA-2024-' || p.poliza, r.tipo_registro, p.codigo_poliza, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_polizas_cobertura c join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto r
 where not c.esbasica
 order by r.id_reasegurador;
+
+-- Ya contabilizadas: el tipo de contrato y los montos que suma la distribución (como los deja SOL_SEGURO_REASEGURO_ASIENTO).
+update sol_seguro_reaseguro_cedido_movimiento set ramo_reaseguro = 51, tipocontrato = 51 where poliza in (1001, 1002);
+update sol_seguro_reaseguro_cedido_movimiento_coberturas set ramo_reaseguro = 51, tipocontrato = 51, monto = valor_prima_neta,
+    prima = valor_prima_neta where poliza in (1001, 1002);
 
 -- Contabilidad: cuentas, plantillas de asiento (Utilidad.Enumeradores.Plantilla: 6 reaseguradores, 7 coaseguro,
 -- 8 facultativo) y los asientos cedidos.

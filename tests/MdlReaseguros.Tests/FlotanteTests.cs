@@ -100,15 +100,15 @@ namespace MdlReaseguros.Tests
                 }
             }
             const string liquidacion = "poliza = 80500 and anexo = '001-002'";
-            Assert.Equal(new[] { "0 262500 787.5 REA-2024-80500-001-002-1", "55 150000 450 COA-2024-80500-001-002-1", "56 87500 262.5 FAC-2024-80500-001-002-1" },
+            Assert.Equal(new[] { "0 262500 787.5 AA10-2024-80500-001-002-1", "55 150000 450 AA07-2024-80500-001-002-1", "56 87500 262.5 AA41-2024-80500-001-002-1" },
                 Sql("select id_facultativo, sum(valor_participacion_suma), sum(valor_prima_neta), max(codigo_asiento) from sol_seguro_reaseguro_cedido_movimiento " +
                     "where " + liquidacion + " group by id_facultativo order by 1"));
             Assert.Equal(new[] { "51 0.53", "55 0.3", "56 0.18" }, Sql("select tipocontrato, porcentaje from sol_seguro_reaseguro_cedido_participacion where " + liquidacion + " order by 1"));
             Assert.Equal(new[] { "80521 30 CC" }, Sql("select codigo_compania, participacion, tipocontrato from sol_seguro_polizas_coaseguros where " + liquidacion));
             Assert.Equal(new[] { "1 80513 25 True" }, Sql("select secuencia, idreasegurador, participacion, utilizaflotante from sol_seguro_poliza_facultativos where " + liquidacion));
-            Assert.Equal(new[] { "COA 5102 450 0", "COA 2301 0 450", "FAC 5101 262.5 0", "FAC 2301 0 223.13", "FAC 4301 0 39.38",
-                    "REA 5101 472.5 0", "REA 2301 0 378", "REA 4301 0 94.5" },
-                Sql("select left(mov_asi, 3), mov_cta, mov_debito, mov_credito from sol_con_mov where mov_asi like '%-80500-001-002-1' order by mov_asi, mov_sec"));
+            Assert.Equal(new[] { "AA07 5102 450 0", "AA07 2301 0 450", "AA10 5101 472.5 0", "AA10 2301 0 378", "AA10 4301 0 94.5",
+                    "AA41 5101 262.5 0", "AA41 2301 0 223.13", "AA41 4301 0 39.38" },
+                Sql("select left(mov_asi, 4), mov_cta, mov_debito, mov_credito from sol_con_mov where mov_asi like '%-80500-001-002-1' order by mov_asi, mov_sec"));
         }
 
         [Fact]
