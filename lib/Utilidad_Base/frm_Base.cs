@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -110,8 +111,12 @@ namespace Utilidad_Base
         {
             switch (accion)
             {
+                // Estado inicial: además de los editores, los botones del formulario esperan a Nuevo.
                 case AccionEnum.Inicio:
                 case AccionEnum.Iniciar:
+                    Botones(controles);
+                    Editables(controles, c => c.Enabled = false);
+                    break;
                 case AccionEnum.Bloquear:
                 case AccionEnum.Bloqueo:
                 case AccionEnum.Deshabilitar:
@@ -126,6 +131,8 @@ namespace Utilidad_Base
                 case AccionEnum.Desbloqueo:
                 case AccionEnum.Habilitar:
                 case AccionEnum.ConsultarModificar:
+                    foreach (var boton in _botonesEnEspera) boton.Enabled = true;
+                    _botonesEnEspera.Clear();
                     Editables(controles, c => c.Enabled = true);
                     break;
                 // Vuelve a dejar usable lo bloqueado: contenedores, editores y combos de solo lectura.
@@ -189,6 +196,21 @@ namespace Utilidad_Base
             return c is TextBoxBase || c is ComboBox || c is CheckBox || c is DateTimePicker || c is UltraTextEditor
                 || c is UltraNumericEditor || c is UltraMaskedEdit || c is UltraDateTimeEditor || c is UltraComboEditor
                 || c is UltraCombo || c is UltraCheckEditor || c is UltraOptionSet || c is BaseEdit;
+        }
+
+        private readonly List<Control> _botonesEnEspera = new List<Control>();
+
+        private void Botones(Control.ControlCollection controles)
+        {
+            foreach (Control c in controles)
+            {
+                if (c is Button && c.Enabled)
+                {
+                    c.Enabled = false;
+                    _botonesEnEspera.Add(c);
+                }
+                else if (!EsEditable(c)) Botones(c.Controls);
+            }
         }
 
         private static void Editables(Control.ControlCollection controles, Action<Control> accion)
