@@ -28,11 +28,12 @@ namespace Utilidad
             return valor == null || valor == DBNull.Value || valor.ToString().Trim() == "" ? 0 : Convert.ToDouble(valor);
         }
 
-        // Bloquea (solo lectura) o desbloquea las celdas de una banda de la grilla.
+        // Deja editables las celdas de una banda de la grilla; bloquear fija sus filas (sin agregar ni eliminar), como
+        // sus llamadores lo esperan: un contrato nuevo (true) y uno en modificación (false) se editan en la grilla.
         public static void BloquearUltraWinGrid(UltraGrid grilla, int banda, bool bloquear)
         {
             var band = grilla.DisplayLayout.Bands[banda];
-            band.Override.AllowUpdate = bloquear ? DefaultableBoolean.False : DefaultableBoolean.True;
+            band.Override.AllowUpdate = DefaultableBoolean.True;
             band.Override.AllowAddNew = bloquear ? AllowAddNew.No : AllowAddNew.Yes;
             band.Override.AllowDelete = bloquear ? DefaultableBoolean.False : DefaultableBoolean.True;
         }

@@ -61,6 +61,17 @@ namespace MdlReaseguros.Tests
             return fila;
         }
 
+        // Escribe en una celda como el usuario, por la edición de la grilla misma: una celda de solo lectura no se deja.
+        private static void Escribir(UltraGrid grilla, UltraGridRow fila, string columna, object valor)
+        {
+            var vista = Ventanas.Controles<DataGridView>(grilla).Single();
+            vista.CurrentCell = vista.Rows[fila.Index].Cells[columna];
+            Assert.True(vista.BeginEdit(true), columna + " no se deja editar");
+            vista.EditingControl.Text = Convert.ToString(valor);
+            vista.NotifyCurrentCellDirty(true);
+            Assert.True(vista.EndEdit());
+        }
+
         // El botón de la celda de la reaseguradora abre la búsqueda; se elige la reaseguradora y queda en la fila de alta.
         private static void Reaseguradora(FrmPrincipal principal, frmContratos forma, UltraGridRow fila, int codigo)
         {
@@ -90,6 +101,14 @@ namespace MdlReaseguros.Tests
                 Ventanas.Campo<UltraMaskedEdit>(d, "umeReinstalamento").Text = "100";
                 Ventanas.Campo<UltraButton>(d, "ubtnAceptar").PerformClick();
             };
+        }
+
+        // En el diálogo de exclusiones: la exclusión elegida en el ramo 1.
+        private static void Excluir(DlgExclusiones d, int exclusion)
+        {
+            Ventanas.Campo<UltraComboEditor>(d, "uceRamosExcluciones").Value = 1;
+            Ventanas.Campo<UltraGrid>(d, "uwgExclusiones").Rows.Single(r => (int)r.Cells["id"].Value == exclusion).Cells["Seleccionar"].Value = true;
+            Ventanas.Campo<UltraButton>(d, "btnAceptar").PerformClick();
         }
 
         [Fact]
@@ -136,12 +155,14 @@ namespace MdlReaseguros.Tests
             using (var modales = new Modales())
             {
                 var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos no proporcionales");
+                Buscar(principal, forma, 50002);
+                Ventanas.Barra(forma, "Limpiar");
                 Ventanas.Barra(forma, "Nuevo");
                 C<UltraComboEditor>(forma, "uceTipoContrato").Value = 62;
-                C<UltraTextEditor>(forma, "uteEjercicio").Text = "2041";
-                Vigencia(forma, "Desde").Value = new DateTime(2041, 1, 1);
-                Vigencia(forma, "Hasta").Value = new DateTime(2041, 12, 31);
-                C<UltraTextEditor>(forma, "uteDescripcion").Text = "CATASTROFICO PRUEBA 2041";
+                C<UltraTextEditor>(forma, "uteEjercicio").Text = "2045";
+                Vigencia(forma, "Desde").Value = new DateTime(2045, 7, 1);
+                Vigencia(forma, "Hasta").Value = new DateTime(2046, 6, 30);
+                C<UltraTextEditor>(forma, "uteDescripcion").Text = "CATASTROFICO PRUEBA 2045-2046";
                 C<UltraTextEditor>(forma, "uteInstalamentos").Text = "2";
                 C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 0;
 
@@ -153,15 +174,18 @@ namespace MdlReaseguros.Tests
                 Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 1, "limite", 7000000d, "descripcionLimite", "POR EVENTO");
                 var security = C<UltraGrid>(forma, "uwgSecurity");
                 Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4202);
-                Fila(security, "participacion", 100d);
+                Escribir(security, security.DisplayLayout.Bands[0].AddNew(), "participacion", 100);
 
+                string clausulas = null;
                 modales.Al<DlgExclusiones>(d =>
                 {
-                    Ventanas.Campo<UltraComboEditor>(d, "uceRamosExcluciones").Value = 1;
-                    Ventanas.Campo<UltraGrid>(d, "uwgExclusiones").Rows.Single(r => (int)r.Cells["id"].Value == 50003).Cells["Seleccionar"].Value = true;
-                    Ventanas.Campo<UltraButton>(d, "btnAceptar").PerformClick();
+                    var exclusiones = Ventanas.Campo<UltraGrid>(d, "uwgExclusiones");
+                    using (new Modales().Al<DlgDatosExclusion>(x => { clausulas = string.Join(",", x.uwgClausula.Rows.Select(r => r.Cells["titulo"].Value)); x.DialogResult = DialogResult.Cancel; }))
+                        Ventanas.Llamar(d, "uwgExclusiones_DoubleClickCell", null, new DoubleClickCellEventArgs(exclusiones.Rows.Single(r => (int)r.Cells["id"].Value == 50001).Cells["titulo"]));
+                    Excluir(d, 50003);
                 });
                 C<ToolStripButton>(forma, "toolBtnExclusionesAgregar").PerformClick();
+                Assert.Equal("CLAUSULA DE SANCIONES,CLAUSULA DE TERRORISMO", clausulas);
                 var adjunto = Path.GetTempFileName();
                 File.WriteAllText(adjunto, "condiciones");
                 C<UserControls.ucArchivosDigitales>(forma, "ucArchivos").AgregarArchivo(adjunto);
@@ -170,16 +194,28 @@ namespace MdlReaseguros.Tests
                 Ventanas.Barra(forma, "Guardar");
                 Assert.Equal("Ingreso de contrato de Reaseguro exitoso", modales.Mensajes.Last());
                 int numero = int.Parse(C<UltraMaskedEdit>(forma, "umeCodigoContrato").Text);
+                Assert.Equal("2045", Consulta("select ejercicio from sol_seguro_reaseguro_cedido where id_reaseguro_cedido = " + numero).Rows[0][0]);
 
                 var otra = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos no proporcionales");
                 Buscar(principal, otra, numero);
-                Assert.Equal("CATASTROFICO PRUEBA 2041", C<UltraTextEditor>(otra, "uteDescripcion").Text);
+                Assert.Equal(new[] { "CATASTROFICO PRUEBA 2045-2046", "2045-2046" }, new[] { C<UltraTextEditor>(otra, "uteDescripcion").Text, C<UltraTextEditor>(otra, "uteEjercicio").Text });
                 Assert.Equal("EXCESO DE PERDIDA CATASTROFICO", C<UltraComboEditor>(otra, "uceTipoContrato").Text);
                 Assert.Equal(new[] { "1:2000000:250000", "2:5000000:2250000" }, Filas(otra, "uwgCapasOperativas", "num_capas", "limite", "prioridad"));
                 Assert.Equal(new[] { "1:7000000:POR EVENTO" }, Filas(otra, "uwgRamosCubiertos", "idRamo", "limite", "descripcionLimite"));
                 Assert.Equal(new[] { "ATLANTICA RE LTD.:100" }, Filas(otra, "uwgSecurity", "razonSocial", "participacion"));
                 Assert.Equal(new[] { "INCENDIO Y LINEAS ALIADAS:CONTAMINACION GRADUAL" }, Filas(otra, "uwgExclusiones", "ramo", "exclusiones"));
                 Assert.Equal(new[] { Path.GetFileNameWithoutExtension(adjunto) }, C<UserControls.ucArchivosDigitales>(otra, "ucArchivos").Dt.Rows.Cast<DataRow>().Select(r => (string)r["nombre"]));
+
+                // un contrato de dos años se modifica: una capa y una exclusión más, en su ejercicio
+                Ventanas.Barra(otra, "Modificar");
+                modales.Al(Capa("9000000", null)).Al<DlgExclusiones>(d => Excluir(d, 50004));
+                C<ToolStripButton>(otra, "toolBtnCapasAgregar").PerformClick();
+                C<ToolStripButton>(otra, "toolBtnExclusionesAgregar").PerformClick();
+                Ventanas.Barra(otra, "Guardar");
+                Assert.Equal("Modificacion de contrato de Reaseguro exitoso", modales.Mensajes.Last());
+                Assert.Equal(new object[] { "2045:50003,2045:50004", "2045:1,2045:2,2045:3" }, Consulta(
+                    "select (select string_agg(ejerciciofk || ':' || exclusionesid, ',' order by exclusionesid) from sol_seguro_reaseguro_cedido_exclusiones where id_reaseguro_cedidofk = " + numero +
+                    "), (select string_agg(ejerciciofk || ':' || num_capas, ',' order by num_capas) from sol_seguro_reaseguro_cedido_capas where id_reaseguro_cedidofk = " + numero + ")").Rows[0].ItemArray);
                 Assert.Empty(modales.SinRespuesta);
             }
         }
@@ -204,7 +240,7 @@ namespace MdlReaseguros.Tests
                 C<ToolStripButton>(forma, "toolBtnExclusionesRemover").PerformClick();
                 Assert.Equal(new[] { 50003 }, Consulta("select exclusionesid from sol_seguro_reaseguro_cedido_exclusiones where " + contrato).Rows.Cast<DataRow>().Select(r => (int)r[0]));
 
-                security.Rows.Single().Cells["participacion"].Value = 100d;
+                Escribir(security, security.Rows.Single(), "participacion", 100);
                 C<UltraTextEditor>(forma, "uteDescripcion").Text = "CUOTA PARTE VEHICULOS 2030 (MODIFICADO)";
                 Ventanas.Barra(forma, "Guardar");
                 Assert.Equal("Modificacion de contrato de Reaseguro exitoso", modales.Mensajes.Last());
@@ -340,11 +376,13 @@ namespace MdlReaseguros.Tests
                 Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 1000000d, "descripcionLimite", "POR RIESGO");
                 var security = C<UltraGrid>(forma, "uwgSecurity");
                 Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4203);
-                var fila = Fila(security, "participacion", 60d);
-                fila.Cells["comision_incendio"].Value = 22.5d;
+                var fila = security.DisplayLayout.Bands[0].AddNew();
+                Escribir(security, fila, "participacion", 60);
+                security.UpdateData();
+                Escribir(security, fila, "comision_incendio", 22.5);
                 security.UpdateData();
                 Ventanas.Barra(forma, "Guardar");
-                fila.Cells["participacion"].Value = 100d;
+                Escribir(security, fila, "participacion", 100);
                 Ventanas.Barra(forma, "Guardar");
 
                 Assert.Equal(new[] { "Debe ingresar el porcentaje de comision", "Los porcentajes asignados no cubren el 100%", "Ingreso de contrato de Reaseguro exitoso" }, modales.Mensajes.Take(3));
@@ -355,6 +393,45 @@ namespace MdlReaseguros.Tests
                 Ventanas.Barra(forma, "Nuevo");
                 Assert.Equal("Esta seguro que desea ingresar un nuevo contrato", modales.Mensajes.Last());
                 Assert.Equal(new object[] { "", 0, 0 }, new object[] { C<UltraTextEditor>(forma, "uteDescripcion").Text, security.Rows.Count, C<UltraGrid>(forma, "uwgRamosCubiertos").Rows.Count });
+            }
+        }
+
+        [Fact]
+        public void UnaCuotaParteSobreCienRepartePorEntreSusReaseguradorasSuCesion()
+        {
+            using (var principal = Ventanas.Principal())
+            using (var modales = new Modales())
+            {
+                var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: cuota parte");
+                Ventanas.Barra(forma, "Nuevo");
+                C<UltraTextEditor>(forma, "uteEjercicio").Text = "2044";
+                Vigencia(forma, "Desde").Value = new DateTime(2044, 1, 1);
+                Vigencia(forma, "Hasta").Value = new DateTime(2044, 12, 31);
+                C<UltraTextEditor>(forma, "uteDescripcion").Text = "CUOTA PARTE TRANSPORTE 2044";
+                C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 1;
+                C<UltraMaskedEdit>(forma, "txtLimiteCuotaParte").Text = "1000000";
+                C<UltraMaskedEdit>(forma, "umeRetencion").Text = "35";
+                Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 1000000d, "descripcionLimite", "POR RIESGO");
+                var security = C<UltraGrid>(forma, "uwgSecurity");
+                var filas = new[] { 4203, 4202 }.Select(r =>
+                {
+                    Reaseguradora(principal, forma, security.Rows.TemplateAddRow, r);
+                    var fila = security.DisplayLayout.Bands[0].AddNew();
+                    Escribir(security, fila, "participacion", 40);
+                    Escribir(security, fila, "comision_incendio", 20);
+                    Escribir(security, fila, "impuestos", 1.5);
+                    return fila;
+                }).ToArray();
+                foreach (var segunda in new[] { 20, 60, 25 })
+                {
+                    Escribir(security, filas[1], "participacion", segunda);
+                    Ventanas.Barra(forma, "Guardar");
+                }
+
+                Assert.Equal(new[] { "Los porcentajes asignados no cubren el 100%", "Los porcentaje de participacion no estan correctos", "Ingreso de contrato de Reaseguro exitoso" }, modales.Mensajes);
+                Assert.Equal(new[] { "Sobre 100%:65:4203:40:1.5", "Sobre 100%:65:4202:25:1.5" }, Consulta("select c.tipo_participacion || ':' || c.cesion || ':' || s.id_reaseguradorafk || ':' || s.participacion || ':' || s.impuestos " +
+                    "from sol_seguro_reaseguro_cedido c join sol_seguro_reaseguro_cedido_security s on (s.ciaidfk, s.ejerciciofk, s.id_reaseguro_cedidofk) = (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) " +
+                    "where c.ejercicio = '2044' order by s.id_security").Rows.Cast<DataRow>().Select(r => (string)r[0]));
             }
         }
 

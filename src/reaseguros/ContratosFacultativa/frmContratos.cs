@@ -336,7 +336,7 @@ namespace MdlReaseguros.Movimientos
                         var adicionarRegistro = detalle.NewRow();
                         adicionarRegistro["exclusionesId"] = exclusionesId;
                         adicionarRegistro["ciaIdFK"] = _ciaId;
-                        adicionarRegistro["ejercicioFK"] = uteEjercicio.Text.Trim();
+                        adicionarRegistro["ejercicioFK"] = uteEjercicio.Tag != null ? uteEjercicio.Tag.ToString().Trim() : uteEjercicio.Text.Trim();
                         adicionarRegistro["id_reaseguro_cedidoFK"] = 0;
                         adicionarRegistro["ramoId"] = fila["ramoId"];
                         adicionarRegistro["general"] = false;

@@ -31,7 +31,7 @@ namespace MdlReaseguros.Movimientos
                         MessageBoxIcon.Warning);
                     return;
             }
-            _formaExclusiones = new DlgExclusiones();
+            _formaExclusiones = new DlgExclusiones(_tipoReaseguro, TraerFiltrado);
             var dtRamos = (DataTable)uwgRamosCubiertos.DataSource;
             var dtAux = _consultasSeguros.ConsultarRamos();
             var dtcopiaAux = dtAux.Clone();
@@ -191,7 +191,7 @@ namespace MdlReaseguros.Movimientos
                     }
                     addRow = true;
                 }
-
+            dt.AcceptChanges();
             return dt;
         }
         private void MetInicializarExclusiones()
@@ -442,7 +442,7 @@ namespace MdlReaseguros.Movimientos
                             var newOper = dtOperaciones.NewRow();
                             newOper["id_capas"] = idCapa;
                             newOper["ciaIdFK"] = _ciaId;
-                            newOper["ejercicioFK"] = uteEjercicio.Text.Trim();
+                            newOper["ejercicioFK"] = uteEjercicio.Tag != null ? uteEjercicio.Tag.ToString().Trim() : uteEjercicio.Text.Trim();
                             newOper["id_reaseguro_cedidoFK"] = idReaseguro;
                             newOper["num_capas"] = dr["num_capas"];
                             newOper["limite"] = dr["limite"];

@@ -455,7 +455,7 @@ namespace MdlReaseguros.Movimientos
                             var acumuladosSecurity =
                                 uwgSecurity.Rows.Sum(row => decimal.Parse(row.Cells["Participacion"].Value.ToString()));
 
-                            if (acumuladosSecurity < 100)
+                            if (acumuladosSecurity < (cbToolTipoParticipacion.Text.ToUpper().Trim() == "SOBRE 100%" ? decimal.Parse(umeCesion.Text) : 100))
                             {
                                 MessageBox.Show("Los porcentajes asignados no cubren el 100%", "Advertencia...",
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -368,6 +368,7 @@ namespace MdlReaseguros.Movimientos
             umeCesion.Enabled = false;
             uteNumPlenos.Enabled = false;
             _reaseguro = new TypeReaseguroCedido();
+            uteEjercicio.Tag = null;
             _accionReaseguro = AccionFormulario.Inicio;
             if (_tipoReaseguro == "PROPORCIONAL")
                 uceTipoContrato.Value = (int)_contratoProporcional;
