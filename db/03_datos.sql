@@ -83,14 +83,14 @@ insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliz
     id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, incidencia, participacion, valor_participacion_suma,
     comision1, valor_comision1, comision2, valor_comision2, prima_neta, valor_prima_neta, prima_incendio, valor_prima_incendio,
     prima_terremoto, valor_prima_terremoto, impuestos, valor_impuestos, valor_gastos, primaadicionalcolon, fecha_emision,
-    fecha_produccion, cadena_codigo_contrato, codigo_asiento, tipo_registro, codigopoliza, monto, prima,
+    fecha_produccion, cadena_codigo_contrato, tipo_registro, codigopoliza, monto, prima,
     date_inserta, user_inserta, host_inserta)
 select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
        r.participacion, i.valor * r.participacion / 100,
        25, i.prima * r.participacion / 100 * 0.25, 15, i.prima1 * r.participacion / 100 * 0.15,
        r.participacion, (i.prima + i.prima1) * r.participacion / 100, r.participacion, i.prima * r.participacion / 100,
        r.participacion, i.prima1 * r.participacion / 100, 2, (i.prima + i.prima1) * r.participacion / 100 * 0.02, 0, 0,
-       p.fecha_emision, p.fecha_emision, 'POR-2024-1', 'REA-2024-' || p.poliza, r.tipo_registro, p.codigo_poliza,
+       p.fecha_emision, p.fecha_emision, 'POR-2024-1', r.tipo_registro, p.codigo_poliza,
        i.valor * r.participacion / 100, (i.prima + i.prima1) * r.participacion / 100, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_items i join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto r
 order by i.poliza, i.secuencia, r.id_reasegurador;
@@ -99,22 +99,17 @@ order by i.poliza, i.secuencia, r.id_reasegurador;
 insert into sol_seguro_reaseguro_cedido_movimiento_coberturas (ciaid, sucursal, ramo, poliza, anexo, secuencia, coberturaid,
     ejercicio_reaseguro, id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, incidencia, participacion,
     valor_participacion_suma, comision, valor_comision, prima_neta, valor_prima_neta, impuestos, valor_impuestos, valor_gastos,
-    fecha_emision, fecha_produccion, codigo_asiento, tipo_registro, codigopoliza, date_inserta, user_inserta, host_inserta)
-select c.ciaid, c.sucursal, c.ramo, c.poliza, c.anexo, 1, c.coberturaid, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
+    fecha_emision, fecha_produccion, tipo_registro, codigopoliza, date_inserta, user_inserta, host_inserta)
+select c.ciaid, c.sucursal, c.ramo, c.poliza, c.anexo, c.coberturaid, c.coberturaid, '2024', 1, 'E', r.id_reasegurador, r.id_facultativo, 1,
        r.participacion, c.montomaximo * r.participacion / 100, 25, c.prima * r.participacion / 100 * 0.25,
        r.participacion, c.prima * r.participacion / 100, 2, c.prima * r.participacion / 100 * 0.02, 0,
-       p.fecha_emision, p.fecha_emision, 'REA-2024-' || p.poliza, r.tipo_registro, p.codigo_poliza, p.fecha_emision, 'ADMIN', '127.0.0.1'
+       p.fecha_emision, p.fecha_emision, r.tipo_registro, p.codigo_poliza, p.fecha_emision, 'ADMIN', '127.0.0.1'
 from sol_seguro_polizas_cobertura c join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo) cross join reparto r
 where not c.esbasica
 order by r.id_reasegurador;
 
--- Ya contabilizadas: el tipo de contrato y los montos que suma la distribución (como los deja SOL_SEGURO_REASEGURO_ASIENTO).
-update sol_seguro_reaseguro_cedido_movimiento set ramo_reaseguro = 51, tipocontrato = 51 where poliza in (1001, 1002);
-update sol_seguro_reaseguro_cedido_movimiento_coberturas set ramo_reaseguro = 51, tipocontrato = 51, monto = valor_prima_neta,
-    prima = valor_prima_neta where poliza in (1001, 1002);
-
--- Contabilidad: cuentas, plantillas de asiento (Utilidad.Enumeradores.Plantilla: 6 reaseguradores, 7 coaseguro,
--- 8 facultativo) y los asientos cedidos.
+-- Contabilidad: cuentas y plantillas de asiento (Utilidad.Enumeradores.Plantilla: 6 reaseguradores, 7 coaseguro,
+-- 8 facultativo); los asientos cedidos de 1001 y 1002 los asienta db/30_reaseguro_manual.sql.
 insert into sol_con_cxa values
     ('5101', 'PRIMAS CEDIDAS EN REASEGURO'), ('2301', 'REASEGURADORES CUENTA CORRIENTE'),
     ('4301', 'COMISIONES RECIBIDAS DE REASEGURO'), ('2105', 'IMPUESTOS POR PAGAR'), ('5102', 'PRIMAS CEDIDAS EN COASEGURO');
@@ -123,12 +118,3 @@ insert into sol_seguro_plantilla_asiento_detalle values
     (7, 1, '5102'), (7, 2, '2301'),
     (8, 1, '5101'), (8, 2, '2301'), (8, 3, '4301');
 
-insert into sol_con_mov (mov_asi, mov_sec, mov_cta, mov_debito, mov_credito, mov_des)
-select 'REA-2024-' || poliza, 1, '5101', sum(valor_prima_neta), 0, 'PRIMA CEDIDA ' || codigopoliza
-from sol_seguro_reaseguro_cedido_movimiento where id_reasegurador <> 4162 group by poliza, codigopoliza
-union all
-select 'REA-2024-' || poliza, 2, '4301', 0, sum(valor_comision1 + valor_comision2), 'COMISION REASEGURO ' || codigopoliza
-from sol_seguro_reaseguro_cedido_movimiento where id_reasegurador <> 4162 group by poliza, codigopoliza
-union all
-select 'REA-2024-' || poliza, 3, '2301', 0, sum(valor_prima_neta - valor_comision1 - valor_comision2), 'REASEGURADORES ' || codigopoliza
-from sol_seguro_reaseguro_cedido_movimiento where id_reasegurador <> 4162 group by poliza, codigopoliza;

@@ -56,7 +56,7 @@ begin
         insert into sol_con_mov (mov_asi, mov_sec, mov_cta, mov_debito, mov_credito, mov_des)
         select codigo, d.secuencial, d.cuenta,
                case d.secuencial when 1 then round(cedida::numeric, 2) else 0 end,
-               case d.secuencial when 2 then round((cedida - comision * n)::numeric, 2) when 3 then round(comision::numeric, 2) else 0 end,
+               case d.secuencial when 2 then round(cedida::numeric, 2) - round(comision::numeric, 2) * n when 3 then round(comision::numeric, 2) else 0 end,
                x.cxa_des || ' ' || p.codigo_poliza
         from sol_seguro_plantilla_asiento_detalle d join sol_con_cxa x on x.cxa_codigo = d.cuenta
         where d.codigop = t.plantilla and d.secuencial <= 3;
@@ -65,6 +65,9 @@ begin
     end loop;
     return lineas;
 end $$;
+
+-- Las pólizas 1001 y 1002 de db/03_datos.sql, ya contabilizadas.
+select sol_seguro_reaseguro_asiento('POR', 1, 1, poliza, '0', 1) from (values (1001), (1002)) p (poliza);
 
 -- Datos de prueba (códigos 60000..): reaseguradoras, una coaseguradora, asegurados y un contrato cuota parte 2024.
 insert into sol_seguro_entidad (codigo, razonsocial, identificacion) values

@@ -217,7 +217,8 @@ begin
     return next imagen;
 end $$;
 
--- Borderó de siniestros pagados (movimientos S: el monto es la parte de cada participación del pago del reclamo).
+-- Borderó de siniestros pagados (movimientos S: el monto es la parte de cada participación del pago del reclamo; sin fecha
+-- de producción, la del movimiento, como las primas toman la de emisión).
 create function sol_seguro_borderaux_siniestros_c(p_ciaid text, p_ramos text, p_reaseguradoras text, p_desde timestamp, p_hasta timestamp)
 returns setof refcursor language plpgsql as $$
 declare
@@ -225,13 +226,14 @@ declare
 begin
     open datos for
         select e.razonsocial as reasegurador, r.titulo as ramo, p.codigo_poliza as poliza, m.num_reclamo as reclamo,
-               m.fecha_produccion as fecha_pago, m.participacion, m.monto * 100 / nullif(m.participacion, 0) as siniestro_pagado, m.monto as valor_reasegurador
+               coalesce(m.fecha_produccion, m.fecha_emision) as fecha_pago, m.participacion, m.monto * 100 / nullif(m.participacion, 0) as siniestro_pagado, m.monto as valor_reasegurador
         from sol_seguro_reaseguro_cedido_movimiento m
         join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)
         join sol_seguro_ref_ramos r on r.id = p.ramo
         join sol_seguro_entidad e on e.codigo = m.id_reasegurador
         where m.ciaid = p_ciaid and m.tipo_movimiento = 'S' and p.ramo = any (lista_enteros(p_ramos))
-          and m.id_reasegurador = any (lista_enteros(p_reaseguradoras)) and m.fecha_produccion::date between p_desde::date and p_hasta::date
+          and m.id_reasegurador = any (lista_enteros(p_reaseguradoras))
+          and coalesce(m.fecha_produccion, m.fecha_emision)::date between p_desde::date and p_hasta::date
         order by 1, 2, 3;
     return next datos;
     open imagen for select null::bytea as imagen;
@@ -250,11 +252,19 @@ begin
         from sol_seguro_polizas p join sol_seguro_ref_ramos r on r.id = p.ramo left join sol_seguro_entidad a on a.codigo = p.codigo_asegurado
         where (p.ciaid, p.sucursal, p.ramo, p.poliza, p.anexo) = (p_ciaid, p_sucursal, p_ramo, p_poliza, p_anexo::text);
     return next datos;
+    -- Una línea por colocación: su parte del ítem (secuencia) o de la cobertura (escobertura) en que está; la de la flotante
+    -- (utilizaflotante) va a todos los ítems.
     open detalle for
-        select e.razonsocial as reasegurador, f.participacion, f.tasa, f.comision, p.suma_asegurada * f.participacion / 100 as suma_cedida,
-               p.prima_neta * f.participacion / 100 as prima_cedida, p.prima_neta * f.participacion / 100 * coalesce(f.comision, 0) / 100 as valor_comision
+        select e.razonsocial as reasegurador, f.participacion, f.tasa, f.comision, b.suma * f.participacion / 100 as suma_cedida,
+               b.prima * f.participacion / 100 as prima_cedida, b.prima * f.participacion / 100 * coalesce(f.comision, 0) / 100 as valor_comision
         from sol_seguro_poliza_facultativos f
-        join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)
+        cross join lateral (select coalesce(sum(x.suma), 0) suma, coalesce(sum(x.prima), 0) prima from (
+            select i.valor suma, i.prima + coalesce(i.prima1, 0) prima from sol_seguro_items i
+            where not f.escobertura and (i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo) = (f.ciaid, f.sucursal, f.ramo, f.poliza, f.anexo)
+              and (f.utilizaflotante or i.secuencia = f.secuencia)
+            union all
+            select c.montomaximo, c.prima from sol_seguro_polizas_cobertura c
+            where f.escobertura and (c.ciaid, c.sucursal, c.ramo, c.poliza, c.anexo, c.coberturaid) = (f.ciaid, f.sucursal, f.ramo, f.poliza, f.anexo, f.secuencia)) x) b
         join sol_seguro_entidad e on e.codigo = f.idreasegurador
         where (f.ciaid, f.sucursal, f.ramo, f.poliza, f.anexo) = (p_ciaid, p_sucursal, p_ramo, p_poliza, p_anexo::text)
         order by f.secuencia, e.razonsocial;
@@ -348,16 +358,18 @@ insert into sol_seguro_polizas_coaseguros (ciaid, sucursal, ramo, poliza, anexo,
 values ('POR', 1, 1, 90004, '0', 4301, 'CC', 30, 'COA-90004');
 
 insert into sol_seguro_poliza_facultativos (ciaid, sucursal, ramo, poliza, anexo, secuencia, idreasegurador, participacion, tasa, comision)
-values ('POR', 1, 1, 90003, '0', 1, 4203, 50, 0.25, 10), ('POR', 1, 1, 90003, '0', 1, 4202, 20, 0.25, 12.5);
+values ('POR', 1, 1, 90003, '0', 1, 4203, 50, 0.25, 10), ('POR', 1, 1, 90003, '0', 1, 4202, 20, 0.25, 12.5),
+       ('POR', 1, 1, 90003, '0', 2, 4203, 50, 0.25, 10), ('POR', 1, 1, 90003, '0', 2, 4202, 20, 0.25, 12.5);
 
 -- Emisión (E): cada ítem repartido entre la retención (4162) y las reaseguradoras; 90003 por facultativo.
 insert into sol_seguro_reaseguro_cedido_movimiento (ciaid, sucursal, ramo, poliza, anexo, secuencia, ejercicio_reaseguro,
     id_reaseguro_cedido, tipo_movimiento, id_reasegurador, id_facultativo, participacion, valor_participacion_suma, comision1,
-    valor_comision1, prima_neta, valor_prima_neta, impuestos, valor_impuestos, fecha_emision, fecha_produccion, codigo_asiento,
-    tipo_registro, codigopoliza)
+    valor_comision1, prima_neta, valor_prima_neta, prima_incendio, valor_prima_incendio, prima_terremoto, valor_prima_terremoto,
+    impuestos, valor_impuestos, fecha_emision, fecha_produccion, codigo_asiento, tipo_registro, codigopoliza)
 select i.ciaid, i.sucursal, i.ramo, i.poliza, i.anexo, i.secuencia, p.reaseguro_ejercicio, p.reaseguro_codigo, 'E', r.reasegurador,
        r.facultativo, r.participacion, i.valor * r.participacion / 100, 20, i.prima * r.participacion / 100 * 0.2,
-       r.participacion, i.prima * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, p.fecha_emision, p.fecha_emision,
+       r.participacion, i.prima * r.participacion / 100, r.participacion, i.prima * r.participacion / 100,
+       r.participacion, i.prima1 * r.participacion / 100, 2, i.prima * r.participacion / 100 * 0.02, p.fecha_emision, p.fecha_emision,
        case when r.reasegurador <> 4162 and p.poliza <> 90002 then p.codigo_asiento end, r.registro, p.codigo_poliza
 from sol_seguro_items i
 join sol_seguro_polizas p using (ciaid, sucursal, ramo, poliza, anexo)

@@ -213,8 +213,9 @@ returns table (contrato text, ejercicio text, reasegurador text, participacion f
     comision float8, impuestos float8, saldo float8)
 language sql stable as $$
     select c.descripcion, c.ejercicio, e.razonsocial, max(m.participacion), sum(m.valor_participacion_suma), sum(m.valor_prima_neta),
-           sum(m.valor_comision1 + m.valor_comision2), sum(m.valor_impuestos),
-           sum(m.valor_prima_neta - m.valor_comision1 - m.valor_comision2 - m.valor_impuestos - m.valor_gastos)
+           sum(coalesce(m.valor_comision1, 0) + coalesce(m.valor_comision2, 0)), sum(m.valor_impuestos),
+           sum(m.valor_prima_neta - coalesce(m.valor_comision1, 0) - coalesce(m.valor_comision2, 0) - coalesce(m.valor_impuestos, 0)
+               - coalesce(m.valor_gastos, 0))
     from sol_seguro_reaseguro_cedido_movimiento m
     join sol_seguro_reaseguro_cedido c
       on (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) = (m.ciaid, m.ejercicio_reaseguro, m.id_reaseguro_cedido)

@@ -55,7 +55,7 @@ namespace Common_UI.Busqueda
         {
             var parametros = (object[])DatosBusqueda.Clone();
             parametros[NumeroColumnaValorConsulta] = _valor.Text.Trim() + "%";
-            if (_campo.SelectedIndex >= 0) parametros[NumeroColumnaCampoConsulta] = _campo.SelectedIndex.ToString();
+            if (_campo.SelectedIndex >= 0 && NumeroColumnaCampoConsulta != NumeroColumnaValorConsulta) parametros[NumeroColumnaCampoConsulta] = _campo.SelectedIndex.ToString();
             var tabla = new DataTable(Procedimiento);
             for (int i = 0; i < parametros.Length; i++) tabla.Columns.Add("p" + i, typeof(object));
             tabla.Rows.Add(parametros);

@@ -38,6 +38,12 @@ namespace Infragistics.Win.UltraWinEditors
     public abstract class EditorControlBase : Control, ISupportInitialize
     {
         protected readonly Control Editor;
+        // The bound (MinValue or MaxValue, null when unset) that a number passes, or null when it is within them.
+        protected static object Bound(object number, object min, object max)
+        {
+            var d = System.Convert.ToDecimal(number);
+            return min != null && d < System.Convert.ToDecimal(min) ? min : max != null && d > System.Convert.ToDecimal(max) ? max : null;
+        }
         protected EditorControlBase(Control editor)
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
@@ -127,6 +133,8 @@ namespace Infragistics.Win.UltraWinEditors
         void SetValue(object v, bool show)
         {
             var nv = ToType(v);
+            var bound = nv == null ? null : Bound(nv, MinValue, MaxValue);
+            if (bound != null) nv = ToType(bound);
             bool changed = !Equals(nv, _value);
             _value = nv;
             if (show) Display();
@@ -363,7 +371,17 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     // Text is what is typed; Value is that text read as EditAs says (DBNull when empty).
     public class UltraMaskedEdit : EditorControlBase
     {
-        public UltraMaskedEdit() : base(new TextBox()) { Editor.TextChanged += (s, e) => OnValueChanged(); }
+        // A number typed or set beyond MinValue..MaxValue is brought back to that bound (one ValueChanged, with the bound).
+        public UltraMaskedEdit() : base(new TextBox())
+        {
+            Editor.TextChanged += (s, e) =>
+            {
+                var v = Value;
+                var bound = v is double || v is decimal || v is long ? Bound(v, MinValue, MaxValue) : null;
+                if (bound != null) Value = bound;
+                else OnValueChanged();
+            };
+        }
         public EditAsType EditAs { get; set; }
         public string InputMask { get; set; }
         public object MaxValue { get; set; }

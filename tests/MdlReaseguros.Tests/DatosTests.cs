@@ -67,7 +67,7 @@ namespace MdlReaseguros.Tests
                 Assert.Equal("ATLANTICA RE LTD.", movimiento.SOL_SEGURO_ENTIDAD.razonSocial);
                 Assert.Equal(0.25, participacion.porcentaje);
 
-                movimiento.codigo_asiento = "REA-2024-1002";
+                movimiento.codigo_asiento = "AA10-2024-1002-0-1";
                 contexto.SOL_SEGURO_REASEGURO_CEDIDO_PARTICIPACION.Remove(participacion);
                 contexto.SaveChanges();
             }

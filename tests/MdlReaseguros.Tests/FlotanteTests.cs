@@ -107,8 +107,9 @@ namespace MdlReaseguros.Tests
             Assert.Equal(new[] { "80521 30 CC" }, Sql("select codigo_compania, participacion, tipocontrato from sol_seguro_polizas_coaseguros where " + liquidacion));
             Assert.Equal(new[] { "1 80513 25 True" }, Sql("select secuencia, idreasegurador, participacion, utilizaflotante from sol_seguro_poliza_facultativos where " + liquidacion));
             Assert.Equal(new[] { "AA07 5102 450 0", "AA07 2301 0 450", "AA10 5101 472.5 0", "AA10 2301 0 378", "AA10 4301 0 94.5",
-                    "AA41 5101 262.5 0", "AA41 2301 0 223.13", "AA41 4301 0 39.38" },
+                    "AA41 5101 262.5 0", "AA41 2301 0 223.12", "AA41 4301 0 39.38" },
                 Sql("select left(mov_asi, 4), mov_cta, mov_debito, mov_credito from sol_con_mov where mov_asi like '%-80500-001-002-1' order by mov_asi, mov_sec"));
+            Assert.Empty(Sql("select mov_asi from sol_con_mov group by mov_asi having sum(mov_debito) <> sum(mov_credito)"));
         }
 
         [Fact]

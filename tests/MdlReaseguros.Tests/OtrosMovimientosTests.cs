@@ -143,16 +143,21 @@ namespace MdlReaseguros.Tests
                 DlgModificarMovimientoSiniestro siniestro = null;
                 decimal retencion = 0;
                 double cedido = 0;
+                object[] excedido = null;
                 using (new Modales().Al<DlgModificarMovimientoSiniestro>(d =>
                 {
                     siniestro = d;
                     cedido = d.proValorCedido;
                     retencion = (decimal)Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Value;
+                    // más cedido que el pago: queda el pago, sin retención
+                    Ventanas.Campo<UltraMaskedEdit>(d, "umeValorCesion").Text = (d.proValorPago + 4000).ToString();
+                    excedido = new[] { "umeValorCesion", "umeRetencion", "umeValorRetencion" }.Select(c => Ventanas.Campo<UltraMaskedEdit>(d, c).Value).ToArray();
                     Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Value = 50;
                     Pulsar(d, "btnAceptar");
                 }))
                     Ventanas.Menu(principal, "Movimientos", "Modificar movimiento de siniestro");
                 Assert.Equal(100 - cedido / siniestro.proValorPago * 100, (double)retencion, 6);
+                Assert.Equal(new[] { siniestro.proValorPago, 0, 0 }, excedido.Select(Convert.ToDouble));
                 Assert.Equal(DialogResult.OK, siniestro.DialogResult);
                 Assert.Equal(siniestro.proValorPago / 2, siniestro.proValorCedido, 6);
             }

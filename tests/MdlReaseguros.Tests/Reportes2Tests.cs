@@ -128,6 +128,16 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(new[] { "ANTICIPO", "CUMPLIMIENTO", "TOTALES" }, new[] { hoja("B7"), hoja("C7"), hoja("D7") });
                 Assert.Equal(new[] { "600", "2400", "3000" }, new[] { hoja("B11"), hoja("C11"), hoja("D11") });
                 Assert.Equal(new[] { "438", "1752", "2190" }, new[] { hoja("B30"), hoja("C30"), hoja("D30") });
+
+                // PACIFICO en el primer semestre del año pasado (db/60_reportes.sql): CUMPLIMIENTO con su prima, 1500 - 300 - 30 - 6000
+                foreach (DataRow r in Tabla(Ventanas.Campo<UltraGrid>(forma, "ugReasegurador")).Rows)
+                    r["check"] = (int)r["codigo"] == 4203;
+                Ventanas.Campo<UltraComboEditor>(forma, "uceAnio").Value = DateTime.Now.Year - 1;
+                Ventanas.Campo<UltraComboEditor>(forma, "uceMes").Value = "S1";
+                carpeta = Carpeta();
+                Clic(forma, "ubtnImprimir_Click");
+                hoja = Hoja(Directory.GetFiles(carpeta, "EstadoCtaReaseguradoras_*.xlsx").Single(), "PACIFICO REASEGUROS S.A.");
+                Assert.Equal(new[] { "CUMPLIMIENTO", "1500", "-4830" }, new[] { hoja("C7"), hoja("C11"), hoja("C30") });
             }
         }
 

@@ -276,22 +276,23 @@ namespace MdlReaseguros.Tests
         }
 
         [Fact]
-        public void CertificadoFacultativoMuestraLaPolizaElegidaEnElVisor()
+        public void CertificadoFacultativoMuestraLaPolizaElegidaEnElVisorConUnaLineaPorColocacion()
         {
             using (var principal = Ventanas.Principal())
             {
                 Ventanas.Menu(principal, "Reportes", "Certificado de reaseguro facultativo");
                 var busqueda = principal.MdiChildren.OfType<Busqueda_Avanzada_Polizas>().Last();
-                busqueda.ugPolizas.ActiveRow = busqueda.ugPolizas.Rows.First(r => (int)r.Cells["poliza"].Value == 90003);
+                busqueda.ugPolizas.ActiveRow = busqueda.ugPolizas.Rows.First(r => (int)r.Cells["poliza"].Value == 60004);
                 busqueda.Aceptar();
 
                 var visor = Application.OpenForms.OfType<VisorRPT>().Last();
                 var datos = visor.ReportSource.DataSet;
                 visor.Close();
                 Assert.Equal("Certificado de Reaseguro Facultativo", visor.Text);
-                Assert.Equal("POR-1-INC-90003", datos.Tables["DATOS_SLIPS"].Rows[0]["codigo_poliza"]);
-                Assert.Equal(new[] { "ATLANTICA RE LTD.|1200", "PACIFICO REASEGUROS S.A.|3000" },
-                    datos.Tables["SLIPS_DETALLE"].Rows.Cast<DataRow>().Select(r => r["reasegurador"] + "|" + r["prima_cedida"]));
+                Assert.Equal("POR-1-INC-60004", datos.Tables["DATOS_SLIPS"].Rows[0]["codigo_poliza"]);
+                // su parte del ítem 1 y de la cobertura 4, una vez cada una
+                Assert.Equal(new[] { "GLOBAL FACULTATIVE RE LTD.|100000|250", "GLOBAL FACULTATIVE RE LTD.|2500|10" },
+                    datos.Tables["SLIPS_DETALLE"].Rows.Cast<DataRow>().Select(r => r["reasegurador"] + "|" + r["suma_cedida"] + "|" + r["prima_cedida"]));
             }
         }
     }

@@ -31,14 +31,14 @@ namespace UserControls.Reportes.Rpt.Reaseguros
         }
 
         // columnas: "Título|campo|formato;...". Los títulos van a la banda de títulos, los campos al detalle y la suma de
-        // cada columna con formato n2 a cada pie ("Total" en la primera columna).
+        // cada columna con formato n2 a cada pie ("Total" en la primera columna); un porcentaje ("... %") no se suma.
         public static void Columnas(XtraReportBase rpt, Band titulos, string columnas, params Band[] pies)
         {
             var cs = columnas.Split(';').Select(c => c.Split('|')).ToList();
             rpt.Bands.Add(Banda(titulos, cs.Select(c => (XRControl)Texto(c[0])).ToArray()));
             rpt.Bands.Add(Banda(new DetailBand(), cs.Select(c => (XRControl)(c[1].StartsWith("=") ? Expresion(c[1].Substring(1), c.ElementAtOrDefault(2)) : Campo(c[1], c.ElementAtOrDefault(2)))).ToArray()));
             foreach (var pie in pies)
-                rpt.Bands.Add(Banda(pie, cs.Select((c, i) => (XRControl)(c.ElementAtOrDefault(2) == "n2"
+                rpt.Bands.Add(Banda(pie, cs.Select((c, i) => (XRControl)(c.ElementAtOrDefault(2) == "n2" && !c[0].EndsWith("%")
                     ? Expresion("sumSum(" + (c[1].StartsWith("=") ? c[1].Substring(1) : "[" + c[1] + "]") + ")", "n2") : Texto(i == 0 ? "Total" : ""))).ToArray()));
         }
     }
