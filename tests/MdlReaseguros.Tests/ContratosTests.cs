@@ -397,7 +397,7 @@ namespace MdlReaseguros.Tests
         }
 
         [Fact]
-        public void UnaCuotaParteSobreCienRepartePorEntreSusReaseguradorasSuCesion()
+        public void UnaCuotaParteSobreCienReparteSuCesionEntreSusReaseguradoras()
         {
             using (var principal = Ventanas.Principal())
             using (var modales = new Modales())
