@@ -103,8 +103,8 @@ language sql stable as $$
            coalesce(sum(m.valor_comision2) filter (where periodo and not siniestro), 0),
            coalesce(sum(m.monto) filter (where periodo and siniestro), 0),
            coalesce(sum(m.valor_impuestos) filter (where periodo and not siniestro), 0),
-           coalesce(sum(case when siniestro then -m.monto else m.valor_prima_incendio + m.valor_prima_terremoto
-                - m.valor_comision1 - m.valor_comision2 - m.valor_impuestos end) filter (where not periodo), 0)
+           coalesce(sum(case when siniestro then -coalesce(m.monto, 0) else coalesce(m.valor_prima_incendio, 0) + coalesce(m.valor_prima_terremoto, 0)
+                - coalesce(m.valor_comision1, 0) - coalesce(m.valor_comision2, 0) - coalesce(m.valor_impuestos, 0) end) filter (where not periodo), 0)
     from sol_seguro_reaseguro_cedido_movimiento m
     cross join lateral (select m.fecha_produccion::date >= p_desde::date as periodo, m.tipo_movimiento = 'S' as siniestro) x
     join sol_seguro_entidad e on e.codigo = m.id_reasegurador

@@ -38,7 +38,8 @@ namespace Infragistics.Win.UltraWinEditors
     public abstract class EditorControlBase : Control, ISupportInitialize
     {
         protected readonly Control Editor;
-        // The bound (MinValue or MaxValue, null when unset) that a number passes, or null when it is within them.
+        // The bound (MinValue or MaxValue, null when unset) that a number passes, or null when it is within them;
+        // the editors bring a number the user entered back to it when the user leaves the field.
         protected static object Bound(object number, object min, object max)
         {
             var d = System.Convert.ToDecimal(number);
@@ -103,7 +104,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Editor.Text = "0";
             Editor.TextChanged += (s, e) => { if (!_showing) SetValue(Editor.Text, false); };
-            Editor.Leave += (s, e) => Display();
+            Editor.Leave += (s, e) => SetValue(_value == null ? null : Bound(_value, MinValue, MaxValue) ?? _value, true);
         }
         NumericType _type;
         public NumericType NumericType { get { return _type; } set { _type = value; _value = ToType(_value); Display(); } }
@@ -133,8 +134,6 @@ namespace Infragistics.Win.UltraWinEditors
         void SetValue(object v, bool show)
         {
             var nv = ToType(v);
-            var bound = nv == null ? null : Bound(nv, MinValue, MaxValue);
-            if (bound != null) nv = ToType(bound);
             bool changed = !Equals(nv, _value);
             _value = nv;
             if (show) Display();
@@ -371,15 +370,15 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     // Text is what is typed; Value is that text read as EditAs says (DBNull when empty).
     public class UltraMaskedEdit : EditorControlBase
     {
-        // A number typed or set beyond MinValue..MaxValue is brought back to that bound (one ValueChanged, with the bound).
+        // A number entered beyond MinValue..MaxValue is brought back to that bound when the user leaves the field.
         public UltraMaskedEdit() : base(new TextBox())
         {
-            Editor.TextChanged += (s, e) =>
+            Editor.TextChanged += (s, e) => OnValueChanged();
+            Editor.Leave += (s, e) =>
             {
                 var v = Value;
                 var bound = v is double || v is decimal || v is long ? Bound(v, MinValue, MaxValue) : null;
                 if (bound != null) Value = bound;
-                else OnValueChanged();
             };
         }
         public EditAsType EditAs { get; set; }

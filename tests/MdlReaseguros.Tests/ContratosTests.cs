@@ -208,14 +208,21 @@ namespace MdlReaseguros.Tests
 
                 // un contrato de dos años se modifica: una capa y una exclusión más, en su ejercicio
                 Ventanas.Barra(otra, "Modificar");
-                modales.Al(Capa("9000000", null)).Al<DlgExclusiones>(d => Excluir(d, 50004));
+                modales.Al<DlgCapasOperativas>(d =>
+                {
+                    Ventanas.Campo<UltraCheckEditor>(d, "uceTasaUnica").Checked = false;
+                    foreach (var campo in new[] { "umeTasaMinima", "umeTasaMaxima", "umeFactorNumerador", "umeFactorDenominador" })
+                        Ventanas.Campo<UltraMaskedEdit>(d, campo).Text = "2";
+                    Ventanas.Campo<UltraMaskedEdit>(d, "umeLimiteAA").Text = "24000000";
+                    Capa("9000000", null)(d);
+                }).Al<DlgExclusiones>(d => Excluir(d, 50004));
                 C<ToolStripButton>(otra, "toolBtnCapasAgregar").PerformClick();
                 C<ToolStripButton>(otra, "toolBtnExclusionesAgregar").PerformClick();
                 Ventanas.Barra(otra, "Guardar");
                 Assert.Equal("Modificacion de contrato de Reaseguro exitoso", modales.Mensajes.Last());
-                Assert.Equal(new object[] { "2045:50003,2045:50004", "2045:1,2045:2,2045:3" }, Consulta(
+                Assert.Equal(new object[] { "2045:50003,2045:50004", "2045:1:0,2045:2:0,2045:3:24000000" }, Consulta(
                     "select (select string_agg(ejerciciofk || ':' || exclusionesid, ',' order by exclusionesid) from sol_seguro_reaseguro_cedido_exclusiones where id_reaseguro_cedidofk = " + numero +
-                    "), (select string_agg(ejerciciofk || ':' || num_capas, ',' order by num_capas) from sol_seguro_reaseguro_cedido_capas where id_reaseguro_cedidofk = " + numero + ")").Rows[0].ItemArray);
+                    "), (select string_agg(ejerciciofk || ':' || num_capas || ':' || coalesce(limiteaa, 0), ',' order by num_capas) from sol_seguro_reaseguro_cedido_capas where id_reaseguro_cedidofk = " + numero + ")").Rows[0].ItemArray);
                 Assert.Empty(modales.SinRespuesta);
             }
         }

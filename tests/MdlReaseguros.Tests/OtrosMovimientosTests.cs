@@ -117,11 +117,13 @@ namespace MdlReaseguros.Tests
                 double prima = 0, valorCesion = 0;
                 DlgAltaMovimientoPrima alta = null;
                 decimal retencionAlta = 0;
+                object[] alAbrir = null;
                 // El diálogo de contratos se abre fuera del reloj de Modales, para que este lo conteste.
                 using (new Modales().Al<DlgAltaMovimientoPrima>(d => d.BeginInvoke((Action)(() =>
                 {
                     alta = d;
                     prima = d.proPrimaNeta;
+                    alAbrir = new[] { "umeRetencion", "umeValorRetencion" }.Select(c => Ventanas.Campo<UltraMaskedEdit>(d, c).Value).ToArray();
                     Pulsar(d, "btnBuscarContrato");
                     Ventanas.Campo<UltraMaskedEdit>(d, "umeCesion").Value = 25;
                     valorCesion = Convert.ToDouble(Ventanas.Campo<UltraMaskedEdit>(d, "umeValorCesion").Value);
@@ -134,6 +136,8 @@ namespace MdlReaseguros.Tests
                     Pulsar(c, "Seleccionar");
                 }))
                     Ventanas.Menu(principal, "Movimientos", "Alta de movimiento de prima");
+                // al abrir: todo retenido, la prima entera
+                Assert.Equal(new[] { 100, prima }, alAbrir.Select(Convert.ToDouble));
                 Assert.Equal(75m, retencionAlta);
                 Assert.Equal(prima * 0.25, valorCesion, 6);
                 Assert.Equal(DialogResult.OK, alta.DialogResult);
@@ -149,8 +153,11 @@ namespace MdlReaseguros.Tests
                     siniestro = d;
                     cedido = d.proValorCedido;
                     retencion = (decimal)Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Value;
-                    // más cedido que el pago: queda el pago, sin retención
-                    Ventanas.Campo<UltraMaskedEdit>(d, "umeValorCesion").Text = (d.proValorPago + 4000).ToString();
+                    // más cedido que el pago, escrito en el campo: al dejarlo queda el pago, sin retención
+                    var campo = Ventanas.Campo<UltraMaskedEdit>(d, "umeValorCesion");
+                    campo.Focus();
+                    Ventanas.Controles<TextBox>(campo).Single().Text = (d.proValorPago + 4000).ToString();
+                    Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Focus();
                     excedido = new[] { "umeValorCesion", "umeRetencion", "umeValorRetencion" }.Select(c => Ventanas.Campo<UltraMaskedEdit>(d, c).Value).ToArray();
                     Ventanas.Campo<UltraMaskedEdit>(d, "umeRetencion").Value = 50;
                     Pulsar(d, "btnAceptar");

@@ -138,6 +138,14 @@ namespace MdlReaseguros.Tests
                 Clic(forma, "ubtnImprimir_Click");
                 hoja = Hoja(Directory.GetFiles(carpeta, "EstadoCtaReaseguradoras_*.xlsx").Single(), "PACIFICO REASEGUROS S.A.");
                 Assert.Equal(new[] { "CUMPLIMIENTO", "1500", "-4830" }, new[] { hoja("C7"), hoja("C11"), hoja("C30") });
+
+                // en el segundo semestre el saldo anterior de cada ramo suma sus movimientos aunque les falte una parte
+                Ventanas.Campo<UltraComboEditor>(forma, "uceMes").Value = "S2";
+                carpeta = Carpeta();
+                Clic(forma, "ubtnImprimir_Click");
+                hoja = Hoja(Directory.GetFiles(carpeta, "EstadoCtaReaseguradoras_*.xlsx").Single(), "PACIFICO REASEGUROS S.A.");
+                Assert.Equal(new[] { "BUEN USO 561.6", "CUMPLIMIENTO -4830", "INCENDIO 1078.2", "INCENDIO 2340" },
+                    "BCDE".Select(c => hoja(c + "7") + " " + hoja(c + "27")));
             }
         }
 

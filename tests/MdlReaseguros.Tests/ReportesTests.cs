@@ -266,7 +266,10 @@ namespace MdlReaseguros.Tests
 
                 Ventanas.Campo<UltraOptionSet>(forma, "uosTipoList").Value = "S";
                 Ventanas.Barra(forma, "Imprimir");
-                Assert.Equal(2, Vista().Count(l => l.SequenceEqual(new[] { "Detail", "FIANZA DE CUMPLIMIENTO DE CONTRATO", "POR-1-CC-90001", "SIN-90001", "10/03/" + Año, N2(30), N2(20000), N2(6000) })));
+                var siniestros = Vista();
+                Assert.Equal(2, siniestros.Count(l => l.SequenceEqual(new[] { "Detail", "FIANZA DE CUMPLIMIENTO DE CONTRATO", "POR-1-CC-90001", "SIN-90001", "10/03/" + Año, N2(30), N2(20000), N2(6000) })));
+                // el siniestro pagado se totaliza por reasegurador; el total del reporte suma solo lo que está a cargo de cada uno
+                Assert.Equal(new[] { "ReportFooter", "Total", N2(12000) }, siniestros.Last());
 
                 Ventanas.Campo<UltraDateTimeEditor>(forma, "udteDesde").Value = new DateTime(Año, 4, 1);
                 Ventanas.Barra(forma, "Imprimir");

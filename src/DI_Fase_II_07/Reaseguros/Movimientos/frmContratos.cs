@@ -446,6 +446,7 @@ namespace MdlReaseguros.Movimientos
                             newOper["id_reaseguro_cedidoFK"] = idReaseguro;
                             newOper["num_capas"] = dr["num_capas"];
                             newOper["limite"] = dr["limite"];
+                            newOper["limiteAA"] = dr["limiteAA"];
                             newOper["prioridad"] = dr["prioridad"];
                             newOper["mindep"] = dr["mindep"];
                             newOper["tasa_unica"] = dr["tasa_unica"];

@@ -157,9 +157,12 @@ namespace UserControls.Reportes.Rpt.Reaseguros
             var grupo = RptPiezas.Banda(new GroupHeaderBand(), RptPiezas.Texto("Reasegurador:"), RptPiezas.Campo("reasegurador"));
             grupo.GroupFields.Add(new GroupField("reasegurador"));
             Bands.Add(grupo);
+            var pie = new ReportFooterBand();
             RptPiezas.Columnas(this, new PageHeaderBand(), "Ramo|ramo;Póliza|poliza;Reclamo|reclamo;Fecha de pago|fecha_pago|dd/MM/yyyy;" +
                 "Participación %|participacion|n2;Siniestro pagado|siniestro_pagado|n2;A cargo del reasegurador|valor_reasegurador|n2",
-                new GroupFooterBand(), new ReportFooterBand());
+                new GroupFooterBand(), pie);
+            // un siniestro está una vez por reasegurador: su monto pagado se suma por reasegurador, no en el total del reporte
+            pie.Controls[5].ExpressionBindings.Clear();
         }
     }
 
