@@ -261,6 +261,23 @@ namespace MdlReaseguros.Tests
                 using (new Modales()) Ventanas.Barra(forma, "Guardar");
                 Assert.Equal(new[] { "0 4162 400", "0 60201 300", "0 60202 300" }, Sql("select id_facultativo, id_reasegurador, valor_prima_neta " +
                     "from sol_seguro_reaseguro_cedido_movimiento where poliza = 60004 order by 1, 2").Rows.Cast<DataRow>().Select(f => string.Join(" ", f.ItemArray)));
+
+                // El facultativo de la cobertura 4 al 30 % con el cuota parte recalculado: grabar solo dice que grabó y el formulario vuelve a empezar.
+                Ventanas.Barra(forma, "Nuevo");
+                Buscar(forma, 60004);
+                var coberturas = Campo<UserControl>(forma, "ucCoberturas");
+                Pagina(forma, "tcOpciones", "tpCoberturas");
+                using (new Modales()) Campo<CheckBox>(forma, "ckbAplicarFaculativo").Checked = true;
+                Elegir(coberturas, 56, null);
+                Editar(coberturas, 0, 30);
+                using (var m = new Modales())
+                {
+                    Campo<CheckBox>(forma, "ckbActualizaCuotaParte").Checked = true;
+                    Ventanas.Barra(forma, "Guardar");
+                    Assert.Equal(new[] { "¿Desea recalcular los valores del contrato cuota parte?", "Datos Guardados con Exito" }, m.Mensajes);
+                }
+                Assert.Equal(30d, Convert.ToDouble(Sql("select participacion from sol_seguro_reaseguro_cedido_movimiento_coberturas where poliza = 60004 and id_facultativo = 56").Rows[0][0]));
+                Assert.Equal(new object[] { "", 0 }, new object[] { Campo<UltraTextEditor>(forma, "txtPoliza").Text, Campo<UC.reaseguros>(forma, "ucRiesgos").Incidencia });
             }
         }
 
