@@ -2,7 +2,8 @@
 // calls; see README. UltraGrid binds its DataSource (DataTable, DataView, DataSet + DataMember, BindingSource, IList,
 // UltraDataSource), builds band 0's columns from it, reads and writes cell values through to the bound objects, and
 // shows and edits them in a hosted DataGridView. The template add-row holds the values shown in the add-row; Band.AddNew()
-// (or typing in the add-row) adds a row to the data with them. UltraCombo shows the rows in a hosted ComboBox.
+// adds a row to the data with them. With the add-row on top (TemplateOnTop, FixedAddRowOnTop) it is the first row shown:
+// the user types in it, and leaving it (or UpdateData) makes it a row of the data. UltraCombo shows the rows in a ComboBox.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -543,26 +544,40 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (List == null) throw new InvalidOperationException("The grid has no DataSource.");
             if (_active != null && _active.Dirty && !CommitRow(_active)) return null;
-            var row = NewRow();
-            OnRowsChanged();
-            AddedRow(row);
-            return row;
+            return InsertRow();
         }
-        void AddedRow(UltraGridRow row)
+        UltraGridRow InsertRow()
         {
+            var row = NewRow();
             var template = Rows.TemplateAddRow;
             foreach (var kv in template.Values) { var c = row.Band.Columns.Find(kv.Key); if (c != null) row.SetValue(c, kv.Value); }
             InitializeRow?.Invoke(this, new InitializeRowEventArgs(row));
             AfterRowInsert?.Invoke(this, new RowEventArgs(row));
             Rows.ResetTemplate();
             InitializeTemplateAddRow?.Invoke(this, new InitializeTemplateAddRowEventArgs(Rows.TemplateAddRow));
+            OnRowsChanged();
             _active = null;
             ActiveRow = row;
+            return row;
+        }
+        // The add-row the user typed in becomes a row of the data; if BeforeRowUpdate cancels it, it goes back to the add-row.
+        bool CommitTemplate(UltraGridRow template)
+        {
+            template.Dirty = false;
+            var row = InsertRow();
+            if (CommitRow(row)) return true;
+            foreach (var c in row.Band.Columns) Rows.TemplateAddRow.Values[c.Key] = row.GetValue(c.Key);
+            Rows.TemplateAddRow.Dirty = true;
+            RemoveFromView(row);
+            OnRowsChanged();
+            ActiveRow = Rows.TemplateAddRow;
+            return false;
         }
 
         internal bool CommitRow(UltraGridRow row, bool raiseBefore = true)
         {
             if (row == null || !row.Dirty) return true;
+            if (row.IsTemplateAddRow) return CommitTemplate(row);
             if (raiseBefore && !RaiseBeforeRowUpdate(row)) return false;
             row.Dirty = false;
             row.IsAddRow = false;
@@ -580,7 +595,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public virtual void UpdateData()
         {
-            foreach (var r in Rows.List.Where(r => r.Dirty).ToList()) CommitRow(r);
+            foreach (var r in Rows.List.Where(r => r.Dirty).Prepend(Rows.TemplateAddRow).ToList()) CommitRow(r);
         }
 
         internal bool DeleteRows(UltraGridRow[] rows, bool displayPrompt)
@@ -620,6 +635,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly Dictionary<UltraGridColumn, string> _filters = new Dictionary<UltraGridColumn, string>();
         RowsView _rows;
         bool _showing, _fromView;
+        internal bool TemplateShown;
         public UltraGrid()
         {
             BuildFilterRow();
@@ -667,14 +683,15 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c != null) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c));
                 DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(r));
             };
-            _view.RowValidating += (s, e) => { var r = ViewRow(e.RowIndex); if (r != null && r.Dirty && !RaiseBeforeRowUpdate(r)) e.Cancel = true; };
+            _view.RowValidating += (s, e) => { var r = ViewRow(e.RowIndex); if (r != null && r.Dirty && !r.IsTemplateAddRow && !RaiseBeforeRowUpdate(r)) e.Cancel = true; };
             _view.RowValidated += (s, e) => { var r = ViewRow(e.RowIndex); if (r != null) CommitRow(r, false); };
+            _view.Leave += (s, e) => CommitRow(Rows.TemplateAddRow);
             _view.SelectionChanged += (s, e) =>
             {
                 if (_showing || !_view.ContainsFocus) return;
                 foreach (var r in Selected.Rows.List) r.SelectedFlag(false);
                 Selected.Rows.List.Clear();
-                foreach (DataGridViewRow vr in _view.SelectedRows) { var r = ViewRow(vr.Index); if (r != null) { r.SelectedFlag(true); Selected.Rows.List.Add(r); } }
+                foreach (DataGridViewRow vr in _view.SelectedRows) { var r = ViewRow(vr.Index); if (r != null && !r.IsTemplateAddRow) { r.SelectedFlag(true); Selected.Rows.List.Add(r); } }
             };
             _view.DataError += (s, e) => { e.ThrowException = false; Error?.Invoke(this, new ErrorEventArgs(e.Exception?.Message)); };
         }
@@ -767,7 +784,10 @@ namespace Infragistics.Win.UltraWinGrid
             _showing = true;
             try
             {
-                _addRow.Visible = add != AllowAddNew.No && add != AllowAddNew.Default && List != null && (!(List is IBindingList bl) || bl.AllowNew);
+                bool canAdd = add != AllowAddNew.No && add != AllowAddNew.Default && List != null && (!(List is IBindingList bl) || bl.AllowNew);
+                TemplateShown = canAdd && (add == AllowAddNew.TemplateOnTop || add == AllowAddNew.FixedAddRowOnTop);
+                _addRow.Visible = canAdd && !TemplateShown;
+                if (TemplateShown != (_rows.Count > 0 && _rows[0].IsTemplateAddRow)) _rows.Fill();
                 _view.AllowUserToDeleteRows = band.Allow(o => o.AllowDelete) != DefaultableBoolean.False;
                 _filterRow.Visible = (band.Override.FilterUIType != FilterUIType.Default ? band.Override.FilterUIType : DisplayLayout.Override.FilterUIType) == FilterUIType.FilterRow;
                 var click = band.Override.CellClickAction != CellClickAction.Default ? band.Override.CellClickAction : DisplayLayout.Override.CellClickAction;
@@ -778,7 +798,8 @@ namespace Infragistics.Win.UltraWinGrid
                     vc.HeaderText = c.Header.Caption;
                     vc.Visible = !c.Hidden;
                     vc.Width = Math.Max(c.Width, 5);
-                    vc.ReadOnly = !update || c.CellActivation != Activation.AllowEdit || click == CellClickAction.RowSelect;
+                    // under RowSelect a click selects the row, but a check box the band leaves editable still ticks
+                    vc.ReadOnly = !update || c.CellActivation != Activation.AllowEdit || click == CellClickAction.RowSelect && !(vc is DataGridViewCheckBoxColumn);
                     if (!string.IsNullOrEmpty(c.Format)) vc.DefaultCellStyle.Format = c.Format;
                 }
                 foreach (DataGridViewRow vr in _view.Rows)
@@ -822,6 +843,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _filling = true;
                 RaiseListChangedEvents = false;
                 Clear();
+                if (_grid.TemplateShown) Add(_grid.Rows.TemplateAddRow);
                 foreach (var r in _grid.Rows) Add(r);
                 RaiseListChangedEvents = true;
                 _filling = false;
@@ -831,6 +853,7 @@ namespace Infragistics.Win.UltraWinGrid
             internal bool Removing;
             protected override void RemoveItem(int index)
             {
+                if (this[index].IsTemplateAddRow) return;
                 if (!_filling)
                 {
                     Removing = true;
@@ -854,7 +877,12 @@ namespace Infragistics.Win.UltraWinGrid
             public override Type PropertyType => Nullable.GetUnderlyingType(_column.DataType) ?? _column.DataType;
             public override bool IsReadOnly => false;
             public override object GetValue(object component) { return ((UltraGridRow)component).Cells[_column].Value; }
-            public override void SetValue(object component, object value) { ((UltraGridRow)component).Cells[_column].Value = value; }
+            public override void SetValue(object component, object value)
+            {
+                var row = (UltraGridRow)component;
+                row.Cells[_column].Value = value;
+                if (row.IsTemplateAddRow) row.Dirty = true;
+            }
             public override bool CanResetValue(object component) { return false; }
             public override void ResetValue(object component) { }
             public override bool ShouldSerializeValue(object component) { return false; }

@@ -61,22 +61,38 @@ namespace MdlReaseguros.Tests
             return fila;
         }
 
-        // Escribe en una celda como el usuario, por la edición de la grilla misma: una celda de solo lectura no se deja.
+        // Escribe en una celda como el usuario: un clic en ella y el texto, por la edición de la grilla misma (una celda de solo lectura no se deja).
         private static void Escribir(UltraGrid grilla, UltraGridRow fila, string columna, object valor)
         {
             var vista = Ventanas.Controles<DataGridView>(grilla).Single();
-            vista.CurrentCell = vista.Rows[fila.Index].Cells[columna];
+            Ventanas.Clic(grilla, fila, columna);
             Assert.True(vista.BeginEdit(true), columna + " no se deja editar");
             vista.EditingControl.Text = Convert.ToString(valor);
             vista.NotifyCurrentCellDirty(true);
             Assert.True(vista.EndEdit());
         }
 
-        // El botón de la celda de la reaseguradora abre la búsqueda; se elige la reaseguradora y queda en la fila de alta.
+        // La pestaña Security a la vista, y su grilla.
+        private static UltraGrid Security(frmContratos forma)
+        {
+            C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(forma, "utcDatos").Tabs["Security"].Selected = true;
+            return C<UltraGrid>(forma, "uwgSecurity");
+        }
+
+        // Un clic en el botón de la celda de la reaseguradora abre la búsqueda; la reaseguradora elegida queda en la fila.
         private static void Reaseguradora(FrmPrincipal principal, frmContratos forma, UltraGridRow fila, int codigo)
         {
-            Ventanas.Llamar(forma, "uwgSecurity_ClickCellButton", null, new CellEventArgs(fila.Cells["razonSocial"]));
+            Ventanas.Clic(Security(forma), fila, "razonSocial");
             Elegir(principal, "idReaseguradora", codigo);
+        }
+
+        // En la fila de alta del Security: la reaseguradora, lo tecleado en sus celdas, y un clic en otro campo, que la deja en la grilla.
+        private static void AltaSecurity(FrmPrincipal principal, frmContratos forma, int codigo, params object[] celdas)
+        {
+            var security = Security(forma);
+            if (codigo > 0) Reaseguradora(principal, forma, security.Rows.TemplateAddRow, codigo);
+            for (int i = 0; i < celdas.Length; i += 2) Escribir(security, security.Rows.TemplateAddRow, (string)celdas[i], celdas[i + 1]);
+            C<UltraTextEditor>(forma, "uteDescripcion").Focus();
         }
 
         // Pulsa un botón dentro de un diálogo modal que ya se atiende: los MessageBox que abre los contesta otro reloj.
@@ -172,9 +188,7 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(7000000d, Convert.ToDouble(C<UltraMaskedEdit>(forma, "umeLimiteNoProporcional").Text));
 
                 Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 1, "limite", 7000000d, "descripcionLimite", "POR EVENTO");
-                var security = C<UltraGrid>(forma, "uwgSecurity");
-                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4202);
-                Escribir(security, security.DisplayLayout.Bands[0].AddNew(), "participacion", 100);
+                AltaSecurity(principal, forma, 4202, "participacion", 100);
 
                 string clausulas = null;
                 modales.Al<DlgExclusiones>(d =>
@@ -238,7 +252,7 @@ namespace MdlReaseguros.Tests
                 Buscar(principal, forma, 50003);
                 Ventanas.Barra(forma, "Modificar");
 
-                var security = C<UltraGrid>(forma, "uwgSecurity");
+                var security = Security(forma);
                 security.Rows.Single(r => (int)r.Cells["id_reaseguradoraFK"].Value == 4203).Selected = true;
                 security.DeleteSelectedRows();
                 Assert.Equal(new[] { 4201 }, Consulta("select id_reaseguradorafk from sol_seguro_reaseguro_cedido_security where " + contrato).Rows.Cast<DataRow>().Select(r => (int)r[0]));
@@ -381,15 +395,11 @@ namespace MdlReaseguros.Tests
                 C<UltraMaskedEdit>(forma, "umeLimiteExcedente").Text = "1000000";
                 C<UltraMaskedEdit>(forma, "umePleno").Text = "250000";
                 Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 1000000d, "descripcionLimite", "POR RIESGO");
-                var security = C<UltraGrid>(forma, "uwgSecurity");
-                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4203);
-                var fila = security.DisplayLayout.Bands[0].AddNew();
-                Escribir(security, fila, "participacion", 60);
-                security.UpdateData();
-                Escribir(security, fila, "comision_incendio", 22.5);
-                security.UpdateData();
+                AltaSecurity(principal, forma, 4203, "participacion", 60);
+                AltaSecurity(principal, forma, 0, "comision_incendio", 22.5);
                 Ventanas.Barra(forma, "Guardar");
-                Escribir(security, fila, "participacion", 100);
+                var security = Security(forma);
+                Escribir(security, security.Rows.Single(), "participacion", 100);
                 Ventanas.Barra(forma, "Guardar");
 
                 Assert.Equal(new[] { "Debe ingresar el porcentaje de comision", "Los porcentajes asignados no cubren el 100%", "Ingreso de contrato de Reaseguro exitoso" }, modales.Mensajes.Take(3));
@@ -419,24 +429,19 @@ namespace MdlReaseguros.Tests
                 C<UltraMaskedEdit>(forma, "txtLimiteCuotaParte").Text = "1000000";
                 C<UltraMaskedEdit>(forma, "umeRetencion").Text = "35";
                 Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 1000000d, "descripcionLimite", "POR RIESGO");
-                var security = C<UltraGrid>(forma, "uwgSecurity");
-                var filas = new[] { 4203, 4202 }.Select(r =>
+                AltaSecurity(principal, forma, 4202, "participacion", 40, "comision_incendio", 25, "impuestos", 2);
+                AltaSecurity(principal, forma, 4203, "participacion", 20, "comision_incendio", 27.5);
+                var security = Security(forma);
+                Assert.Equal(new[] { "ATLANTICA RE LTD.:40", "PACIFICO REASEGUROS S.A.:20" }, Filas(forma, "uwgSecurity", "razonSocial", "participacion"));
+                Ventanas.Barra(forma, "Guardar");
+                foreach (var segunda in new[] { 60, 25 })
                 {
-                    Reaseguradora(principal, forma, security.Rows.TemplateAddRow, r);
-                    var fila = security.DisplayLayout.Bands[0].AddNew();
-                    Escribir(security, fila, "participacion", 40);
-                    Escribir(security, fila, "comision_incendio", 20);
-                    Escribir(security, fila, "impuestos", 1.5);
-                    return fila;
-                }).ToArray();
-                foreach (var segunda in new[] { 20, 60, 25 })
-                {
-                    Escribir(security, filas[1], "participacion", segunda);
+                    Escribir(security, security.Rows[1], "participacion", segunda);
                     Ventanas.Barra(forma, "Guardar");
                 }
 
                 Assert.Equal(new[] { "Los porcentajes asignados no cubren el 100%", "Los porcentaje de participacion no estan correctos", "Ingreso de contrato de Reaseguro exitoso" }, modales.Mensajes);
-                Assert.Equal(new[] { "Sobre 100%:65:4203:40:1.5", "Sobre 100%:65:4202:25:1.5" }, Consulta("select c.tipo_participacion || ':' || c.cesion || ':' || s.id_reaseguradorafk || ':' || s.participacion || ':' || s.impuestos " +
+                Assert.Equal(new[] { "Sobre 100%:65:4202:40:25:2", "Sobre 100%:65:4203:25:27.5:0" }, Consulta("select c.tipo_participacion || ':' || c.cesion || ':' || s.id_reaseguradorafk || ':' || s.participacion || ':' || s.comision_incendio || ':' || coalesce(s.impuestos, 0) " +
                     "from sol_seguro_reaseguro_cedido c join sol_seguro_reaseguro_cedido_security s on (s.ciaidfk, s.ejerciciofk, s.id_reaseguro_cedidofk) = (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) " +
                     "where c.ejercicio = '2044' order by s.id_security").Rows.Cast<DataRow>().Select(r => (string)r[0]));
             }
@@ -451,17 +456,17 @@ namespace MdlReaseguros.Tests
                 var forma = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos proporcionales: cuota parte");
                 Buscar(principal, forma, 1);
                 Ventanas.Barra(forma, "Modificar");
-                var security = C<UltraGrid>(forma, "uwgSecurity");
-                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4202);
-                Reaseguradora(principal, forma, security.Rows.Single(r => (int)r.Cells["id_reaseguradoraFK"].Value == 4201), 4203);
-                Assert.Equal(new[] { 4201, 4202 }, security.Rows.Select(r => Convert.ToInt32(r.Cells["id_reaseguradoraFK"].Value)));
-                Assert.Null(security.Rows.TemplateAddRow.Cells["razonSocial"].Value);
+                var security = Security(forma);
+                Ventanas.Controles<Button>(security).Single(b => b.Text == "Agregar fila").PerformClick();
+                Reaseguradora(principal, forma, security.Rows.Last(), 4202);
+                Reaseguradora(principal, forma, security.Rows.Single(r => Equals(r.Cells["id_reaseguradoraFK"].Value, 4201)), 4203);
+                Assert.Equal(new object[] { 4201, 4202, DBNull.Value }, security.Rows.Select(r => r.Cells["id_reaseguradoraFK"].Value));
 
                 Ventanas.Barra(forma, "Limpiar");
                 Buscar(principal, forma, 1);
                 Ventanas.Barra(forma, "Eliminar");
                 Assert.Equal(new[] { "Esta Reaseguradora ya se encuentra participando en el contrato; Seleccione un registro valido",
-                    "La Reaseguradora seleccionada tiene contratos asociados", "Esta Seguro que desea eliminar el contrato de reaseguro",
+                    "Debe ingresar el porcentaje de participacion", "La Reaseguradora seleccionada tiene contratos asociados", "Esta Seguro que desea eliminar el contrato de reaseguro",
                     "Este contrato no se permite elimiar porque posee relaciones con polizas " }, modales.Mensajes);
                 Assert.Equal(2L, Consulta("select count(*) from sol_seguro_reaseguro_cedido_security where id_reaseguro_cedidofk = 1").Rows[0][0]);
             }

@@ -114,8 +114,11 @@ namespace MdlReaseguros.Tests
             using (new Modales())
             {
                 var forma = Ventanas.AbrirHija<frmEstadoReaseguradora>(principal, "Reportes", "Estado de cuenta de reaseguradoras");
-                foreach (DataRow r in Tabla(Ventanas.Campo<UltraGrid>(forma, "ugReasegurador")).Rows)
-                    r["check"] = (int)r["codigo"] >= 100201;
+                var reaseguradoras = Ventanas.Campo<UltraGrid>(forma, "ugReasegurador");
+                var todos = Ventanas.Campo<CheckBox>(forma, "ckbReTodos");
+                todos.Checked = false;
+                Ventanas.Marcar(reaseguradoras, "codigo", 100201, 100202);
+                Assert.Equal(CheckState.Indeterminate, todos.CheckState);
                 Ventanas.Campo<UltraComboEditor>(forma, "uceAnio").Value = 2023;
                 Ventanas.Campo<UltraComboEditor>(forma, "uceMes").Value = "A";
                 var carpeta = Carpeta();
@@ -130,8 +133,7 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(new[] { "438", "1752", "2190" }, new[] { hoja("B30"), hoja("C30"), hoja("D30") });
 
                 // PACIFICO en el primer semestre del año pasado (db/60_reportes.sql): CUMPLIMIENTO con su prima, 1500 - 300 - 30 - 6000
-                foreach (DataRow r in Tabla(Ventanas.Campo<UltraGrid>(forma, "ugReasegurador")).Rows)
-                    r["check"] = (int)r["codigo"] == 4203;
+                Ventanas.Marcar(reaseguradoras, "codigo", 100201, 100202, 4203);
                 Ventanas.Campo<UltraComboEditor>(forma, "uceAnio").Value = DateTime.Now.Year - 1;
                 Ventanas.Campo<UltraComboEditor>(forma, "uceMes").Value = "S1";
                 carpeta = Carpeta();

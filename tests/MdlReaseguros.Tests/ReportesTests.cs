@@ -253,8 +253,24 @@ namespace MdlReaseguros.Tests
             using (var modales = new Modales())
             {
                 var forma = Ventanas.AbrirHija<FrmRptBorderoDistribucion>(principal, "Reportes", "Borderó de distribución");
-                Ventanas.Campo<CheckBox>(forma, "ckbTodos").Checked = false;
-                ((DataTable)Ventanas.Campo<UltraGrid>(forma, "ugRamos").DataSource).Select("id = 90001")[0]["check"] = true;
+                var ramos = Ventanas.Campo<UltraGrid>(forma, "ugRamos");
+                var todos = new[] { Ventanas.Campo<CheckBox>(forma, "ckbTodos"), Ventanas.Campo<CheckBox>(forma, "ckbReTodos") };
+                // solo lo marcado con un clic: los ramos 1 y 4 y tres reaseguradoras, en la producción del primer semestre de 2024
+                foreach (var todo in todos) todo.Checked = false;
+                Ventanas.Marcar(ramos, "id", 1, 4);
+                Ventanas.Marcar(Ventanas.Campo<UltraGrid>(forma, "ugReasegurador"), "codigo", 60201, 60202, 80511);
+                Assert.All(todos, t => Assert.Equal(CheckState.Indeterminate, t.CheckState));
+                Ventanas.Campo<UltraDateTimeEditor>(forma, "udteDesde").Value = new DateTime(2024, 1, 1);
+                Ventanas.Campo<UltraDateTimeEditor>(forma, "udteHasta").Value = new DateTime(2024, 6, 30);
+                Ventanas.Barra(forma, "Imprimir");
+                var marcadas = Vista();
+                Assert.Equal(new[] { "EUROPEAN RE AG", "REASEGURADORA ANDINA S.A.", "TRANSATLANTIC RE S.A." }, marcadas.Where(l => l[0] == "GroupHeader").Select(l => l[2]));
+                Assert.Equal(new[] { "INCENDIO Y LINEAS ALIADAS", "TRANSPORTE" }, marcadas.Where(l => l[0] == "Detail").Select(l => l[1]).Distinct().OrderBy(r => r));
+
+                // todas las reaseguradoras (dos clics en "Todos") y el ramo 90001 en lugar de los otros dos
+                todos[1].Checked = false;
+                todos[1].Checked = true;
+                Ventanas.Marcar(ramos, "id", 1, 4, 90001);
                 Ventanas.Campo<UltraDateTimeEditor>(forma, "udteDesde").Value = new DateTime(Año, 1, 1);
                 Ventanas.Campo<UltraDateTimeEditor>(forma, "udteHasta").Value = new DateTime(Año, 3, 31);
 

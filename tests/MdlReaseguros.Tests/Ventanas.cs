@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 
 namespace MdlReaseguros.Tests
 {
@@ -31,6 +32,31 @@ namespace MdlReaseguros.Tests
         public static void Barra(Form forma, string boton)
         {
             Controles<ToolStrip>(forma).SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == boton).PerformClick();
+        }
+
+        // Un clic del ratón en una celda de la grilla a la vista, como el del usuario.
+        public static void Clic(UltraGrid grilla, UltraGridRow fila, string columna)
+        {
+            Application.DoEvents();
+            var vista = Controles<DataGridView>(grilla).Single();
+            var indice = vista.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == fila).Index;
+            var celda = vista.GetCellDisplayRectangle(vista.Columns[columna].Index, indice, false);
+            // la rueda del ratón mueve la grilla hasta que la celda se ve
+            for (int i = 0; i < vista.Rows.Count && !vista.ClientRectangle.Contains(celda); i++)
+            {
+                Llamar(vista, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 1, 1, celda.Y < 0 ? 120 : -120));
+                celda = vista.GetCellDisplayRectangle(vista.Columns[columna].Index, indice, false);
+            }
+            var raton = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
+            Llamar(vista, "OnMouseDown", raton);
+            Llamar(vista, "OnMouseUp", raton);
+            Llamar(vista, "OnMouseClick", raton);
+        }
+
+        // Un clic en la casilla "check" de cada fila con esos códigos.
+        public static void Marcar(UltraGrid grilla, string columna, params int[] codigos)
+        {
+            foreach (var codigo in codigos) Clic(grilla, grilla.Rows.Single(r => System.Convert.ToInt32(r.Cells[columna].Value) == codigo), "check");
         }
 
         public static IEnumerable<T> Controles<T>(Control padre) where T : Control
