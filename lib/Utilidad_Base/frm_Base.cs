@@ -124,7 +124,10 @@ namespace Utilidad_Base
                 case AccionEnum.Verdatos:
                     Editables(controles, c => c.Enabled = false);
                     break;
+                // Un registro nuevo empieza sin los valores del anterior.
                 case AccionEnum.Nuevo:
+                    LimpiarControlesEditables(controles, true);
+                    goto case AccionEnum.Agregar;
                 case AccionEnum.Agregar:
                 case AccionEnum.Modificar:
                 case AccionEnum.Desbloquear:

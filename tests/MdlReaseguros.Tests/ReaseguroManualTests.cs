@@ -262,8 +262,18 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(new[] { "0 4162 400", "0 60201 300", "0 60202 300" }, Sql("select id_facultativo, id_reasegurador, valor_prima_neta " +
                     "from sol_seguro_reaseguro_cedido_movimiento where poliza = 60004 order by 1, 2").Rows.Cast<DataRow>().Select(f => string.Join(" ", f.ItemArray)));
 
-                // El facultativo de la cobertura 4 al 30 % con el cuota parte recalculado: grabar solo dice que grabó y el formulario vuelve a empezar.
+                // Antes, en la misma ventana, el riesgo 1 de la 60002 en el cuota parte: Nuevo no deja nada de él en la pestaña Riesgos.
                 Ventanas.Barra(forma, "Nuevo");
+                Buscar(forma, 60002);
+                using (new Modales().Al<FrmDetalleRiesgo>(d => Ventanas.Barra(d, "Guardar")))
+                    Elegir(riesgos, 51, "1");
+                Func<object[]> riesgo = () => new object[] { Campo<UltraCombo>(riesgos, "cmbTipoReaseg").Value, Convert.ToDouble(Campo<UltraNumericEditor>(riesgos, "txtMontoRiesgo").Value),
+                    (Campo<GridControl>(riesgos, "gcParticipantes").DataSource as IList)?.Count ?? 0 };
+                Assert.Equal(new object[] { 51, 100000d, 3 }, riesgo());
+                Ventanas.Barra(forma, "Nuevo");
+                Assert.Equal(new object[] { null, 0d, 0 }, riesgo());
+
+                // El facultativo de la cobertura 4 al 30 % con el cuota parte recalculado: grabar solo dice que grabó y el formulario vuelve a empezar.
                 Buscar(forma, 60004);
                 var coberturas = Campo<UserControl>(forma, "ucCoberturas");
                 Pagina(forma, "tcOpciones", "tpCoberturas");
