@@ -29,12 +29,14 @@ namespace Utilidad
         }
 
         // Deja editables las celdas de una banda de la grilla; bloquear fija sus filas (sin agregar ni eliminar), como
-        // sus llamadores lo esperan: un contrato nuevo (true) y uno en modificación (false) se editan en la grilla.
+        // sus llamadores lo esperan: un contrato nuevo (true) y uno en modificación (false) se editan en la grilla;
+        // la fila de alta arriba que el formulario ya fijó se queda.
         public static void BloquearUltraWinGrid(UltraGrid grilla, int banda, bool bloquear)
         {
             var band = grilla.DisplayLayout.Bands[banda];
             band.Override.AllowUpdate = DefaultableBoolean.True;
-            band.Override.AllowAddNew = bloquear ? AllowAddNew.No : AllowAddNew.Yes;
+            if (bloquear || band.Override.AllowAddNew != AllowAddNew.FixedAddRowOnTop && band.Override.AllowAddNew != AllowAddNew.TemplateOnTop)
+                band.Override.AllowAddNew = bloquear ? AllowAddNew.No : AllowAddNew.Yes;
             band.Override.AllowDelete = bloquear ? DefaultableBoolean.False : DefaultableBoolean.True;
         }
     }

@@ -652,6 +652,13 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var c = ViewCell(_view.CurrentCell);
                 if (_showing || c == null) return;
+                // a click on another row leaves the add-row (Mono's DataGridView raises no RowValidated for it); the cell clicked stays current
+                if (!c.Row.IsTemplateAddRow && Rows.TemplateAddRow.Dirty)
+                {
+                    int col = _view.CurrentCell.ColumnIndex;
+                    if (CommitRow(Rows.TemplateAddRow) && _rows.IndexOf(c.Row) is int i && i >= 0) _view.CurrentCell = _view.Rows[i].Cells[col];
+                    return;
+                }
                 _fromView = true;
                 try { ActiveRow = c.Row; ActiveCell = c; }
                 finally { _fromView = false; }

@@ -61,17 +61,6 @@ namespace MdlReaseguros.Tests
             return fila;
         }
 
-        // Escribe en una celda como el usuario: un clic en ella y el texto, por la edición de la grilla misma (una celda de solo lectura no se deja).
-        private static void Escribir(UltraGrid grilla, UltraGridRow fila, string columna, object valor)
-        {
-            var vista = Ventanas.Controles<DataGridView>(grilla).Single();
-            Ventanas.Clic(grilla, fila, columna);
-            Assert.True(vista.BeginEdit(true), columna + " no se deja editar");
-            vista.EditingControl.Text = Convert.ToString(valor);
-            vista.NotifyCurrentCellDirty(true);
-            Assert.True(vista.EndEdit());
-        }
-
         // La pestaña Security a la vista, y su grilla.
         private static UltraGrid Security(frmContratos forma)
         {
@@ -91,7 +80,7 @@ namespace MdlReaseguros.Tests
         {
             var security = Security(forma);
             if (codigo > 0) Reaseguradora(principal, forma, security.Rows.TemplateAddRow, codigo);
-            for (int i = 0; i < celdas.Length; i += 2) Escribir(security, security.Rows.TemplateAddRow, (string)celdas[i], celdas[i + 1]);
+            for (int i = 0; i < celdas.Length; i += 2) Ventanas.Escribir(security, security.Rows.TemplateAddRow, (string)celdas[i], celdas[i + 1]);
             C<UltraTextEditor>(forma, "uteDescripcion").Focus();
         }
 
@@ -128,7 +117,7 @@ namespace MdlReaseguros.Tests
         }
 
         [Fact]
-        public void BuscarUnContratoMuestraCabeceraRamosSecurityExclusionesYCapas()
+        public void BuscarUnContratoMuestraCabeceraRamosSecurityExclusionesYCapasYEnModificarSuSecurityCambia()
         {
             using (var principal = Ventanas.Principal())
             {
@@ -155,6 +144,20 @@ namespace MdlReaseguros.Tests
                         new DoubleClickCellEventArgs(C<UltraGrid>(forma, "uwgExclusiones").Rows[1].Cells["exclusiones"]));
                 Assert.Equal(new[] { "GUERRA, TERRORISMO Y CONMOCION CIVIL", "CLAUSULA DE SANCIONES,CLAUSULA DE TERRORISMO",
                     "INCENDIO Y RAYO,TERREMOTO", "EDIFICIOS PUBLICOS,INSTALACIONES MILITARES" }, detalle);
+
+                // en Modificar: otra reaseguradora en una fila, una nueva en la fila de alta y otra participación
+                Ventanas.Barra(forma, "Modificar");
+                var security = Security(forma);
+                Reaseguradora(principal, forma, security.Rows[1], 100201);
+                AltaSecurity(principal, forma, 4203, "participacion", 10, "comision_incendio", 20, "comision_terremoto", 15);
+                Ventanas.Escribir(security, security.Rows[0], "participacion", 32);
+                using (var modales = new Modales())
+                {
+                    Ventanas.Barra(forma, "Guardar");
+                    Assert.Equal(new[] { "Modificacion de contrato de Reaseguro exitoso" }, modales.Mensajes);
+                }
+                Assert.Equal(new[] { "4201:32", "100201:28", "4203:10" }, Consulta("select id_reaseguradorafk || ':' || participacion from sol_seguro_reaseguro_cedido_security " +
+                    "where id_reaseguro_cedidofk = 50001 order by participacion desc").Rows.Cast<DataRow>().Select(r => (string)r[0]));
 
                 var noProporcional = Ventanas.AbrirHija<frmContratos>(principal, "Movimientos", "Contratos no proporcionales");
                 Buscar(principal, noProporcional, 50002);
@@ -261,7 +264,7 @@ namespace MdlReaseguros.Tests
                 C<ToolStripButton>(forma, "toolBtnExclusionesRemover").PerformClick();
                 Assert.Equal(new[] { 50003 }, Consulta("select exclusionesid from sol_seguro_reaseguro_cedido_exclusiones where " + contrato).Rows.Cast<DataRow>().Select(r => (int)r[0]));
 
-                Escribir(security, security.Rows.Single(), "participacion", 100);
+                Ventanas.Escribir(security, security.Rows.Single(), "participacion", 100);
                 C<UltraTextEditor>(forma, "uteDescripcion").Text = "CUOTA PARTE VEHICULOS 2030 (MODIFICADO)";
                 Ventanas.Barra(forma, "Guardar");
                 Assert.Equal("Modificacion de contrato de Reaseguro exitoso", modales.Mensajes.Last());
@@ -399,7 +402,7 @@ namespace MdlReaseguros.Tests
                 AltaSecurity(principal, forma, 0, "comision_incendio", 22.5);
                 Ventanas.Barra(forma, "Guardar");
                 var security = Security(forma);
-                Escribir(security, security.Rows.Single(), "participacion", 100);
+                Ventanas.Escribir(security, security.Rows.Single(), "participacion", 100);
                 Ventanas.Barra(forma, "Guardar");
 
                 Assert.Equal(new[] { "Debe ingresar el porcentaje de comision", "Los porcentajes asignados no cubren el 100%", "Ingreso de contrato de Reaseguro exitoso" }, modales.Mensajes.Take(3));
@@ -428,7 +431,10 @@ namespace MdlReaseguros.Tests
                 C<UltraOptionSet>(forma, "uosPrimas").CheckedIndex = 1;
                 C<UltraMaskedEdit>(forma, "txtLimiteCuotaParte").Text = "1000000";
                 C<UltraMaskedEdit>(forma, "umeRetencion").Text = "35";
-                Fila(C<UltraGrid>(forma, "uwgRamosCubiertos"), "idRamo", 4, "limite", 1000000d, "descripcionLimite", "POR RIESGO");
+                var ramos = C<UltraGrid>(forma, "uwgRamosCubiertos");
+                Ventanas.Escribir(ramos, ramos.Rows.TemplateAddRow, "idRamo", 4);
+                Ventanas.Escribir(ramos, ramos.Rows.TemplateAddRow, "limite", 1000000);
+                Ventanas.Escribir(ramos, ramos.Rows.TemplateAddRow, "descripcionLimite", "POR RIESGO");
                 AltaSecurity(principal, forma, 4202, "participacion", 40, "comision_incendio", 25, "impuestos", 2);
                 AltaSecurity(principal, forma, 4203, "participacion", 20, "comision_incendio", 27.5);
                 var security = Security(forma);
@@ -436,7 +442,7 @@ namespace MdlReaseguros.Tests
                 Ventanas.Barra(forma, "Guardar");
                 foreach (var segunda in new[] { 60, 25 })
                 {
-                    Escribir(security, security.Rows[1], "participacion", segunda);
+                    Ventanas.Escribir(security, security.Rows[1], "participacion", segunda);
                     Ventanas.Barra(forma, "Guardar");
                 }
 
@@ -444,6 +450,7 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(new[] { "Sobre 100%:65:4202:40:25:2", "Sobre 100%:65:4203:25:27.5:0" }, Consulta("select c.tipo_participacion || ':' || c.cesion || ':' || s.id_reaseguradorafk || ':' || s.participacion || ':' || s.comision_incendio || ':' || coalesce(s.impuestos, 0) " +
                     "from sol_seguro_reaseguro_cedido c join sol_seguro_reaseguro_cedido_security s on (s.ciaidfk, s.ejerciciofk, s.id_reaseguro_cedidofk) = (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) " +
                     "where c.ejercicio = '2044' order by s.id_security").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+                Assert.Equal("4:1000000:POR RIESGO", Consulta("select ramoid || ':' || limite || ':' || descripcion_limite from sol_seguro_reaseguro_cedido_ramos where ejerciciofk = '2044'").Rows.Cast<DataRow>().Single()[0]);
             }
         }
 
@@ -457,16 +464,15 @@ namespace MdlReaseguros.Tests
                 Buscar(principal, forma, 1);
                 Ventanas.Barra(forma, "Modificar");
                 var security = Security(forma);
-                Ventanas.Controles<Button>(security).Single(b => b.Text == "Agregar fila").PerformClick();
-                Reaseguradora(principal, forma, security.Rows.Last(), 4202);
+                Reaseguradora(principal, forma, security.Rows.TemplateAddRow, 4202);
                 Reaseguradora(principal, forma, security.Rows.Single(r => Equals(r.Cells["id_reaseguradoraFK"].Value, 4201)), 4203);
-                Assert.Equal(new object[] { 4201, 4202, DBNull.Value }, security.Rows.Select(r => r.Cells["id_reaseguradoraFK"].Value));
+                Assert.Equal(new object[] { 4201, 4202 }, security.Rows.Select(r => r.Cells["id_reaseguradoraFK"].Value));
 
                 Ventanas.Barra(forma, "Limpiar");
                 Buscar(principal, forma, 1);
                 Ventanas.Barra(forma, "Eliminar");
                 Assert.Equal(new[] { "Esta Reaseguradora ya se encuentra participando en el contrato; Seleccione un registro valido",
-                    "Debe ingresar el porcentaje de participacion", "La Reaseguradora seleccionada tiene contratos asociados", "Esta Seguro que desea eliminar el contrato de reaseguro",
+                    "La Reaseguradora seleccionada tiene contratos asociados", "Esta Seguro que desea eliminar el contrato de reaseguro",
                     "Este contrato no se permite elimiar porque posee relaciones con polizas " }, modales.Mensajes);
                 Assert.Equal(2L, Consulta("select count(*) from sol_seguro_reaseguro_cedido_security where id_reaseguro_cedidofk = 1").Rows[0][0]);
             }

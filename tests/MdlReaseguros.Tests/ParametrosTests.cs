@@ -104,31 +104,33 @@ namespace MdlReaseguros.Tests
                 var ramos = Ventanas.Campo<UltraComboEditor>(forma, "uceRamos");
                 var aceptar = Ventanas.Campo<Button>(forma, "btnAceptar");
                 var grid = Ventanas.Campo<UltraGrid>(forma, "uwgTipoLimite");
-                Func<object> enBase = () => Sql("select string_agg(descripcion, '|' order by id_tipo_limite) from sol_seguro_reaseguro_cedido_tipolimite where id_ramo = 1").Rows[0][0];
+                Func<object> enBase = () => Sql("select string_agg(descripcion, '|' order by id_tipo_limite) from sol_seguro_reaseguro_cedido_tipolimite where id_ramo = 2").Rows[0][0];
 
                 Ventanas.Barra(forma, "Nuevo");
                 aceptar.PerformClick();
                 Assert.Equal(new[] { "Seleccione un Ramo" }, m.Mensajes);
 
-                ramos.Value = 1;
+                // lo escrito en la fila de alta queda en la grilla con un clic en otra fila
+                ramos.Value = 2;
                 aceptar.PerformClick();
-                Assert.Equal(new[] { "POR RIESGO", "POR EVENTO", "POR POLIZA" }, Columna(grid, "DESCRIPCION"));
-                grid.DisplayLayout.Bands[0].AddNew().Cells["DESCRIPCION"].Value = "POR UBICACION";
+                Ventanas.Escribir(grid, grid.Rows.TemplateAddRow, "DESCRIPCION", "POR SINIESTRO");
+                Ventanas.Clic(grid, Fila(grid, "DESCRIPCION", "POR VEHICULO"), "DESCRIPCION");
+                Ventanas.Escribir(grid, grid.Rows.TemplateAddRow, "DESCRIPCION", "POR FLOTA");
                 Ventanas.Barra(forma, "Guardar");
-                Assert.Equal("POR RIESGO|POR EVENTO|POR POLIZA|POR UBICACION", enBase());
+                Assert.Equal("POR VEHICULO|POR SINIESTRO|POR FLOTA", enBase());
 
                 Ventanas.Barra(forma, "Limpiar");
                 Ventanas.Barra(forma, "Modificar");
-                ramos.Value = 1;
+                ramos.Value = 2;
                 aceptar.PerformClick();
-                Fila(grid, "DESCRIPCION", "POR UBICACION").Cells["DESCRIPCION"].Value = "POR UBICACION Y PISO";
+                Ventanas.Escribir(grid, Fila(grid, "DESCRIPCION", "POR FLOTA"), "DESCRIPCION", "POR FLOTA Y CARGA");
                 Ventanas.Barra(forma, "Guardar");
-                Assert.Equal("POR RIESGO|POR EVENTO|POR POLIZA|POR UBICACION Y PISO", enBase());
+                Assert.Equal("POR VEHICULO|POR SINIESTRO|POR FLOTA Y CARGA", enBase());
 
-                Fila(grid, "DESCRIPCION", "POR UBICACION Y PISO").Selected = true;
+                Fila(grid, "DESCRIPCION", "POR FLOTA Y CARGA").Selected = true;
                 Ventanas.Barra(forma, "Eliminar");
-                Assert.Equal(new[] { "POR RIESGO", "POR EVENTO", "POR POLIZA" }, Columna(grid, "DESCRIPCION"));
-                Assert.Equal("POR RIESGO|POR EVENTO|POR POLIZA", enBase());
+                Assert.Equal(new[] { "POR VEHICULO", "POR SINIESTRO" }, Columna(grid, "DESCRIPCION"));
+                Assert.Equal("POR VEHICULO|POR SINIESTRO", enBase());
                 Assert.Equal(new[] { "Seleccione un Ramo", "Ingreso exitoso", "Seguro desea borrar los elementos ingresados?",
                     "Modificacion exitoso", "Seguro desea eliminar el registro?" }, m.Mensajes);
             }

@@ -53,6 +53,18 @@ namespace MdlReaseguros.Tests
             Llamar(vista, "OnMouseClick", raton);
         }
 
+        // Escribe en una celda como el usuario: un clic en ella y el texto, por la edición de la grilla misma (una celda de solo lectura no se deja).
+        public static void Escribir(UltraGrid grilla, UltraGridRow fila, string columna, object valor)
+        {
+            var vista = Controles<DataGridView>(grilla).Single();
+            Clic(grilla, fila, columna);
+            // un clic en la celda que ya era la actual la deja en edición
+            Xunit.Assert.True(vista.IsCurrentCellInEditMode || vista.BeginEdit(true), columna + " no se deja editar");
+            vista.EditingControl.Text = System.Convert.ToString(valor);
+            vista.NotifyCurrentCellDirty(true);
+            Xunit.Assert.True(vista.EndEdit());
+        }
+
         // Un clic en la casilla "check" de cada fila con esos códigos.
         public static void Marcar(UltraGrid grilla, string columna, params int[] codigos)
         {
