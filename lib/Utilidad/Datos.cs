@@ -35,8 +35,9 @@ namespace Utilidad
         {
             var band = grilla.DisplayLayout.Bands[banda];
             band.Override.AllowUpdate = DefaultableBoolean.True;
-            if (bloquear || band.Override.AllowAddNew != AllowAddNew.FixedAddRowOnTop && band.Override.AllowAddNew != AllowAddNew.TemplateOnTop)
-                band.Override.AllowAddNew = bloquear ? AllowAddNew.No : AllowAddNew.Yes;
+            if (bloquear) band.Override.AllowAddNew = AllowAddNew.No;
+            else if (band.Override.AllowAddNew != AllowAddNew.FixedAddRowOnTop && band.Override.AllowAddNew != AllowAddNew.TemplateOnTop)
+                band.Override.AllowAddNew = AllowAddNew.Yes;
             band.Override.AllowDelete = bloquear ? DefaultableBoolean.False : DefaultableBoolean.True;
         }
     }
