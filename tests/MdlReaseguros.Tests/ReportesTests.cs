@@ -214,7 +214,7 @@ namespace MdlReaseguros.Tests
                 Assert.Contains(lineas, l => l.Contains("ASEGURADORA DEL SUR S.A.") && l.Contains(0.3m.ToString("p2")));
                 Assert.Contains(new[] { "Detail", "1", "BODEGA DE EXPORTACION", N2(250000), N2(1250), N2(375) }, lineas);
                 // prima 2000 x 30 % = 600; SIB 3,5 % = 21; derecho 9 x 30 % = 2,70; IVA 12 % de 623,70 = 74,84
-                Assert.Contains(new[] { "ReportFooter", "Prima cedida", N2(600), "Contribución SIB", N2(21), "Derecho de emisión", N2(2.7m), "IVA", N2(74.844m), "Total a pagar", N2(698.544m) }, lineas);
+                Assert.Contains(new[] { "ReportFooter", "Total", N2(400000), N2(2000), N2(600), "Prima cedida", N2(600), "Contribución SIB", N2(21), "Derecho de emisión", N2(2.7m), "IVA", N2(74.844m), "Total a pagar", N2(698.544m) }, lineas);
             }
         }
 

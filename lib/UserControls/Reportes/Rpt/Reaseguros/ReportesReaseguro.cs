@@ -12,14 +12,14 @@ namespace UserControls.Reportes.Rpt.Reaseguros
 
         public static XRLabel Campo(string campo, string formato = null)
         {
-            var l = new XRLabel { TextFormatString = formato };
+            var l = new XRLabel { TextFormatString = formato == null ? null : "{0:" + formato + "}" };
             l.DataBindings.Add("Text", null, campo);
             return l;
         }
 
         public static XRLabel Expresion(string expresion, string formato = null)
         {
-            var l = new XRLabel { TextFormatString = formato };
+            var l = new XRLabel { TextFormatString = formato == null ? null : "{0:" + formato + "}" };
             l.ExpressionBindings.Add(new ExpressionBinding("Text", expresion));
             return l;
         }
@@ -95,13 +95,14 @@ namespace UserControls.Reportes.Rpt.Reaseguros
             var items = new DetailReportBand { DataMember = "Items" };
             const string prima = "sumSum([prima]) * [Parameters.participacion]";
             const string cargos = prima + " + " + prima + " * [Parameters.sib] / 100 + [Parameters.derechoEmision] * [Parameters.participacion]";
+            var pieItems = new ReportFooterBand();
             RptPiezas.Columnas(items, new ReportHeaderBand(), "Ítem|secuencia;Descripción|descripcion;Valor asegurado|valor|n2;Prima|prima|n2;" +
-                "Prima coasegurador|=[prima] * [Parameters.participacion]|n2", new ReportFooterBand());
-            items.Bands.Add(RptPiezas.Banda(new ReportFooterBand(), RptPiezas.Texto("Prima cedida"), RptPiezas.Expresion(prima, "n2"),
+                "Prima coasegurador|=[prima] * [Parameters.participacion]|n2", pieItems);
+            RptPiezas.Banda(pieItems, RptPiezas.Texto("Prima cedida"), RptPiezas.Expresion(prima, "n2"),
                 RptPiezas.Texto("Contribución SIB"), RptPiezas.Expresion(prima + " * [Parameters.sib] / 100", "n2"),
                 RptPiezas.Texto("Derecho de emisión"), RptPiezas.Expresion("[Parameters.derechoEmision] * [Parameters.participacion]", "n2"),
                 RptPiezas.Texto("IVA"), RptPiezas.Expresion("(" + cargos + ") * [Parameters.iva] / 100", "n2"),
-                RptPiezas.Texto("Total a pagar"), RptPiezas.Expresion(cargos + " + (" + cargos + ") * [Parameters.iva] / 100", "n2")));
+                RptPiezas.Texto("Total a pagar"), RptPiezas.Expresion(cargos + " + (" + cargos + ") * [Parameters.iva] / 100", "n2"));
             Bands.Add(items);
         }
     }
