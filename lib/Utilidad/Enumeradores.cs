@@ -22,11 +22,11 @@ namespace Utilidad
         }
 
         // Las piezas de frmContratos (de varias versiones) llaman al mismo estado de distintas maneras: los sinónimos
-        // valen lo mismo (Ingresar = Agregar, contrato nuevo; MODIFICACION = Modificar; Consultar/CONSULTAR/Ver = Edicion).
+        // valen lo mismo (Ingresar = NUEVO = Agregar, contrato nuevo; MODIFICACION = Modificar; Consultar/CONSULTAR/Ver = Edicion).
         public enum AccionFormulario
         {
-            Inicio, Insert, Agregar, AGREGAR, Nuevo, NUEVO, Modificar, MODIFICAR, Edicion, LEYENDO,
-            Ingresar = Agregar, MODIFICACION = Modificar, Consultar = Edicion, CONSULTAR = Edicion, Ver = Edicion
+            Inicio, Insert, Agregar, AGREGAR, Nuevo, Modificar, MODIFICAR, Edicion, LEYENDO,
+            Ingresar = Agregar, NUEVO = Agregar, MODIFICACION = Modificar, Consultar = Edicion, CONSULTAR = Edicion, Ver = Edicion
         }
 
         // Tipos de contrato por su código (el de id_facultativo de un movimiento y el de tipoContrato de la participación):
