@@ -146,8 +146,7 @@ namespace MdlReaseguros.Movimientos.Dialogos
                 umeTasaMaxima.Text = ProTasaMaxima.ToString();
                 umeTasaMinima.Text = ProTasaMinima.ToString();
                 umeTasaUnica.Text = ProTasaUnica.ToString();
-                if (ProTasaUnica > 0)
-                    uceTasaUnica.Checked = true;
+                uceTasaUnica.Checked = ProTasaUnica > 0;
 
                 ucePagoPrima.Checked = ProPagoPrima;
                 var val = int.Parse(ProNivel.ToString());
