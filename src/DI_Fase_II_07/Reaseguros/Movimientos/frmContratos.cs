@@ -172,7 +172,8 @@ namespace MdlReaseguros.Movimientos
                 if (!bool.Parse(dr["general"].ToString()))
                 {
                     foreach (DataRow dr1 in dt.Rows)
-                        if (int.Parse(dr["exclusionesId"].ToString()) == int.Parse(dr1["exclusionesId"].ToString()))
+                        if (int.Parse(dr["exclusionesId"].ToString()) == int.Parse(dr1["exclusionesId"].ToString())
+                            && dr["ramo"].ToString().Trim() == dr1["ramo"].ToString().Trim())
                             addRow = false;
                     switch (addRow)
                     {
