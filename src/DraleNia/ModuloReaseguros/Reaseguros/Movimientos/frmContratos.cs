@@ -258,15 +258,12 @@ namespace MdlReaseguros.Movimientos
                 if(_tipoReaseguro != "NO PROPORCIONAL")
                 cbToolTipoParticipacion.Text = "Sobre Cesion";
             }
-            else
+            if (DateTime.Parse(UdteVigenteDesde.Value.ToString()) == DateTime.Parse(UdteVigenteHasta.Value.ToString())
+                || DateTime.Parse(UdteVigenteDesde.Value.ToString()) > DateTime.Parse(UdteVigenteHasta.Value.ToString()))
             {
-                if (DateTime.Parse(UdteVigenteDesde.Value.ToString()) == DateTime.Parse(UdteVigenteHasta.Value.ToString())
-                    || DateTime.Parse(UdteVigenteDesde.Value.ToString()) > DateTime.Parse(UdteVigenteHasta.Value.ToString()))
-                {
-                    MessageBox.Show("Debe seleccionar una fecha correcta para el contrato", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    UdteVigenteHasta.Focus();
-                    return false;
-                }
+                MessageBox.Show("Debe seleccionar una fecha correcta para el contrato", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                UdteVigenteHasta.Focus();
+                return false;
             }
 
 
@@ -415,7 +412,7 @@ namespace MdlReaseguros.Movimientos
         private void uceRamos_ValueChanged(object sender, EventArgs e)
         {
             int ramo;
-            if (!int.TryParse(uceRamos.Value.ToString(), out ramo))
+            if (!int.TryParse(Convert.ToString(uceRamos.Value), out ramo))
             {
                 MessageBox.Show("El ramo seleccionado no es valido", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 uceRamos.Focus();    
