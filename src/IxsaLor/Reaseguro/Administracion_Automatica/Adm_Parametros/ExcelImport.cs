@@ -81,6 +81,8 @@ namespace MdlReaseguros.Parametros
             int intMinColumn = int.MaxValue;
             int intMaxColumn = int.MinValue;
 
+            if (internalWorkBook == null) return null;
+
             foreach (WorksheetRow itemRow in internalWorkBook.Worksheets[0].Rows)
             {
                 foreach (Infragistics.Documents.Excel.WorksheetCell cell in itemRow.Cells)
@@ -103,7 +105,7 @@ namespace MdlReaseguros.Parametros
 
             for (int intColumn = intMinColumn; intColumn <= intMaxColumn; intColumn++)
             {
-                dataColumn = new System.Data.DataColumn(internalWorkBook.Worksheets[0].Rows[intMinRow].Cells[intColumn].Value.ToString());
+                dataColumn = new System.Data.DataColumn(Convert.ToString(internalWorkBook.Worksheets[0].Rows[intMinRow].Cells[intColumn].Value));
                 dataTable.Columns.Add(dataColumn);
             }
             for (int intRow = intMinRow + 1; intRow <= intMaxRow; intRow++)
