@@ -79,7 +79,7 @@ namespace MdlReaseguros
             {
                 // El último siniestro pagado: su contrato, el pago (todas las participaciones) y lo cedido (sin la retención).
                 var datos = cn.EjecutaString("select c.vigencia_desde, c.vigencia_hasta, c.tipo_contratofk, m.ejercicio_reaseguro, " +
-                    "m.id_reaseguro_cedido, sum(m.monto) as pago, sum(m.monto) filter (where m.id_reasegurador <> 4162) as cedido " +
+                    "m.id_reaseguro_cedido, sum(m.monto) as pago, coalesce(sum(m.monto) filter (where m.id_reasegurador <> 4162), 0) as cedido " +
                     "from sol_seguro_reaseguro_cedido_movimiento m join sol_seguro_reaseguro_cedido c on (c.ciaid, c.ejercicio, c.id_reaseguro_cedido) " +
                     "= (m.ciaid, m.ejercicio_reaseguro, m.id_reaseguro_cedido) where m.ciaid = '" + acceso.Empresa + "' and m.num_reclamo is not null " +
                     "group by m.num_reclamo, c.vigencia_desde, c.vigencia_hasta, c.tipo_contratofk, m.ejercicio_reaseguro, m.id_reaseguro_cedido " +
