@@ -50,7 +50,9 @@ namespace MdlReaseguros.Movimientos
                 primaNetaNueva = primaNetaNueva + mov.valor_prima_neta;
 
                 if (tipo != "CESION") continue;
-                var cd = _dtDiferenciaDetalle.Select(string.Format("idTipoContrato = {0} AND idReasegurador = {1}", (int)contratato, mov.id_reasegurador));
+                var filtroDetalle = string.Format("idTipoContrato = {0} AND idReasegurador = {1}", (int)contratato, mov.id_reasegurador);
+                var cd = dtDiferencia.Select(filtroDetalle);
+                if (cd.Length == 0) cd = _dtDiferenciaDetalle.Select(filtroDetalle);
                 if (cd.Length == 0)
                 {
                     var dr = dtDiferencia.NewRow();
