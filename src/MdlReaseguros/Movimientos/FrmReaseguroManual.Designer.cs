@@ -155,7 +155,7 @@ namespace MdlReaseguros.Movimientos
             var aux_prima = Math.Round(primaNeta, 2);
             var aux_primaTotal = primaCalculadaTotal + primaColon;
 
-            var dif_prima = Math.Round(aux_prima - Math.Round(aux_primaTotal.Value, 2));
+            var dif_prima = Math.Round(aux_prima - Math.Round(aux_primaTotal.Value, 2), 2);
 
             if (Math.Abs(dif_prima) > 0.01 && (!_primaAnticipada))
             {
