@@ -53,6 +53,11 @@ namespace MdlReaseguros.Parametros
                 MessageBox.Show("Debe seleccinoar una Reaseguradora de la Lista", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            if (Convert.ToString(uteCodigoEntidad.Value) == "")
+            {
+                MessageBox.Show("Debe seleccinoar una Reaseguradora de la Lista", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             var ds = new DataSet();
             DataTable tabla = MetCrearDataTableReaseguradoraEliminar();
             DataRow row = tabla.NewRow();
@@ -83,6 +88,11 @@ namespace MdlReaseguros.Parametros
             if (AccionVar == AccionEnum.Modificar)
             {
                 //Modificar
+                if (Convert.ToString(uteCodigoEntidad.Value) == "")
+                {
+                    MessageBox.Show("Debe seleccinoar una Reaseguradora de la Lista", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 DataTable tabla = MetCrearDataTableReaseguradoraModificar();
 
                 DataRow row = tabla.NewRow();
