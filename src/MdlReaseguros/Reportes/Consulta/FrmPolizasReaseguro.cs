@@ -134,6 +134,7 @@ namespace MdlReaseguros.Reportes.Consulta
             }
             catch (Exception ex)
             {
+                OcultarSplash();
                 MessageBox.Show("Ocurrio un error " + "\n" + ex.Message, "Administrador", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 return;
