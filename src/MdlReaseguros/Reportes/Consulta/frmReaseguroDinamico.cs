@@ -86,7 +86,7 @@ namespace MdlReaseguros.Reportes.Consulta
 
         private void btnConsultar_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(dtpDesde.Value.ToString()) || string.IsNullOrEmpty(dtpHasta.Value.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(dtpDesde.Value)) || string.IsNullOrEmpty(Convert.ToString(dtpHasta.Value)))
             {
                 MessageBox.Show("Ingrese parametros de fecha para la consulta", "Mensaje del Sistema",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -279,7 +279,7 @@ namespace MdlReaseguros.Reportes.Consulta
                 {
                     case "xlsx":
                         objProcess.FileName = "EXCEL.EXE";
-                        objProcess.Arguments = fileName;
+                        objProcess.Arguments = "\"" + fileName + "\"";
                         Process.Start(objProcess);
                         break;
                     case "pdf":
