@@ -1130,7 +1130,7 @@ namespace MdlReaseguros.UC
             this.colvalor_comision1.OptionsColumn.AllowEdit = false;
             this.colvalor_comision1.OptionsColumn.ReadOnly = true;
             this.colvalor_comision1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "valor_comision1", "{0:C2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "valor_comision_incendio", "{0:C2}")});
             this.colvalor_comision1.Visible = true;
             this.colvalor_comision1.Width = 84;
             // 
@@ -1163,7 +1163,7 @@ namespace MdlReaseguros.UC
             this.colvalor_comision2.OptionsColumn.AllowEdit = false;
             this.colvalor_comision2.OptionsColumn.ReadOnly = true;
             this.colvalor_comision2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "valor_comision2", "{0:C2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "valor_comision_terremoto", "{0:C2}")});
             this.colvalor_comision2.Visible = true;
             this.colvalor_comision2.Width = 81;
             // 
