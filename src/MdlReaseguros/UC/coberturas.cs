@@ -208,7 +208,7 @@ namespace MdlReaseguros.UC
                 switch (tipo)
                 {
                     case (int)Utilidad.Enumeradores.TipoProporcional.Facultativos:
-                        participantes = _reaseguro.Coberturas.Where(r => r.id_facultativo == null || (r.id_facultativo == 0 && r.coberturaId == coberturaId)).ToList();
+                        participantes = _reaseguro.Coberturas.Where(r => (r.id_facultativo == null || r.id_facultativo == 0) && r.coberturaId == coberturaId).ToList();
                         break;
                     default:
                         participantes = _reaseguro.Coberturas.Where(r => r.id_facultativo == _tipoContrato && r.coberturaId == coberturaId).ToList();
