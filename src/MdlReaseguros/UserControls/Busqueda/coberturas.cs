@@ -181,7 +181,7 @@ namespace MdlReaseguros.UC
             switch(_tipoContrato)
             {
                 case (int)TipoProporcional.CuotaParteProporcional:
-                    r = r.Where(a => a.id_facultativo == 0).ToList();
+                    r = r.Where(a => a.id_facultativo == 0 || a.id_facultativo == null).ToList();
                     break;
                 default:
                     r = r.Where(a => a.id_facultativo == _tipoContrato).ToList();
@@ -310,8 +310,9 @@ namespace MdlReaseguros.UC
             }
             else
             {
+                if (data == null) return;
                 var sumaParticipacion = data.Sum(c => c.participacion);
-                if (sumaParticipacion > 100)
+                if (sumaParticipacion >= 100)
                 {
                     MessageBox.Show(
                         "La distribución actual cubre el 100%,\npara agregar un nuevo reasegurador cambie los porcentajes",
