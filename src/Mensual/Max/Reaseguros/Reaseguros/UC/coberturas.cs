@@ -98,6 +98,7 @@ namespace MdlReaseguros.UC
                     c => c.id_reasegurador == row.id_reasegurador
                     && c.coberturaId == _secuencia
                     && c.id_facultativo == _tipoContrato) ?? new SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_COBERTURAS();
+                current.id_facultativo = _tipoContrato;
             }
 
             current.ciaId = _reaseguro.Poliza.ciaId;
