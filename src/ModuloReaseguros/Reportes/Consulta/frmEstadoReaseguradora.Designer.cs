@@ -107,6 +107,10 @@ namespace MdlReaseguros.Reportes.Consulta
 				MessageBox.Show("Escoja una o varias Reaseguradoras", "Mensaje Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				ugReasegurador.Focus();
 			}
+			else if (uceAnio.Value == null || uceMes.Value == null)
+			{
+				MessageBox.Show("Escoja el año y el periodo de consulta", "Mensaje Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
 			else
 			{
 				Cursor.Current = Cursors.WaitCursor;
