@@ -319,7 +319,7 @@ namespace MdlReaseguros.Movimientos
                             antiguaLeyendaAsiento = string.Format("Asiento Reverso Facultativo No. Póliza {0} Fecha : {1:dd/MM/yyyy}", _reaseguro.Poliza.codigo_poliza, dtpFechaAsiento.DateTime);
                             break;
                     }
-                    codigoAsiento = codigoAsiento.Replace(antiguoAsientoCodigo, nuevoAsientoCodigo);
+                    codigoAsiento = antiguoAsientoCodigo.Length > 0 ? codigoAsiento.Replace(antiguoAsientoCodigo, nuevoAsientoCodigo) : codigoAsiento;
                     fila["codigoAsiento"] = codigoAsiento;
                     fila["detalle"] = antiguaLeyendaAsiento;
                     if (decimal.Parse(fila["debe"].ToString()) > 0)
