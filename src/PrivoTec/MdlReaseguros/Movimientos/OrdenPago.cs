@@ -218,6 +218,9 @@ namespace MdlReaseguros.Movimientos
                 {                
                     BloquearBotones(true, false, false, true, true, true, true, false);                
                     mensaje("Listo para modificar");
+                    dtp_fecreg.ReadOnly = false;
+                    txt_monto.ReadOnly = false;
+                    txt_obs.ReadOnly = false;
                                     
                     chk_afectsald.Enabled = false;
                     chk_anul.Enabled = false;
@@ -308,6 +311,8 @@ namespace MdlReaseguros.Movimientos
                 txt_monto.ReadOnly = true;
                 chk_anul.Checked = false;
                 chk_afectsald.Checked = false;
+                ultraGroupBox2.Enabled = true;
+                CboMod.Enabled = true;
                 txt_codigo.Text = "AUTOMATICO";
                 txt_codigo.Tag = "CONSECUTIVO";                
             }
