@@ -24,9 +24,9 @@ namespace MdlReaseguros.Movimientos
         private void EliminaReaseguroFacultativo(SOL_SEGURO_REASEGURO_CEDIDO cedido, CancelEventArgs e)
         {
             var movimientosFacultativos = from c in _reaseguro.Reaseguros
-                                          where c.id_facultativo == 0 && c.id_reasegurador == 4162
-                                          where c.id_facultativo == 55
-                                          where c.id_facultativo == 56
+                                          where (c.id_facultativo == 0 && c.id_reasegurador == 4162)
+                                             || c.id_facultativo == 55
+                                             || c.id_facultativo == 56
                                           select c;
             var ajuste = movimientosFacultativos.Select(reaseguro => new SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO_AJUSTE
             {
