@@ -147,7 +147,7 @@ namespace MdlReaseguros.Movimientos
                 List<SOL_SEGURO_POLIZAS_COASEGUROS> cias = _reaseguro.PolCoaseguros.Where(c=> c.tipoContrato=="CC").ToList();
                 if (_reaseguro.Reaseguros.Count(c => c.id_facultativo == idCoaseguro)> 0 || _reaseguro.Coberturas.Count(c => c.id_facultativo == idCoaseguro) > 0 )
                 {
-                    foreach (SOL_SEGURO_POLIZAS_COASEGUROS coaseguro in _reaseguro.PolCoaseguros)
+                    foreach (SOL_SEGURO_POLIZAS_COASEGUROS coaseguro in cias)
                     {
                         double? valorAsegurado = 0;
                         double? valorPrima = 0;
