@@ -54,6 +54,7 @@ namespace MdlReaseguros.Movimientos.Dialogos
             primaCedida = _reaseguros.Sum(c => c.valor_prima_neta);
             if (_suma == 0) pp = (primaCedida / _prima) * 100;
             else pp = (sumaCedida / _suma) * 100;
+            if (!pp.HasValue || double.IsNaN(pp.Value) || double.IsInfinity(pp.Value)) pp = 0d;
             txtParticipacion.ValueChanged -= new System.EventHandler(this.txtParticipacion_ValueChanged);
             txtParticipacion.Value = decimal.Round((decimal)pp.Value, 2, MidpointRounding.AwayFromZero);
             txtParticipacion.ValueChanged += new System.EventHandler(this.txtParticipacion_ValueChanged);
