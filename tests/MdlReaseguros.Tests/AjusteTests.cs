@@ -155,9 +155,8 @@ namespace MdlReaseguros.Tests
             {
                 var forma = Abrir(principal);
                 Buscar(forma, 70002);
+                // la prima del facultativo sube: Guardar genera su asiento de ajuste sin pulsar su botón
                 CambiarFacultativo(forma, 40);
-                Pagina(forma, "tpAsientosContables");
-                Campo<Button>(forma, "btnAsientoFac").PerformClick();
                 using (var m = new Modales())
                 {
                     Ventanas.Barra(forma, "Guardar");

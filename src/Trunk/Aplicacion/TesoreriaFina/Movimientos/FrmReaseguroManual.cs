@@ -21,21 +21,21 @@ namespace MdlReaseguros.Movimientos
             if (rows.Length != 0)
             {
                 decimal primaDif = rows.Sum(row => decimal.Parse(row["primaDif"].ToString()));
-                if (primaDif>0 && _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.CUOTAPARTE)).Length == 0)
+                if (primaDif != 0 && _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.CUOTAPARTE)).Length == 0)
                     GeneraAsientoAjusteCuotaParte();
             }
             rows = _dtDiferencia.Select(string.Format("tipoContrato='{0}'", Enumeradores.TipoProporcional.COASEGURO));
             if (rows.Length != 0)
             {
                 decimal primaDif = rows.Sum(row => decimal.Parse(row["primaDif"].ToString()));
-                if (primaDif > 0 && _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.COASEGURO)).Length == 0)
+                if (primaDif != 0 && _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.COASEGURO)).Length == 0)
                     GeneraAsientoAjusteCoaseguro();
             }
             rows = _dtDiferencia.Select(string.Format("tipoContrato='{0}'", Enumeradores.TipoProporcional.FACULTATIVO));
             if (rows.Length != 0)
             {
                 decimal primaDif = rows.Sum(row => decimal.Parse(row["primaDif"].ToString()));
-                if (primaDif > 0 && _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.FACULTATIVO)).Length == 0)
+                if (primaDif != 0 && _dtAsientos.Select(string.Format("tipo = '{0}'", Enumeradores.TipoProporcional.FACULTATIVO)).Length == 0)
                     GeneraAsientoAjusteFacultativo(rows);
             }
 
