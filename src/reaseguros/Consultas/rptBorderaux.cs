@@ -65,6 +65,8 @@ namespace MdlReaseguros.Reportes.Consulta
             {
                 MostrarSplash(this);
 
+                ugRamos.UpdateData();
+
                 if (udteDesde.DateTime.CompareTo(udteHasta.DateTime) > 0)
                 {
                     MessageBox.Show("La fecha desde debe ser menor que la fecha hasta", "Mensaje del Sistema",
