@@ -41,9 +41,9 @@ namespace MdlReaseguros.Movimientos.Dialogos
             dgvFacultativo.EndEdit();
             foreach (var par in _reaseguro.PolFacultativo.Zip(_colocaciones.Rows.Cast<DataRow>(), (f, r) => new { f, r }))
             {
-                par.f.participacion = par.r.Field<double>("Participacion");
-                par.f.tasa = par.r.Field<double>("Tasa");
-                par.f.comision = par.r.Field<double>("Comision");
+                par.f.participacion = par.r.Field<double?>("Participacion") ?? 0;
+                par.f.tasa = par.r.Field<double?>("Tasa") ?? 0;
+                par.f.comision = par.r.Field<double?>("Comision") ?? 0;
             }
             Selecciono = true;
             Close();
