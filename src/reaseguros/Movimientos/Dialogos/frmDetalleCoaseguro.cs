@@ -98,6 +98,8 @@ namespace MdlReaseguros.Movimientos.Dialogos
 						return;
 					}
 
+					txtCoasegurador.Tag = idReasegurador;
+					txtCoasegurador.Text = NomReaseguradora;
 					_reaseguro.Accion = Utilidad.Enumeradores.Acciones.COASEGURO;
 					_reaseguro.IdReasegurador = idReasegurador;
 					_reaseguro.Observers = new System.Collections.Generic.List<IObserver>();
