@@ -164,6 +164,14 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(new[] { "1:3000000:500000", "2:6000000:3500000" }, Filas(noProporcional, "uwgCapasOperativas", "num_capas", "limite", "prioridad"));
                 Assert.Equal(9000000d, Convert.ToDouble(C<UltraMaskedEdit>(noProporcional, "umeLimiteNoProporcional").Text));
                 Assert.Equal("4", C<UltraTextEditor>(noProporcional, "uteInstalamentos").Text);
+
+                // en Modificar: la capa 2 guardada se quita y la que se agrega toma su número tras la capa 1
+                Ventanas.Barra(noProporcional, "Modificar");
+                C<UltraGrid>(noProporcional, "uwgCapasOperativas").Rows[1].Selected = true;
+                C<ToolStripButton>(noProporcional, "toolBtnCapasRemover").PerformClick();
+                using (new Modales().Al(Capa("4000000", null)))
+                    C<ToolStripButton>(noProporcional, "toolBtnCapasAgregar").PerformClick();
+                Assert.Equal(new[] { "1:3000000:500000", "2:4000000:3500000" }, Filas(noProporcional, "uwgCapasOperativas", "num_capas", "limite", "prioridad"));
             }
         }
 

@@ -18,16 +18,18 @@ namespace MdlReaseguros.Movimientos
             {
                 DlgCapasOperativas nuevaCapa = new DlgCapasOperativas();
                 DataTable datosCapas = (DataTable)uwgCapasOperativas.DataSource;
-                int numRegistros = datosCapas.Rows.Count;
+                DataRow[] filasActuales = datosCapas.Select(null, "num_capas", DataViewRowState.CurrentRows);
+                int numRegistros = filasActuales.Length;
+                int numCapa = numRegistros > 0 ? Convert.ToInt32(filasActuales[numRegistros - 1]["num_capas"]) + 1 : 1;
                 if (numRegistros > 0)
-                    nuevaCapa.ProPrioridad=Double.Parse(datosCapas.Rows[numRegistros-1]["limite"].ToString())+ Double.Parse(datosCapas.Rows[numRegistros - 1]["prioridad"].ToString());
-                nuevaCapa.ProNumeroCapas = numRegistros+1;
+                    nuevaCapa.ProPrioridad=Double.Parse(filasActuales[numRegistros-1]["limite"].ToString())+ Double.Parse(filasActuales[numRegistros - 1]["prioridad"].ToString());
+                nuevaCapa.ProNumeroCapas = numCapa;
                 nuevaCapa.ShowDialog();
                 if (nuevaCapa.DialogResult == DialogResult.OK)
                 {
                     DataRow unaFila = datosCapas.NewRow();
                     unaFila["id_capas"] = -(datosCapas.Rows.Count + 1);
-                    unaFila["num_capas"] = (datosCapas.Rows.Count + 1);
+                    unaFila["num_capas"] = numCapa;
                     unaFila["limite"] = nuevaCapa.ProLimite;
                     unaFila["prioridad"] = nuevaCapa.ProPrioridad;
                     unaFila["mindep"] = nuevaCapa.ProMindep;
