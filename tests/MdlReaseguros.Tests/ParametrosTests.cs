@@ -118,6 +118,8 @@ namespace MdlReaseguros.Tests
                 Ventanas.Escribir(grid, grid.Rows.TemplateAddRow, "DESCRIPCION", "POR FLOTA");
                 Ventanas.Barra(forma, "Guardar");
                 Assert.Equal("POR VEHICULO|POR SINIESTRO|POR FLOTA", enBase());
+                Ventanas.Barra(forma, "Guardar");
+                Assert.Equal("POR VEHICULO|POR SINIESTRO|POR FLOTA", enBase());
 
                 Ventanas.Barra(forma, "Limpiar");
                 Ventanas.Barra(forma, "Modificar");

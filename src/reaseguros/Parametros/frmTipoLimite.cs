@@ -170,7 +170,9 @@ namespace MdlReaseguros.Parametros
         {
             uwgTipoLimite.UpdateData();
             DataSet proGuardar = new DataSet();
-            DataTable proData = ((DataTable)uwgTipoLimite.DataSource).Copy();
+            DataTable proSource = uwgTipoLimite.DataSource as DataTable;
+            if (proSource == null) return;
+            DataTable proData = proSource.Copy();
             DataTable proDataTable = metCrearDataTable();
             int proNumero = 0;
             bool proEstado = false;
@@ -203,6 +205,7 @@ namespace MdlReaseguros.Parametros
                 try
                 {
                     Transaction.Invoke(proGuardar);
+                    proSource.AcceptChanges();
                     if (accion == Utilidad.Enumeradores.AccionFormulario.AGREGAR)
                         MessageBox.Show("Ingreso exitoso", "Informacion...", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else if (accion == Utilidad.Enumeradores.AccionFormulario.MODIFICAR)
@@ -232,6 +235,7 @@ namespace MdlReaseguros.Parametros
                         DataTable DTelim = metCrearDataTable();
                         foreach (UltraGridRow Fila in uwgTipoLimite.Selected.Rows)
                         {
+                            if (Fila.Cells[0].Value is DBNull) continue;
                             if ((int)Fila.Cells[0].Value == -1) return;
                             int.TryParse(Fila.Cells[0].Value.ToString().Trim(), out proNumero);
                             string proTexto = Fila.Cells[2].Value.ToString().Trim();
@@ -258,9 +262,8 @@ namespace MdlReaseguros.Parametros
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show("Error al eliminar registros", "Error...", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         mensaje(ex.Message);
-                        mensaje("Registros Eliminados");
-                        uwgTipoLimite.DeleteSelectedRows();
                     }
                 }
             }
