@@ -133,7 +133,7 @@ namespace MdlReaseguros.UC
             txtCtrPrima.ValueChanged -= txtCtrPrima_ValueChanged;
             txtCtrMonto.ValueChanged -= txtCtrMonto_ValueChanged;
             txtCtrMonto.Value = montoRiesgo * porcentaje;
-            txtCtrPrima.Value = PrimaNetaRiesgo * porcentaje;
+            txtCtrPrima.Value = montoRiesgo == 0 ? PrimaNetaRiesgo : PrimaNetaRiesgo * porcentaje;
             txtCtrPrima.ValueChanged += txtCtrPrima_ValueChanged;
             txtCtrMonto.ValueChanged += txtCtrMonto_ValueChanged;
         }
