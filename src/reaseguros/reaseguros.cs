@@ -50,7 +50,7 @@ namespace MdlReaseguros.UC
             if (th == 0)
             {
                 th = Convert.ToDouble(gvParticipantes.Columns["valor_prima_neta"].SummaryItem.SummaryValue);
-                porcentajeprimacntr = th / Convert.ToDouble(txtPrimaNetaRiesgo.Value) == 0 ? 1 : 0;
+                porcentajeprimacntr = th / Convert.ToDouble(txtPrimaNetaRiesgo.Value);
                 porcentajeprimacntrmonto = porcentajeprimacntr;
             }
             else
@@ -59,11 +59,11 @@ namespace MdlReaseguros.UC
                 porcentajeprimacntrmonto = primaNeta / Convert.ToDouble(txtPrimaNetaRiesgo.Value);
             }
             txtCtrPorMonto.ValueChanged -= txtCtrPorMonto_ValueChanged;
-            if (double.IsInfinity(porcentajeprimacntr)) porcentajeprimacntr = 0;
+            if (double.IsInfinity(porcentajeprimacntr) || double.IsNaN(porcentajeprimacntr)) porcentajeprimacntr = 0;
             txtCtrPorMonto.Value = Math.Round((porcentajeprimacntr * 100), 6);
             txtCtrPorMonto.ValueChanged += txtCtrPorMonto_ValueChanged;
            
-            if (double.IsInfinity(porcentajeprimacntrmonto)) porcentajeprimacntrmonto = 0;
+            if (double.IsInfinity(porcentajeprimacntrmonto) || double.IsNaN(porcentajeprimacntrmonto)) porcentajeprimacntrmonto = 0;
             txtCtrPorPrima.Value = Math.Round((porcentajeprimacntrmonto * 100), 6);
 
             var totalMonto = lst.Sum(c=>c.valor_participacion_suma);
@@ -242,12 +242,12 @@ namespace MdlReaseguros.UC
                     _reaseguro.Reaseguros.Count(
                         c =>
                             c.id_reasegurador == row.id_reasegurador && c.secuencia == _secuencia &&
-                            (c.id_facultativo == null || c.id_facultativo == 0)) == 0;
+                            (c.id_facultativo == null || c.id_facultativo == 0) && c.incidencia == Incidencia) == 0;
                 reaseguro =
                     _reaseguro.Reaseguros.FirstOrDefault(
                         c =>
                             c.id_reasegurador == row.id_reasegurador && c.secuencia == _secuencia &&
-                            (c.id_facultativo == null || c.id_facultativo == 0)) ??
+                            (c.id_facultativo == null || c.id_facultativo == 0) && c.incidencia == Incidencia) ??
                     new SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO();
             }
             else
@@ -263,6 +263,7 @@ namespace MdlReaseguros.UC
                             c.id_reasegurador == row.id_reasegurador && c.secuencia == _secuencia &&
                             c.id_facultativo == _tipoContrato) ??
                     new SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO();
+                reaseguro.id_facultativo = _tipoContrato;
             }
 
             reaseguro.ciaId = _reaseguro.Poliza.ciaId;
