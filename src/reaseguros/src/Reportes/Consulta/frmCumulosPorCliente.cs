@@ -121,6 +121,7 @@ namespace MdlReaseguros.Reportes.Consulta
 
                 if (ds.Tables[0].Rows.Count == 0)
                 {
+                    gcPolizas.DataSource = ds.Tables[0];
                     OcultarSplash();
                     System.Windows.Forms.MessageBox.Show("No se produjeron resultados para su busqueda", "Mensaje del Sistema", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     return;
@@ -143,11 +144,8 @@ namespace MdlReaseguros.Reportes.Consulta
                         break;
                 }
 
-                if (rows.Length != 0)
-                {
-                    dtPolizas = rows.CopyToDataTable();
-                    gcPolizas.DataSource = dtPolizas;
-                }
+                dtPolizas = rows.Length != 0 ? rows.CopyToDataTable() : ds.Tables[0].Clone();
+                gcPolizas.DataSource = dtPolizas;
 
                 OcultarSplash();
             }
