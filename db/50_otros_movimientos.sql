@@ -1,4 +1,4 @@
--- Otros movimientos (issue 8): solicitudes de pago a reaseguradoras (cuentas por pagar del ERP) y bordereaux trimestral.
+-- Otros movimientos: solicitudes de pago a reaseguradoras (cuentas por pagar del ERP) y bordereaux trimestral.
 
 -- Módulos del ERP (el que generó cada orden de pago), documentos de bancos y sus tipos de movimiento.
 create table seguri_modulo (codigo int primary key, descripcion text not null);

@@ -1,4 +1,4 @@
--- Reportes, parte 2 (issue 10): cúmulos por cliente, estado de cuenta de reaseguradoras, reaseguro dinámico, borderaux
+-- Reportes, parte 2: cúmulos por cliente, estado de cuenta de reaseguradoras, reaseguro dinámico, borderaux
 -- de producción y resumen de reaseguro. La vista vw_distribucionreaseguros (distribución por contrato) está en 01_esquema.
 
 -- Grupos económicos de clientes y beneficiario de la póliza (fianzas).

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace MdlReaseguros.Tests
 {
-    // Órdenes de pago, bordereaux trimestral y diálogos de movimientos (issue 8).
+    // Órdenes de pago, bordereaux trimestral y diálogos de movimientos.
     public class OtrosMovimientosTests
     {
         private readonly ConnectionInformation _datos = Program.CrearConexion();
