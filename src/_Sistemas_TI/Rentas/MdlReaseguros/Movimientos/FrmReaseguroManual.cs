@@ -94,6 +94,8 @@ namespace MdlReaseguros.Movimientos
             DataTable tabla = (DataTable)gvDistribucion.DataSource;
             tabla.Rows.Clear();
 
+            var reaseguros = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).ToList();
+            var coberturas = _reaseguro.Coberturas.Where(a => a.incidencia == incidencia).ToList();
             if (_reaseguro.Reaseguros.Count(a => a.incidencia == incidencia) > 0)
             {
                 //muestra la distribucion de cada tipoContrato
@@ -111,22 +113,22 @@ namespace MdlReaseguros.Movimientos
                         case (int)Enumeradores.TipoProporcional.PRO_CUOTAPARTE:
 
                             registro["tipoContrato"] = Enumeradores.TipoProporcional.PRO_CUOTAPARTE;
-                            monto_cuotaparte = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.CUOTAPARTE).Sum(a=>a.monto);
+                            monto_cuotaparte = reaseguros.Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.CUOTAPARTE).Sum(a=>a.monto);
                             suma_coberturas = _reaseguro.PolCoberturas.Where(a => a.tipo_liquidacion == 1).Aggregate(suma_coberturas, (m, c) => m + (c.suma * ((double)c.sobreprima / 100)));
-                            monto_watstloss = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RENTA_WS).Sum(a => a.prima); 
-                            monto_cobertura = _reaseguro.Coberturas.Where(a => a.incidencia == incidencia).Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RENTA_WS).Sum(a => a.monto);
+                            monto_watstloss = reaseguros.Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RENTA_WS).Sum(a => a.prima); 
+                            monto_cobertura = coberturas.Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RENTA_WS).Sum(a => a.monto);
                             break;
                         case (int)Enumeradores.TipoProporcional.PRO_EXCEDENTE:
                             registro["tipoContrato"] = Enumeradores.TipoProporcional.PRO_EXCEDENTE;
                             break;
                         case (int)Enumeradores.TipoProporcional.PRO_WATSTLOSS:
                             registro["tipoContrato"] = Enumeradores.TipoProporcional.PRO_WATSTLOSS;
-                            monto_cuotaparte = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.CUOTAPARTE).Sum(a => a.monto);
-                            monto_watstloss = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RENTA_WS).Sum(a => a.prima);
+                            monto_cuotaparte = reaseguros.Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.CUOTAPARTE).Sum(a => a.monto);
+                            monto_watstloss = reaseguros.Where(a => a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RENTA_WS).Sum(a => a.prima);
                            break;
                         case (int)Enumeradores.TipoProporcional.FAC_CUOTAPARTE:
                             registro["tipoContrato"] = Enumeradores.TipoProporcional.FAC_CUOTAPARTE;
-                            monto_cuotaparte = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a =>
+                            monto_cuotaparte = reaseguros.Where(a =>
                                                                                 a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.AUTOS
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.DM
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RT
@@ -135,12 +137,12 @@ namespace MdlReaseguros.Movimientos
 
                             suma_coberturas = _reaseguro.PolCoberturas.Where(a => a.tipo_liquidacion == 1).Aggregate(suma_coberturas, (m, c) => m + (c.suma * ((double)100 / 100)));
 
-                            monto_watstloss = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a =>
+                            monto_watstloss = reaseguros.Where(a =>
                                                                                 a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RCF
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.PSEP)
                                                                                 .Sum(a => a.prima);
 
-                            monto_cobertura = _reaseguro.Coberturas.Where(a => a.incidencia == incidencia).Where(a =>
+                            monto_cobertura = coberturas.Where(a =>
                                                                                 a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.AUTOS
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.DM
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RT
@@ -150,7 +152,7 @@ namespace MdlReaseguros.Movimientos
                             break;
                         case (int)Enumeradores.TipoProporcional.FAC_EXCEDENTE:
                             registro["tipoContrato"] = Enumeradores.TipoProporcional.FAC_EXCEDENTE;
-                            monto_cuotaparte = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a =>
+                            monto_cuotaparte = reaseguros.Where(a =>
                                                                     a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.AUTOS
                                                                     || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.DM
                                                                     || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RT
@@ -159,12 +161,12 @@ namespace MdlReaseguros.Movimientos
 
                             suma_coberturas = _reaseguro.PolCoberturas.Where(a => a.tipo_liquidacion == 1).Aggregate(suma_coberturas, (m, c) => m + (c.suma * ((double)c.sobreprima / 100)));
 
-                            monto_watstloss = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a =>
+                            monto_watstloss = reaseguros.Where(a =>
                                                                                 a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RCF
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.PSEP)
                                                                                 .Sum(a => a.prima);
 
-                            monto_cobertura = _reaseguro.Coberturas.Where(a => a.incidencia == incidencia).Where(a =>
+                            monto_cobertura = coberturas.Where(a =>
                                                                                 a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.AUTOS
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.DM
                                                                                 || a.ramo_reaseguro == (int)Enumeradores.RamosReaseguro.RT
@@ -176,8 +178,8 @@ namespace MdlReaseguros.Movimientos
                         default:
                             registro["tipoContrato"] = Enumeradores.TipoProporcional.SIN_TIPO;
                             monto_cuotaparte = 0;
-                            monto_watstloss = _reaseguro.Reaseguros.Where(a => a.incidencia == incidencia).Where(a => a.tipoContrato == (int)Enumeradores.TipoContrato.MAq).Sum(a=>a.prima);
-                            monto_cobertura = _reaseguro.Coberturas.Where(a => a.incidencia == incidencia).Where(a => a.tipoContrato == (int)Enumeradores.TipoContrato.MAq).Sum(a => a.monto);
+                            monto_watstloss = reaseguros.Where(a => a.tipoContrato == (int)Enumeradores.TipoContrato.MAq).Sum(a=>a.prima);
+                            monto_cobertura = coberturas.Where(a => a.tipoContrato == (int)Enumeradores.TipoContrato.MAq).Sum(a => a.monto);
                             break;
                     }
 
