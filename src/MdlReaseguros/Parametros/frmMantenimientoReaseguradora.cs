@@ -48,12 +48,7 @@ namespace MdlReaseguros.Parametros
         }
         public void metEliminarRegistro()
         {
-            if (uwgReaseguradoras.Selected.Rows.Count == 0)
-            {
-                MessageBox.Show("Debe seleccinoar una Reaseguradora de la Lista", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (Convert.ToString(uteCodigoEntidad.Value) == "")
+            if (uwgReaseguradoras.Selected.Rows.Count == 0 || Convert.ToString(uteCodigoEntidad.Value) == "")
             {
                 MessageBox.Show("Debe seleccinoar una Reaseguradora de la Lista", "Advertencia...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
