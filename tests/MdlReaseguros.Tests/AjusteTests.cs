@@ -173,9 +173,22 @@ namespace MdlReaseguros.Tests
                         "RVCP-2024-70002-0-1 3 432 432", "RVFA-2024-70002-0-1 3 240 240", "RVRSINC7000201 2 172.8 172.8", "RVRSINC7000201L 2 172.8 172.8" },
                     Sql("select mov_asi, count(*), sum(mov_debito), sum(mov_credito) from sol_con_mov where mov_asi like '%70002%' and mov_asi not like 'AA%' group by 1 order by 1"));
 
+                // la cobertura de otra incidencia (otro periodo) sigue tras grabar el ajuste de esta
+                Program.CrearConexion().EjecutaString("insert into sol_seguro_reaseguro_cedido_movimiento_coberturas select (jsonb_populate_record(c, jsonb_build_object('id_movimiento', 99, " +
+                    "'poliza', 70002, 'incidencia', 2, 'prima_incendio', 40, 'valor_prima_incendio', 40, 'prima_terremoto', 0, 'valor_prima_terremoto', 0, 'comision_incendio', 25, 'valor_comision_incendio', 10, 'comision_terremoto', 0, 'valor_comision_terremoto', 0, 'primaadicionalcolon', 0))).* " +
+                    "from sol_seguro_reaseguro_cedido_movimiento_coberturas c where id_movimiento = 1; insert into sol_seguro_reaseguro_cedido_movimiento_ajuste (ciaid, sucursal, ramo, poliza, anexo, " +
+                    "secuencia, id_reasegurador, id_facultativo, incidencia, escobertura, valor_participacion_suma, valor_prima_neta, valor_prima_incendio, valor_prima_terremoto, valor_comision1, valor_comision2) " +
+                    "values ('POR', 1, 1, 70002, '0', 4, 4162, 0, 2, true, 4000, 40, 40, 0, 10, 0)");
                 // el segundo ajuste compara con la cesión grabada antes del primero
                 Buscar(forma, 70002);
                 Assert.Equal("Facultativo 240 384", Filas((DataTable)Campo<GridControl>(forma, "gcDif").DataSource, "tipoContrato", "primaInicial", "primaNueva")[0]);
+                CambiarFacultativo(forma, 50);
+                using (var m = new Modales())
+                {
+                    Ventanas.Barra(forma, "Guardar");
+                    Assert.Equal("Se realizo la modificación de reaseguro y asientos de ajuste", m.Mensajes.Last());
+                }
+                Assert.Equal(new[] { "2 4162" }, Sql("select incidencia, id_reasegurador from sol_seguro_reaseguro_cedido_movimiento_coberturas where poliza = 70002"));
 
                 Ventanas.Barra(forma, "Nuevo");
                 Assert.Equal(new[] { "La póliza seleccionada no ha tenido RRC, utilizar la opción Reaseguro Manual" }, Buscar(forma, 70003));

@@ -63,7 +63,7 @@ namespace MdlReaseguros.Movimientos
                 foreach (var cob in _reaseguro.Coberturas.ToList())
                 {
                     var exist = coberturas.Count(c => c.id_movimiento == cob.id_movimiento);
-                    if (exist == 0)
+                    if (exist == 0 && cob.incidencia == _incidencia)
                         _context.Entry(cob).State = EntityState.Deleted;
                 }
 
