@@ -183,12 +183,11 @@ namespace MdlReaseguros.Tests
 
                 Assert.Contains(Hoja(archivo), f => f.SequenceEqual(new[] { "FIANZA DE CUMPLIMIENTO DE CONTRATO", "250.001 - 1.000.000", "1", "500000", "5000", "300000", "3000" }));
 
-                // Los otros reportes de la lista no tienen diseño propio: sacan las mismas filas en columnas simples.
+                // Los otros reportes de la lista no tienen consulta: no sale el perfil de cartera en su lugar.
                 Ventanas.Campo<UltraComboEditor>(forma, "cmbReporte").Value = "SINIESTRO";
                 File.Delete(archivo);
-                try { Ventanas.Barra(forma, "Imprimir"); }
-                catch (Win32Exception) { }
-                Assert.Contains(Hoja(archivo), f => f.Take(3).SequenceEqual(new[] { "FIANZA DE CUMPLIMIENTO DE CONTRATO", "250.001 - 1.000.000", "1" }));
+                Assert.ThrowsAny<System.Data.Common.DbException>(() => Ventanas.Barra(forma, "Imprimir"));
+                Assert.False(File.Exists(archivo));
             }
         }
 

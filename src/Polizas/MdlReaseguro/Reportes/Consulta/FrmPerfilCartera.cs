@@ -68,7 +68,7 @@ namespace MdlReaseguros.Reportes.Consulta
                     QRY = "";
                     break;
             }
-            var ds = _traerFiltrado("spRptPerfilCarteraReaseguro", cmbAnio.Text);
+            var ds = _traerFiltrado(QRY, cmbAnio.Text);
             ds.DataSetName = "dsReaseguros";
             ds.Tables[0].TableName = "PerfilCartera";
             rpt.DataSource = ds;
