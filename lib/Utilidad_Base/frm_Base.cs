@@ -240,6 +240,9 @@ namespace Utilidad_Base
                     case UltraCheckEditor ch: ch.Checked = false; break;
                     case TextBoxBase tb: tb.Text = ""; break;
                     case CheckBox cb: cb.Checked = false; break;
+                    case UltraOptionSet os: os.Value = null; break;
+                    case ComboBox cmb: if (borrarDataSources) cmb.DataSource = null; cmb.SelectedIndex = -1; break;
+                    case DateTimePicker dtp: dtp.Value = DateTime.Today; break;
                     case BaseEdit be: be.EditValue = null; break;
                     case UltraGrid g: if (borrarDataSources) g.DataSource = null; break;
                     case DevExpress.XtraGrid.GridControl gc: if (borrarDataSources) gc.DataSource = null; break;

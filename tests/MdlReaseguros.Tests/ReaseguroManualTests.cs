@@ -134,6 +134,11 @@ namespace MdlReaseguros.Tests
                 Assert.Equal(new[] { "CuotaParte 80", "Facultativo 20" }, Distribucion(forma).Select(d => string.Join(" ", d.Split(' ').Take(2))));
                 periodo.SelectedIndex = 2;
                 Assert.Equal(new[] { "NO DISTRIBUIDO 100 300000 1200" }, Distribucion(forma));
+
+                // Nuevo deja el periodo sin elegir: una póliza de un año se distribuye en su única incidencia.
+                Ventanas.Barra(forma, "Nuevo");
+                Buscar(forma, 60001);
+                Assert.Equal(new[] { "CuotaParte 100 500000 1250" }, Distribucion(forma));
             }
         }
 
