@@ -41,10 +41,10 @@ namespace MdlReaseguros.Reportes.Clases
                 columnas[campo].Header.Caption = "Descripción";
                 columnas[campo].Width = 177;
                 columnas[campo].CellActivation = Activation.NoEdit;
+                columnas["opcion"].Header.Caption = "Opción";
+                columnas["opcion"].Hidden = false;
+                columnas["opcion"].Width = 62;
             }
-            columnas["opcion"].Header.Caption = "Opción";
-            columnas["opcion"].Hidden = false;
-            columnas["opcion"].Width = 62;
         }
 
         public DataRow LlenaCampo(DataRow drs, UltraGrid ug, string campo, string campo1, string op)
@@ -131,10 +131,13 @@ namespace MdlReaseguros.Reportes.Clases
                     campo = "titulo";
                 }
 
-                columnas[campo].Hidden = false;
-                columnas[campo].Header.Caption = "Descripción";
-                columnas[campo].Width = 185;
-                columnas[campo].CellActivation = Activation.NoEdit;
+                if (campo != "")
+                {
+                    columnas[campo].Hidden = false;
+                    columnas[campo].Header.Caption = "Descripción";
+                    columnas[campo].Width = 185;
+                    columnas[campo].CellActivation = Activation.NoEdit;
+                }
                 columnas["opcion"].Hidden = false;
                 columnas["opcion"].Width = 15;
             }

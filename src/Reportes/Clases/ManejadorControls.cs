@@ -40,10 +40,13 @@ namespace MdlReaseguros.Reportes.Clases
                 campo = "titulo";
             }
 
-            columnas[campo].Hidden = false;
-            columnas[campo].Header.Caption = "Descripción";
-            columnas[campo].Width = 185;
-            columnas[campo].CellActivation = Activation.NoEdit;
+            if (campo != "")
+            {
+                columnas[campo].Hidden = false;
+                columnas[campo].Header.Caption = "Descripción";
+                columnas[campo].Width = 185;
+                columnas[campo].CellActivation = Activation.NoEdit;
+            }
             columnas["Check"].Hidden = false;
             columnas["Check"].Width = 15;
         }
