@@ -111,7 +111,8 @@ namespace Utilidad_Base
         {
             switch (accion)
             {
-                // Estado inicial: además de los editores, los botones del formulario esperan a Nuevo.
+                // Estado inicial (o sin acción, tras grabar): además de los editores, los botones del formulario esperan a Nuevo.
+                case AccionEnum.NINGUNO:
                 case AccionEnum.Inicio:
                 case AccionEnum.Iniciar:
                     Botones(controles);

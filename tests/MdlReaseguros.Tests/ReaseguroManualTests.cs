@@ -293,6 +293,10 @@ namespace MdlReaseguros.Tests
                 }
                 Assert.Equal(30d, Convert.ToDouble(Sql("select participacion from sol_seguro_reaseguro_cedido_movimiento_coberturas where poliza = 60004 and id_facultativo = 56").Rows[0][0]));
                 Assert.Equal(new object[] { "", 0 }, new object[] { Campo<UltraTextEditor>(forma, "txtPoliza").Text, Campo<UC.reaseguros>(forma, "ucRiesgos").Incidencia });
+                // la búsqueda de otra póliza espera a Nuevo
+                Assert.False(Campo<Button>(forma, "btnPoliza").Enabled);
+                Ventanas.Barra(forma, "Nuevo");
+                Assert.True(Campo<Button>(forma, "btnPoliza").Enabled);
             }
         }
 
